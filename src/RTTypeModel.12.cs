@@ -508,7 +508,7 @@ public sealed partial class RTTypeModel : TypeModel
 		{
 			for (int i = 0; i < arr.Length; i++)
 			{
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 				ProtoWriter.WriteInt64(arr[i], writer);
 			}
 		}
@@ -516,14 +516,14 @@ public sealed partial class RTTypeModel : TypeModel
 		// False is the default and is omitted.
 		if (val)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteBoolean(val, writer);
 		}
 		var val2 = obj.enter;
 		// Ignore is the default and is omitted. The stored numbers come from this switch, Kill as
 		// 1 and Callback as 2, not from the enum's own numbering, so they stay fixed even if the
 		// enum changes. Any other value throws through ThrowEnumException.
-		if (val2 != global::UnityEngine.ParticleSystemOverlapAction.Ignore) { ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+		if (val2 != global::UnityEngine.ParticleSystemOverlapAction.Ignore) { ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			var typed_val = (global::UnityEngine.ParticleSystemOverlapAction)val2;
 			switch (typed_val)
 			{
@@ -543,7 +543,7 @@ public sealed partial class RTTypeModel : TypeModel
 			}
 		var val3 = obj.exit;
 		// Same rule as enter, stored under field 4.
-		if (val3 != global::UnityEngine.ParticleSystemOverlapAction.Ignore) { ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+		if (val3 != global::UnityEngine.ParticleSystemOverlapAction.Ignore) { ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 			var typed_val = (global::UnityEngine.ParticleSystemOverlapAction)val3;
 			switch (typed_val)
 			{
@@ -563,7 +563,7 @@ public sealed partial class RTTypeModel : TypeModel
 			}
 		var val4 = obj.inside;
 		// Same rule as enter, stored under field 5.
-		if (val4 != global::UnityEngine.ParticleSystemOverlapAction.Ignore) { ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+		if (val4 != global::UnityEngine.ParticleSystemOverlapAction.Ignore) { ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 			var typed_val = (global::UnityEngine.ParticleSystemOverlapAction)val4;
 			switch (typed_val)
 			{
@@ -583,7 +583,7 @@ public sealed partial class RTTypeModel : TypeModel
 			}
 		var val5 = obj.outside;
 		// Same rule as enter, stored under field 6.
-		if (val5 != global::UnityEngine.ParticleSystemOverlapAction.Ignore) { ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+		if (val5 != global::UnityEngine.ParticleSystemOverlapAction.Ignore) { ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
 			var typed_val = (global::UnityEngine.ParticleSystemOverlapAction)val5;
 			switch (typed_val)
 			{

@@ -416,7 +416,7 @@ public sealed partial class RTTypeModel : global::ProtoBuf.Meta.TypeModel
         // | 0 = 8 followed by the value 1, two bytes in all.
         if(num1)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteBoolean(num1, dest);
         }
         uint num2 = (uint)value.space;
@@ -425,7 +425,7 @@ public sealed partial class RTTypeModel : global::ProtoBuf.Meta.TypeModel
         // back as zero only if the constructor leaves this field at zero.
         if(num2 != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(num2, dest);
         }
         global::Battlehub.RTSaveLoad.PersistentObjects.PersistentMinMaxCurve tmp3 = (global::Battlehub.RTSaveLoad.PersistentObjects.PersistentMinMaxCurve)value.x;
@@ -644,19 +644,19 @@ public sealed partial class RTTypeModel : global::ProtoBuf.Meta.TypeModel
         bool num1 = (bool)value.dieWithParticles;
         if(num1)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteBoolean(num1, dest);
         }
         bool num2 = (bool)value.enabled;
         if(num2)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteBoolean(num2, dest);
         }
         bool num3 = (bool)value.inheritParticleColor;
         if(num3)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteBoolean(num3, dest);
         }
         global::Battlehub.RTSaveLoad.PersistentObjects.PersistentMinMaxCurve tmp7 = (global::Battlehub.RTSaveLoad.PersistentObjects.PersistentMinMaxCurve)value.lifetime;
@@ -689,20 +689,20 @@ public sealed partial class RTTypeModel : global::ProtoBuf.Meta.TypeModel
         bool num7 = (bool)value.sizeAffectsLifetime;
         if(num7)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteBoolean(num7, dest);
         }
         bool num8 = (bool)value.sizeAffectsWidth;
         if(num8)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteBoolean(num8, dest);
         }
         // This enum-like value is cast to uint. Zero is treated as the default and is not written.
         uint num9 = (uint)value.textureMode;
         if(num9 != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(num9, dest);
         }
         global::Battlehub.RTSaveLoad.PersistentObjects.PersistentMinMaxCurve tmp13 = (global::Battlehub.RTSaveLoad.PersistentObjects.PersistentMinMaxCurve)value.widthOverTrail;
@@ -724,7 +724,7 @@ public sealed partial class RTTypeModel : global::ProtoBuf.Meta.TypeModel
         if(num11)
         {
             // Field 15 is the last one with a one-byte header: (15 << 3) | 0 = 120.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteBoolean(num11, dest);
         }
     }

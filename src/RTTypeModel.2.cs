@@ -2,6 +2,7 @@ using System;
 using Battlehub.RTSaveLoad;
 using ProtoBuf;
 using ProtoBuf.Meta;
+using PersistentObjects = Battlehub.RTSaveLoad.PersistentObjects;
 
 public sealed partial class RTTypeModel : TypeModel
 {

@@ -4,7 +4,6 @@ using ProtoBuf;
 using System;
 using Battlehub.RTSaveLoad.UnityEngineNS;
 using ProtoBuf.Meta;
-using Battlehub.RTSaveLoad.UnityEngineNS.ParticleSystemNS;
 
 public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel {
 	/// <summary>

@@ -1,19 +1,4 @@
-using Battlehub.Cloud.Purchasing;
-using Battlehub.DocumentOutlineVisualizer;
-using Battlehub.MeshDeformer;
-using Battlehub.MeshDeformer2;
-using Battlehub.RTCommon;
-using Battlehub.RTCoroutine;
-using Battlehub.RTEditor;
-using Battlehub.RTGizmos;
-using Battlehub.RTHandles;
 using Battlehub.RTSaveLoad;
-using Battlehub.RTSaveLoad2;
-using Battlehub.RTSaveLoad2.Interface;
-using Battlehub.UIControls;
-using Battlehub.UIControls.MenuControl;
-using Battlehub.UIControls.PrefabBrowser;
-using Battlehub.Utils;
 using ProtoBuf;
 using ProtoBuf.Meta;
 using System;
@@ -92,7 +77,7 @@ public sealed partial class RTTypeModel : TypeModel
 				{
 					List<PersistentUnityEventBase> dest = list;
 					SubItemToken token = ProtoReader.StartSubItem(reader);
-					PersistentUnityEventBase item = RTTypeModel.Read(null, reader);
+					PersistentUnityEventBase item = RTTypeModel.Read((PersistentUnityEventBase)null, reader);
 					ProtoReader.EndSubItem(token, reader);
 					dest.Add(item);
 				}
@@ -172,7 +157,7 @@ public sealed partial class RTTypeModel : TypeModel
 				{
 					List<PersistentUnityEventBase> list = obj;
 					SubItemToken token = ProtoReader.StartSubItem(reader);
-					PersistentUnityEventBase item = RTTypeModel.Read(null, reader);
+					PersistentUnityEventBase item = RTTypeModel.Read((PersistentUnityEventBase)null, reader);
 					ProtoReader.EndSubItem(token, reader);
 					list.Add(item);
 				}
@@ -326,7 +311,7 @@ public sealed partial class RTTypeModel : TypeModel
 				{
 					List<IntArray> dest = list;
 					SubItemToken token = ProtoReader.StartSubItem(reader);
-					IntArray item = RTTypeModel.Read(null, reader);
+					IntArray item = RTTypeModel.Read((IntArray)null, reader);
 					ProtoReader.EndSubItem(token, reader);
 					dest.Add(item);
 				}
@@ -397,7 +382,7 @@ public sealed partial class RTTypeModel : TypeModel
 				{
 					List<IntArray> list = obj;
 					SubItemToken token = ProtoReader.StartSubItem(reader);
-					IntArray item = RTTypeModel.Read(null, reader);
+					IntArray item = RTTypeModel.Read((IntArray)null, reader);
 					ProtoReader.EndSubItem(token, reader);
 					list.Add(item);
 				}
@@ -465,7 +450,7 @@ public sealed partial class RTTypeModel : TypeModel
 				{
 					List<PrimitiveContract> dest = list;
 					SubItemToken token = ProtoReader.StartSubItem(reader);
-					PrimitiveContract item = RTTypeModel.Read(null, reader);
+					PrimitiveContract item = RTTypeModel.Read((PrimitiveContract)null, reader);
 					ProtoReader.EndSubItem(token, reader);
 					dest.Add(item);
 				}
@@ -533,7 +518,7 @@ public sealed partial class RTTypeModel : TypeModel
 				{
 					List<PrimitiveContract> list = obj;
 					SubItemToken token = ProtoReader.StartSubItem(reader);
-					PrimitiveContract item = RTTypeModel.Read(null, reader);
+					PrimitiveContract item = RTTypeModel.Read((PrimitiveContract)null, reader);
 					ProtoReader.EndSubItem(token, reader);
 					list.Add(item);
 				}
@@ -656,7 +641,7 @@ public sealed partial class RTTypeModel : TypeModel
 				{
 					List<DataContract> dest = list;
 					SubItemToken token = ProtoReader.StartSubItem(reader);
-					DataContract item = RTTypeModel.Read(null, reader);
+					DataContract item = RTTypeModel.Read((DataContract)null, reader);
 					ProtoReader.EndSubItem(token, reader);
 					dest.Add(item);
 				}

@@ -1,18 +1,10 @@
 using System;
 using ProtoBuf;
-using Battlehub.RTTerrain;
 using ProtoBuf.Serializers;
 using Battlehub.RTSaveLoad;
-using Battlehub.UIControls;
-using Battlehub.RTBuilder;
-using Battlehub.RTSaveLoad2;
 using UnityEngine.UI;
-using Battlehub.RTHandles;
 using Battlehub.RTSaveLoad.PersistentObjects;
-using Battlehub.RTSL;
-using Battlehub.Utils;
 using UnityEngine;
-using Battlehub.RTCommon;
 using ProtoBuf.Meta;
 
 public sealed partial class RTTypeModel : TypeModel {

@@ -8,7 +8,7 @@ public sealed partial class RTTypeModel : global::ProtoBuf.Meta.TypeModel {
 /// match the cast for its key, the cast throws InvalidCastException before anything is written.
 /// Keys run from 0 to 1014 with no gaps.
 /// </summary>
-protected internal override void Serialize(int key, object value, global::ProtoBuf.ProtoWriter dest) { 
+protected override void Serialize(int key, object value, global::ProtoBuf.ProtoWriter dest) { 
 // Each case holds exactly one cast and one Write call, so a key names one closed type. Moving a
 // case to another number sends values of that type to a different writer, so every caller that
 // gets keys from this model must agree with this numbering. The groups below follow fixed

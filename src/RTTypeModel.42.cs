@@ -11,7 +11,7 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel {
   /// object from value, so callers keep the return value rather than relying on value being
   /// changed.
   /// </summary>
-  protected internal override object Deserialize(int key, object value, ProtoBuf.ProtoReader source) {
+  protected override object Deserialize(int key, object value, ProtoBuf.ProtoReader source) {
     // C# rejects duplicate case labels at compile time, so two types can never share a key in this
     // switch. Each key maps to exactly one reader. Changing the number on a case changes which
     // reader handles data stored under that number.

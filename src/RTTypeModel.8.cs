@@ -551,7 +551,7 @@ public sealed partial class RTTypeModel : TypeModel
 		// same after reload. Every 64-bit field below follows this rule.
 		if (obj_captionImage != 0L)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			// Varint encoding: small positive numbers take few bytes, while any negative number
 			// takes 10 bytes.
 			ProtoWriter.WriteInt64(obj_captionImage, dest);
@@ -559,19 +559,19 @@ public sealed partial class RTTypeModel : TypeModel
 		long obj_captionText = value.captionText;
 		if (obj_captionText != 0L)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(obj_captionText, dest);
 		}
 		long obj_itemImage = value.itemImage;
 		if (obj_itemImage != 0L)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(obj_itemImage, dest);
 		}
 		long obj_itemText = value.itemText;
 		if (obj_itemText != 0L)
 		{
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(obj_itemText, dest);
 		}
 		Battlehub.RTSaveLoad.PersistentUnityEventBase oxs_onValueChanged = value.onValueChanged;
@@ -603,14 +603,14 @@ public sealed partial class RTTypeModel : TypeModel
 		long obj_template = value.template;
 		if (obj_template != 0L)
 		{
-			ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(obj_template, dest);
 		}
 		int obj_value = value.value;
 		// A selected index of 0 is never written and reads back as 0 through the default.
 		if (obj_value != 0)
 		{
-			ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(obj_value, dest);
 		}
 	}

@@ -41,7 +41,7 @@ public sealed partial class RTTypeModel : TypeModel
 			{
 				List<BoneWeightSurrogate> list = obj;
 				SubItemToken token = ProtoReader.StartSubItem(reader);
-				BoneWeightSurrogate item = Read(null, reader);
+				BoneWeightSurrogate item = Read((BoneWeightSurrogate)null, reader);
 				ProtoReader.EndSubItem(token, reader);
 				list.Add(item);
 			}
@@ -288,7 +288,7 @@ public sealed partial class RTTypeModel : TypeModel
 			{
 				List<TreeInstanceSurrogate> list2 = list;
 				SubItemToken token = ProtoReader.StartSubItem(reader);
-				TreeInstanceSurrogate item = Read(null, reader);
+				TreeInstanceSurrogate item = Read((TreeInstanceSurrogate)null, reader);
 				ProtoReader.EndSubItem(token, reader);
 				list2.Add(item);
 			}
@@ -370,7 +370,7 @@ public sealed partial class RTTypeModel : TypeModel
 			{
 				List<TreeInstanceSurrogate> list = obj;
 				SubItemToken token = ProtoReader.StartSubItem(reader);
-				TreeInstanceSurrogate item = Read(null, reader);
+				TreeInstanceSurrogate item = Read((TreeInstanceSurrogate)null, reader);
 				ProtoReader.EndSubItem(token, reader);
 				list.Add(item);
 			}

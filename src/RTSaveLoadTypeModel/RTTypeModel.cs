@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using ProtoBuf;
 using ProtoBuf.Meta;
 
-namespace RTSaveLoadTypeModel {
   public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel {
     /// <summary>
     /// Fills an existing ProjectItemMeta, or a new one when value is null. Fields missing from the
@@ -658,4 +657,3 @@ namespace RTSaveLoadTypeModel {
       return value;
     }
   }
-}

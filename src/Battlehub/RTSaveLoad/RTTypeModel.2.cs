@@ -2,9 +2,8 @@ using System;
 using System.Collections.Generic;
 using ProtoBuf;
 using ProtoBuf.Meta;
+using Battlehub.RTSaveLoad;
 
-namespace Battlehub.RTSaveLoad
-{
     /// <summary>
     /// Sealed Type Model
     /// </summary>
@@ -939,4 +938,3 @@ namespace Battlehub.RTSaveLoad
             }
         }
     }
-}

@@ -1,6 +1,5 @@
 #pragma warning disable 1591
-namespace Battlehub.RTSaveLoad
-{
+using Battlehub.RTSaveLoad;
 
     public sealed partial class RTTypeModel
     {
@@ -545,5 +544,4 @@ namespace Battlehub.RTSaveLoad
         }
 
     }
-}
 #pragma warning restore 1591

@@ -10,9 +10,8 @@ using UnityEditor;
 #endif
 using UnityEngine;
 using Ex = System.Linq.Expressions.Expression;
+using Battlehub.RTSaveLoad;
 
-namespace Battlehub.RTSaveLoad
-{
     public sealed partial class RTTypeModel : TypeModel
     {
         #region ProtoBuf serialization
@@ -710,4 +709,3 @@ namespace Battlehub.RTSaveLoad
         }
         #endregion
     }
-}

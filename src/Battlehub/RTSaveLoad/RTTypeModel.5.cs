@@ -2,9 +2,8 @@ using ProtoBuf.Meta;
 using System;
 using System.Collections.Generic;
 using ProtoBuf;
+using Battlehub.RTSaveLoad;
 
-namespace Battlehub.RTSaveLoad
-{
     public sealed partial class RTTypeModel : TypeModel
     {
         private static void Write(Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.ProjectData[]> model, ProtoWriter dest)
@@ -681,4 +680,3 @@ namespace Battlehub.RTSaveLoad
             }
         }
     }
-}

@@ -1,8 +1,7 @@
 using ProtoBuf;
 using ProtoBuf.Meta;
 using System;
-namespace Battlehub.RTSaveLoad
-{
+using Battlehub.RTSaveLoad;
     public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel
     {
         /// <summary>
@@ -473,4 +472,3 @@ namespace Battlehub.RTSaveLoad
             }
         }
     }
-}
