@@ -190,6 +190,9 @@ public sealed partial class RTTypeModel : TypeModel
     }
     private static KeyValuePair<String, DataContract> Read(KeyValuePair<String, DataContract> a, ProtoBuf.ProtoReader b)
     {
+        // The pair is noted first, as every Read notes its instance. At the top of a stream it so
+        // takes the root slot, and the DataContract below gets the reference key it was written with.
+        global::ProtoBuf.ProtoReader.NoteObject(a, b);
         // Fields missing from the stream fall back to the values of the pair passed in, not to
         // null.
         String c = a.Key;

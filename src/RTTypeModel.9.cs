@@ -139,10 +139,10 @@ public sealed partial class RTTypeModel : TypeModel
             if (val != null)
             {
                 ProtoWriter.WriteFieldHeader(12, WireType.String, dest);
-                // Written only when non-null. DynamicType records the runtime type, so a subclass
-                // instance is restored as that subclass. Key 813 must match the one passed to
+                // Written only when non-null. AsReference makes an event shared with other objects
+                // go out once, as in every other event field. Key 813 must match the one passed to
                 // ReadNetObject.
-                BclHelpers.WriteNetObject(val, dest, 813, BclHelpers.NetObjectOptions.DynamicType | BclHelpers.NetObjectOptions.UseConstructor);
+                BclHelpers.WriteNetObject(val, dest, 813, BclHelpers.NetObjectOptions.AsReference | BclHelpers.NetObjectOptions.UseConstructor);
             }
         }
         {
@@ -375,7 +375,7 @@ public sealed partial class RTTypeModel : TypeModel
                         // Passing the current onValueChanged lets the stream fill an existing
                         // instance. A null result leaves the property as it was rather than
                         // clearing it.
-                        val = (Battlehub.RTSaveLoad.PersistentUnityEventBase)BclHelpers.ReadNetObject(obj.onValueChanged, source, 813, typeof(Battlehub.RTSaveLoad.PersistentUnityEventBase), BclHelpers.NetObjectOptions.DynamicType | BclHelpers.NetObjectOptions.UseConstructor);
+                        val = (Battlehub.RTSaveLoad.PersistentUnityEventBase)BclHelpers.ReadNetObject(obj.onValueChanged, source, 813, typeof(Battlehub.RTSaveLoad.PersistentUnityEventBase), BclHelpers.NetObjectOptions.AsReference | BclHelpers.NetObjectOptions.UseConstructor);
                         if (val != null) { obj.onValueChanged = val; }
                         continue;
                     }
