@@ -1,18 +1,6 @@
 using System.Collections.Generic;
 using Battlehub.RTSaveLoad;
 using Battlehub.RTSaveLoad.PersistentObjects;
-using Battlehub.RTSaveLoad.PersistentObjects.AI;
-using Battlehub.RTSaveLoad.PersistentObjects.Audio;
-using Battlehub.RTSaveLoad.PersistentObjects.EventSystems;
-using Battlehub.RTSaveLoad.PersistentObjects.Experimental.Rendering;
-using Battlehub.RTSaveLoad.PersistentObjects.Networking.Match;
-using Battlehub.RTSaveLoad.PersistentObjects.Networking.PlayerConnection;
-using Battlehub.RTSaveLoad.PersistentObjects.Rendering;
-using Battlehub.RTSaveLoad.PersistentObjects.UI;
-using Battlehub.RTSaveLoad.PersistentObjects.VR.WSA;
-using Battlehub.RTSaveLoad.PersistentObjects.Video;
-using UnityEngine;
-using Battlehub.RTSaveLoad.PersistentObjects;
 using ProtoBuf;
 using ProtoBuf.Meta;
 
@@ -45,6 +33,7 @@ public sealed partial class RTTypeModel : TypeModel
 			ProtoWriter.EndSubItem(token, writer);
 		}
 	}
+
 	/// <summary>
 	/// Reads repeated field 1 into the array. The elements read are appended to those already in Value,
 	/// so reading into a filled contract merges. Unknown fields are skipped.
@@ -89,6 +78,7 @@ public sealed partial class RTTypeModel : TypeModel
 		}
 		return obj;
 	}
+
 	/// <summary>
 	/// Writes the list as repeated field 1, one length-delimited sub-item per item, null items skipped.
 	/// </summary>
@@ -110,6 +100,7 @@ public sealed partial class RTTypeModel : TypeModel
 			ProtoWriter.EndSubItem(token, writer);
 		}
 	}
+
 	/// <summary>
 	/// Reads repeated field 1 and adds the items after those already in the list. Unknown fields are
 	/// skipped.
@@ -144,6 +135,7 @@ public sealed partial class RTTypeModel : TypeModel
 		}
 		return obj;
 	}
+
 	/// <summary>
 	/// Writes the array as repeated field 1, one value per element. A null array writes nothing.
 	/// </summary>
@@ -164,6 +156,7 @@ public sealed partial class RTTypeModel : TypeModel
 			BclHelpers.WriteDecimal(item, writer);
 		}
 	}
+
 	/// <summary>
 	/// Reads repeated field 1 into the array. The elements read are appended to those already in Value,
 	/// so reading into a filled contract merges. Unknown fields are skipped.
@@ -205,6 +198,7 @@ public sealed partial class RTTypeModel : TypeModel
 		}
 		return obj;
 	}
+
 	/// <summary>
 	/// Writes the array as repeated field 1, one value per element. A null array writes nothing.
 	/// </summary>
@@ -225,6 +219,7 @@ public sealed partial class RTTypeModel : TypeModel
 			ProtoWriter.WriteDouble(item, writer);
 		}
 	}
+
 	/// <summary>
 	/// Reads repeated field 1 into the array. The elements read are appended to those already in Value,
 	/// so reading into a filled contract merges. Unknown fields are skipped.
@@ -266,6 +261,7 @@ public sealed partial class RTTypeModel : TypeModel
 		}
 		return obj;
 	}
+
 	/// <summary>
 	/// Writes the array as repeated field 1, one value per element. A null array writes nothing.
 	/// </summary>
@@ -286,6 +282,7 @@ public sealed partial class RTTypeModel : TypeModel
 			ProtoWriter.WriteSingle(item, writer);
 		}
 	}
+
 	/// <summary>
 	/// Reads repeated field 1 into the array. The elements read are appended to those already in Value,
 	/// so reading into a filled contract merges. Unknown fields are skipped.
@@ -327,6 +324,7 @@ public sealed partial class RTTypeModel : TypeModel
 		}
 		return obj;
 	}
+
 	/// <summary>
 	/// Writes the array as repeated field 1, one value per element, null elements skipped. A null array
 	/// writes nothing.
@@ -352,6 +350,7 @@ public sealed partial class RTTypeModel : TypeModel
 			ProtoWriter.WriteString(item, writer);
 		}
 	}
+
 	/// <summary>
 	/// Reads repeated field 1 into the array. The elements read are appended to those already in Value,
 	/// so reading into a filled contract merges. Unknown fields are skipped.
@@ -393,6 +392,7 @@ public sealed partial class RTTypeModel : TypeModel
 		}
 		return obj;
 	}
+
 	/// <summary>
 	/// Writes the array as repeated field 1, one value per element. A null array writes nothing.
 	/// </summary>
@@ -413,6 +413,7 @@ public sealed partial class RTTypeModel : TypeModel
 			ProtoWriter.WriteUInt64(item, writer);
 		}
 	}
+
 	/// <summary>
 	/// Reads repeated field 1 into the array. The elements read are appended to those already in Value,
 	/// so reading into a filled contract merges. Unknown fields are skipped.
@@ -454,6 +455,7 @@ public sealed partial class RTTypeModel : TypeModel
 		}
 		return obj;
 	}
+
 	/// <summary>
 	/// Writes the array as repeated field 1, one value per element. A null array writes nothing.
 	/// </summary>
@@ -474,6 +476,7 @@ public sealed partial class RTTypeModel : TypeModel
 			ProtoWriter.WriteUInt32(item, writer);
 		}
 	}
+
 	/// <summary>
 	/// Reads repeated field 1 into the array. The elements read are appended to those already in Value,
 	/// so reading into a filled contract merges. Unknown fields are skipped.
@@ -515,6 +518,7 @@ public sealed partial class RTTypeModel : TypeModel
 		}
 		return obj;
 	}
+
 	/// <summary>
 	/// Writes the array as repeated field 1, one value per element. A null array writes nothing.
 	/// </summary>
@@ -535,6 +539,7 @@ public sealed partial class RTTypeModel : TypeModel
 			ProtoWriter.WriteUInt16(item, writer);
 		}
 	}
+
 	/// <summary>
 	/// Reads repeated field 1 into the array. The elements read are appended to those already in Value,
 	/// so reading into a filled contract merges. Unknown fields are skipped.
@@ -576,6 +581,7 @@ public sealed partial class RTTypeModel : TypeModel
 		}
 		return obj;
 	}
+
 	/// <summary>
 	/// Writes the array as repeated field 1, one value per element. A null array writes nothing.
 	/// </summary>
@@ -596,6 +602,7 @@ public sealed partial class RTTypeModel : TypeModel
 			ProtoWriter.WriteInt64(item, writer);
 		}
 	}
+
 	/// <summary>
 	/// Reads repeated field 1 into the array. The elements read are appended to those already in Value,
 	/// so reading into a filled contract merges. Unknown fields are skipped.
@@ -637,6 +644,7 @@ public sealed partial class RTTypeModel : TypeModel
 		}
 		return obj;
 	}
+
 	/// <summary>
 	/// Writes the array as repeated field 1, one value per element. A null array writes nothing.
 	/// </summary>
@@ -657,6 +665,7 @@ public sealed partial class RTTypeModel : TypeModel
 			ProtoWriter.WriteInt32(item, writer);
 		}
 	}
+
 	/// <summary>
 	/// Reads repeated field 1 into the array. The elements read are appended to those already in Value,
 	/// so reading into a filled contract merges. Unknown fields are skipped.
@@ -698,6 +707,7 @@ public sealed partial class RTTypeModel : TypeModel
 		}
 		return obj;
 	}
+
 	/// <summary>
 	/// Writes the array as repeated field 1, one value per element. A null array writes nothing.
 	/// </summary>
@@ -718,6 +728,7 @@ public sealed partial class RTTypeModel : TypeModel
 			ProtoWriter.WriteInt16(item, writer);
 		}
 	}
+
 	/// <summary>
 	/// Reads repeated field 1 into the array. The elements read are appended to those already in Value,
 	/// so reading into a filled contract merges. Unknown fields are skipped.
@@ -759,6 +770,7 @@ public sealed partial class RTTypeModel : TypeModel
 		}
 		return obj;
 	}
+
 	/// <summary>
 	/// Writes the bytes as one length-delimited field 1, the form protobuf gives a byte array. A null
 	/// array writes nothing.
@@ -776,6 +788,7 @@ public sealed partial class RTTypeModel : TypeModel
 			ProtoWriter.WriteBytes(value, writer);
 		}
 	}
+
 	/// <summary>
 	/// Reads field 1 and appends its bytes to those already in Value. Unknown fields are skipped.
 	/// </summary>
@@ -801,6 +814,7 @@ public sealed partial class RTTypeModel : TypeModel
 		}
 		return obj;
 	}
+
 	/// <summary>
 	/// Writes the array as repeated field 1, one value per element. A null array writes nothing.
 	/// </summary>
@@ -821,6 +835,7 @@ public sealed partial class RTTypeModel : TypeModel
 			ProtoWriter.WriteUInt16((ushort)item, writer);
 		}
 	}
+
 	/// <summary>
 	/// Reads repeated field 1 into the array. The elements read are appended to those already in Value,
 	/// so reading into a filled contract merges. Unknown fields are skipped.
@@ -862,6 +877,7 @@ public sealed partial class RTTypeModel : TypeModel
 		}
 		return obj;
 	}
+
 	/// <summary>
 	/// Writes the array as repeated field 1, one value per element. A null array writes nothing.
 	/// </summary>
@@ -882,6 +898,7 @@ public sealed partial class RTTypeModel : TypeModel
 			ProtoWriter.WriteBoolean(item, writer);
 		}
 	}
+
 	/// <summary>
 	/// Reads repeated field 1 into the array. The elements read are appended to those already in Value,
 	/// so reading into a filled contract merges. Unknown fields are skipped.
@@ -923,6 +940,7 @@ public sealed partial class RTTypeModel : TypeModel
 		}
 		return obj;
 	}
+
 	/// <summary>
 	/// Writes Value as field 1, left out when it is zero.
 	/// </summary>
@@ -939,6 +957,7 @@ public sealed partial class RTTypeModel : TypeModel
 			BclHelpers.WriteDecimal(value, writer);
 		}
 	}
+
 	/// <summary>
 	/// Reads field 1 into Value. Unknown fields are skipped.
 	/// </summary>
@@ -964,6 +983,7 @@ public sealed partial class RTTypeModel : TypeModel
 		}
 		return obj;
 	}
+
 	/// <summary>
 	/// Writes Value as field 1, left out when it is zero.
 	/// </summary>
@@ -980,6 +1000,7 @@ public sealed partial class RTTypeModel : TypeModel
 			ProtoWriter.WriteDouble(value, writer);
 		}
 	}
+
 	/// <summary>
 	/// Reads field 1 into Value. Unknown fields are skipped.
 	/// </summary>
@@ -1005,6 +1026,7 @@ public sealed partial class RTTypeModel : TypeModel
 		}
 		return obj;
 	}
+
 	/// <summary>
 	/// Writes Value as field 1, left out when it is zero.
 	/// </summary>
@@ -1021,6 +1043,7 @@ public sealed partial class RTTypeModel : TypeModel
 			ProtoWriter.WriteSingle(value, writer);
 		}
 	}
+
 	/// <summary>
 	/// Reads field 1 into Value. Unknown fields are skipped.
 	/// </summary>
@@ -1046,6 +1069,7 @@ public sealed partial class RTTypeModel : TypeModel
 		}
 		return obj;
 	}
+
 	/// <summary>
 	/// Writes Value as field 1, left out when it is null.
 	/// </summary>
@@ -1062,6 +1086,7 @@ public sealed partial class RTTypeModel : TypeModel
 			ProtoWriter.WriteString(value, writer);
 		}
 	}
+
 	/// <summary>
 	/// Reads field 1 into Value. Unknown fields are skipped.
 	/// </summary>
@@ -1087,6 +1112,7 @@ public sealed partial class RTTypeModel : TypeModel
 		}
 		return obj;
 	}
+
 	/// <summary>
 	/// Writes Value as field 1, left out when it is zero.
 	/// </summary>
@@ -1103,6 +1129,7 @@ public sealed partial class RTTypeModel : TypeModel
 			ProtoWriter.WriteUInt64(value, writer);
 		}
 	}
+
 	/// <summary>
 	/// Reads field 1 into Value. Unknown fields are skipped.
 	/// </summary>
@@ -1128,6 +1155,7 @@ public sealed partial class RTTypeModel : TypeModel
 		}
 		return obj;
 	}
+
 	/// <summary>
 	/// Writes Value as field 1, left out when it is zero.
 	/// </summary>
@@ -1144,6 +1172,7 @@ public sealed partial class RTTypeModel : TypeModel
 			ProtoWriter.WriteUInt32(value, writer);
 		}
 	}
+
 	/// <summary>
 	/// Reads field 1 into Value. Unknown fields are skipped.
 	/// </summary>
@@ -1169,6 +1198,7 @@ public sealed partial class RTTypeModel : TypeModel
 		}
 		return obj;
 	}
+
 	/// <summary>
 	/// Writes Value as field 1, left out when it is zero.
 	/// </summary>
@@ -1185,6 +1215,7 @@ public sealed partial class RTTypeModel : TypeModel
 			ProtoWriter.WriteUInt16(value, writer);
 		}
 	}
+
 	/// <summary>
 	/// Reads field 1 into Value. Unknown fields are skipped.
 	/// </summary>
@@ -1210,6 +1241,7 @@ public sealed partial class RTTypeModel : TypeModel
 		}
 		return obj;
 	}
+
 	/// <summary>
 	/// Writes Value as field 1, left out when it is zero.
 	/// </summary>
@@ -1226,6 +1258,7 @@ public sealed partial class RTTypeModel : TypeModel
 			ProtoWriter.WriteInt64(value, writer);
 		}
 	}
+
 	/// <summary>
 	/// Reads field 1 into Value. Unknown fields are skipped.
 	/// </summary>
@@ -1251,6 +1284,7 @@ public sealed partial class RTTypeModel : TypeModel
 		}
 		return obj;
 	}
+
 	/// <summary>
 	/// Writes Value as field 1, left out when it is zero.
 	/// </summary>
@@ -1267,6 +1301,7 @@ public sealed partial class RTTypeModel : TypeModel
 			ProtoWriter.WriteInt32(value, writer);
 		}
 	}
+
 	/// <summary>
 	/// Reads field 1 into Value. Unknown fields are skipped.
 	/// </summary>
@@ -1292,6 +1327,7 @@ public sealed partial class RTTypeModel : TypeModel
 		}
 		return obj;
 	}
+
 	/// <summary>
 	/// Writes Value as field 1, left out when it is zero.
 	/// </summary>
@@ -1308,6 +1344,7 @@ public sealed partial class RTTypeModel : TypeModel
 			ProtoWriter.WriteInt16(value, writer);
 		}
 	}
+
 	/// <summary>
 	/// Reads field 1 into Value. Unknown fields are skipped.
 	/// </summary>
@@ -1333,6 +1370,7 @@ public sealed partial class RTTypeModel : TypeModel
 		}
 		return obj;
 	}
+
 	/// <summary>
 	/// Writes Value as field 1, left out when it is zero.
 	/// </summary>
@@ -1349,6 +1387,7 @@ public sealed partial class RTTypeModel : TypeModel
 			ProtoWriter.WriteByte(value, writer);
 		}
 	}
+
 	/// <summary>
 	/// Reads field 1 into Value. Unknown fields are skipped.
 	/// </summary>
@@ -1374,6 +1413,7 @@ public sealed partial class RTTypeModel : TypeModel
 		}
 		return obj;
 	}
+
 	/// <summary>
 	/// Writes Value as field 1, left out when it is zero.
 	/// </summary>
@@ -1390,6 +1430,7 @@ public sealed partial class RTTypeModel : TypeModel
 			ProtoWriter.WriteUInt16((ushort)value, writer);
 		}
 	}
+
 	/// <summary>
 	/// Reads field 1 into Value. Unknown fields are skipped.
 	/// </summary>
@@ -1415,6 +1456,7 @@ public sealed partial class RTTypeModel : TypeModel
 		}
 		return obj;
 	}
+
 	/// <summary>
 	/// Writes Value as field 1, left out when it is false.
 	/// </summary>
@@ -1431,6 +1473,7 @@ public sealed partial class RTTypeModel : TypeModel
 			ProtoWriter.WriteBoolean(value, writer);
 		}
 	}
+
 	/// <summary>
 	/// Reads field 1 into Value. Unknown fields are skipped.
 	/// </summary>
@@ -1456,6 +1499,7 @@ public sealed partial class RTTypeModel : TypeModel
 		}
 		return obj;
 	}
+
 	/// <summary>
 	/// Writes the array as repeated field 1, one length-delimited sub-item per element, null elements
 	/// skipped. A null array writes nothing.
@@ -1483,6 +1527,7 @@ public sealed partial class RTTypeModel : TypeModel
 			ProtoWriter.EndSubItem(token, writer);
 		}
 	}
+
 	/// <summary>
 	/// Reads repeated field 1 into the array. The elements read are appended to those already in Value,
 	/// so reading into a filled contract merges. Unknown fields are skipped.
@@ -1527,6 +1572,7 @@ public sealed partial class RTTypeModel : TypeModel
 		}
 		return obj;
 	}
+
 	/// <summary>
 	/// Writes the list as repeated field 1, one length-delimited sub-item per item, null items skipped.
 	/// </summary>
@@ -1548,6 +1594,7 @@ public sealed partial class RTTypeModel : TypeModel
 			ProtoWriter.EndSubItem(token, writer);
 		}
 	}
+
 	/// <summary>
 	/// Reads repeated field 1 and adds the items after those already in the list. Unknown fields are
 	/// skipped.
@@ -1582,6 +1629,7 @@ public sealed partial class RTTypeModel : TypeModel
 		}
 		return obj;
 	}
+
 	/// <summary>
 	/// Writes the array as repeated field 1, one length-delimited sub-item per element, null elements
 	/// skipped. A null array writes nothing.
@@ -1609,6 +1657,7 @@ public sealed partial class RTTypeModel : TypeModel
 			ProtoWriter.EndSubItem(token, writer);
 		}
 	}
+
 	/// <summary>
 	/// Reads repeated field 1 into the array. The elements read are appended to those already in Value,
 	/// so reading into a filled contract merges. Unknown fields are skipped.
@@ -1653,6 +1702,7 @@ public sealed partial class RTTypeModel : TypeModel
 		}
 		return obj;
 	}
+
 	/// <summary>
 	/// Writes the list as repeated field 1, one length-delimited sub-item per item, null items skipped.
 	/// </summary>
@@ -1674,6 +1724,7 @@ public sealed partial class RTTypeModel : TypeModel
 			ProtoWriter.EndSubItem(token, writer);
 		}
 	}
+
 	/// <summary>
 	/// Reads repeated field 1 and adds the items after those already in the list. Unknown fields are
 	/// skipped.
@@ -1708,6 +1759,7 @@ public sealed partial class RTTypeModel : TypeModel
 		}
 		return obj;
 	}
+
 	/// <summary>
 	/// Writes the array as repeated field 1, one length-delimited sub-item per element, null elements
 	/// skipped. A null array writes nothing.
@@ -1735,6 +1787,7 @@ public sealed partial class RTTypeModel : TypeModel
 			ProtoWriter.EndSubItem(token, writer);
 		}
 	}
+
 	/// <summary>
 	/// Reads repeated field 1 into the array. The elements read are appended to those already in Value,
 	/// so reading into a filled contract merges. Unknown fields are skipped.
@@ -1779,6 +1832,7 @@ public sealed partial class RTTypeModel : TypeModel
 		}
 		return obj;
 	}
+
 	/// <summary>
 	/// Writes the list as repeated field 1, one length-delimited sub-item per item, null items skipped.
 	/// </summary>
@@ -1800,6 +1854,7 @@ public sealed partial class RTTypeModel : TypeModel
 			ProtoWriter.EndSubItem(token, writer);
 		}
 	}
+
 	/// <summary>
 	/// Reads repeated field 1 and adds the items after those already in the list. Unknown fields are
 	/// skipped.
@@ -1834,6 +1889,7 @@ public sealed partial class RTTypeModel : TypeModel
 		}
 		return obj;
 	}
+
 	/// <summary>
 	/// Reads repeated field 1 and adds the items after those already in the list. Unknown fields are
 	/// skipped.
@@ -1865,6 +1921,7 @@ public sealed partial class RTTypeModel : TypeModel
 		}
 		return obj;
 	}
+
 	/// <summary>
 	/// Writes the list as repeated field 1, one value per item.
 	/// </summary>
@@ -1880,6 +1937,7 @@ public sealed partial class RTTypeModel : TypeModel
 			ProtoWriter.WriteUInt16((ushort)item, writer);
 		}
 	}
+
 	/// <summary>
 	/// Reads repeated field 1 and adds the items after those already in the list. Unknown fields are
 	/// skipped.
@@ -1911,6 +1969,7 @@ public sealed partial class RTTypeModel : TypeModel
 		}
 		return obj;
 	}
+
 	/// <summary>
 	/// Writes the list as repeated field 1, one value per item.
 	/// </summary>
@@ -1926,6 +1985,7 @@ public sealed partial class RTTypeModel : TypeModel
 			ProtoWriter.WriteByte(item, writer);
 		}
 	}
+
 	/// <summary>
 	/// Reads repeated field 1 and adds the items after those already in the list. Unknown fields are
 	/// skipped.
@@ -1957,6 +2017,7 @@ public sealed partial class RTTypeModel : TypeModel
 		}
 		return obj;
 	}
+
 	/// <summary>
 	/// Writes the list as repeated field 1, one value per item.
 	/// </summary>
@@ -1972,6 +2033,7 @@ public sealed partial class RTTypeModel : TypeModel
 			ProtoWriter.WriteInt16(item, writer);
 		}
 	}
+
 	/// <summary>
 	/// Reads repeated field 1 and adds the items after those already in the list. Unknown fields are
 	/// skipped.
@@ -2003,6 +2065,7 @@ public sealed partial class RTTypeModel : TypeModel
 		}
 		return obj;
 	}
+
 	/// <summary>
 	/// Writes the list as repeated field 1, one value per item.
 	/// </summary>
@@ -2018,6 +2081,7 @@ public sealed partial class RTTypeModel : TypeModel
 			ProtoWriter.WriteInt32(item, writer);
 		}
 	}
+
 	/// <summary>
 	/// Reads repeated field 1 and adds the items after those already in the list. Unknown fields are
 	/// skipped.
@@ -2049,6 +2113,7 @@ public sealed partial class RTTypeModel : TypeModel
 		}
 		return obj;
 	}
+
 	/// <summary>
 	/// Writes the list as repeated field 1, one value per item.
 	/// </summary>
@@ -2064,6 +2129,7 @@ public sealed partial class RTTypeModel : TypeModel
 			ProtoWriter.WriteInt64(item, writer);
 		}
 	}
+
 	/// <summary>
 	/// Reads repeated field 1 and adds the items after those already in the list. Unknown fields are
 	/// skipped.
@@ -2095,6 +2161,7 @@ public sealed partial class RTTypeModel : TypeModel
 		}
 		return obj;
 	}
+
 	/// <summary>
 	/// Writes the list as repeated field 1, one value per item.
 	/// </summary>
@@ -2110,6 +2177,7 @@ public sealed partial class RTTypeModel : TypeModel
 			ProtoWriter.WriteUInt16(item, writer);
 		}
 	}
+
 	/// <summary>
 	/// Reads repeated field 1 and adds the items after those already in the list. Unknown fields are
 	/// skipped.
@@ -2141,6 +2209,7 @@ public sealed partial class RTTypeModel : TypeModel
 		}
 		return obj;
 	}
+
 	/// <summary>
 	/// Writes the list as repeated field 1, one value per item.
 	/// </summary>
@@ -2156,6 +2225,7 @@ public sealed partial class RTTypeModel : TypeModel
 			ProtoWriter.WriteUInt32(item, writer);
 		}
 	}
+
 	/// <summary>
 	/// Reads repeated field 1 and adds the items after those already in the list. Unknown fields are
 	/// skipped.
@@ -2187,6 +2257,7 @@ public sealed partial class RTTypeModel : TypeModel
 		}
 		return obj;
 	}
+
 	/// <summary>
 	/// Writes the list as repeated field 1, one value per item.
 	/// </summary>
@@ -2202,6 +2273,7 @@ public sealed partial class RTTypeModel : TypeModel
 			ProtoWriter.WriteUInt64(item, writer);
 		}
 	}
+
 	/// <summary>
 	/// Reads repeated field 1 and adds the items after those already in the list. Unknown fields are
 	/// skipped.
@@ -2233,6 +2305,7 @@ public sealed partial class RTTypeModel : TypeModel
 		}
 		return obj;
 	}
+
 	/// <summary>
 	/// Writes the list as repeated field 1, one value per item, null items skipped.
 	/// </summary>
@@ -2252,6 +2325,7 @@ public sealed partial class RTTypeModel : TypeModel
 			ProtoWriter.WriteString(item, writer);
 		}
 	}
+
 	/// <summary>
 	/// Reads repeated field 1 and adds the items after those already in the list. Unknown fields are
 	/// skipped.
@@ -2283,6 +2357,7 @@ public sealed partial class RTTypeModel : TypeModel
 		}
 		return obj;
 	}
+
 	/// <summary>
 	/// Writes the list as repeated field 1, one value per item.
 	/// </summary>
@@ -2298,6 +2373,7 @@ public sealed partial class RTTypeModel : TypeModel
 			ProtoWriter.WriteSingle(item, writer);
 		}
 	}
+
 	/// <summary>
 	/// Reads repeated field 1 and adds the items after those already in the list. Unknown fields are
 	/// skipped.
@@ -2329,6 +2405,7 @@ public sealed partial class RTTypeModel : TypeModel
 		}
 		return obj;
 	}
+
 	/// <summary>
 	/// Writes the list as repeated field 1, one value per item.
 	/// </summary>
@@ -2344,6 +2421,7 @@ public sealed partial class RTTypeModel : TypeModel
 			ProtoWriter.WriteDouble(item, writer);
 		}
 	}
+
 	/// <summary>
 	/// Reads repeated field 1 and adds the items after those already in the list. Unknown fields are
 	/// skipped.
@@ -2375,6 +2453,7 @@ public sealed partial class RTTypeModel : TypeModel
 		}
 		return obj;
 	}
+
 	/// <summary>
 	/// Writes the list as repeated field 1, one value per item.
 	/// </summary>
@@ -2390,6 +2469,7 @@ public sealed partial class RTTypeModel : TypeModel
 			BclHelpers.WriteDecimal(item, writer);
 		}
 	}
+
 	/// <summary>
 	/// Reads repeated field 1 and adds the items after those already in the list. Unknown fields are
 	/// skipped.
@@ -2420,4 +2500,5 @@ public sealed partial class RTTypeModel : TypeModel
 			ProtoReader.NoteObject(obj = new List<decimal>(), reader);
 		}
 		return obj;
-	}}
+	}
+}

@@ -28,6 +28,7 @@ public sealed partial class RTTypeModel : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(T), obj.GetType());
 		}
 	}
+
 	/// <summary>
 	/// Reads a PersistentData kind that has no fields and no kinds below it. The instance is created on
 	/// the first field, or at the end of an empty message, and every field is skipped.
@@ -48,6 +49,7 @@ public sealed partial class RTTypeModel : TypeModel
 		}
 		return obj;
 	}
+
 	/// <summary>
 	/// Writes a PersistentData. Its concrete kind goes out as one length-delimited sub-item under that
 	/// kind's field number (1000 to 1035), and the root adds no fields of its own. These numbers are
@@ -421,6 +423,7 @@ public sealed partial class RTTypeModel : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(PersistentData), obj.GetType());
 		}
 	}
+
 	/// <summary>
 	/// Reads a PersistentData and returns the kind that was written: the first kind field creates that
 	/// kind, and an instance of another type passed in is merged into a new one of the right kind.
@@ -911,6 +914,7 @@ public sealed partial class RTTypeModel : TypeModel
 		}
 		return obj;
 	}
+
 	/// <summary>
 	/// Writes a PersistentObject. Its concrete kind goes out as one length-delimited sub-item under
 	/// that kind's field number (1000 to 1034), and the type adds no fields of its own. These numbers
@@ -1274,6 +1278,7 @@ public sealed partial class RTTypeModel : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(PersistentObject), obj.GetType());
 		}
 	}
+
 	/// <summary>
 	/// Reads a PersistentObject and returns the kind that was written: the first kind field creates
 	/// that kind, and an instance of another type passed in is merged into a new one of the right kind.
@@ -1751,6 +1756,7 @@ public sealed partial class RTTypeModel : TypeModel
 		}
 		return obj;
 	}
+
 	/// <summary>
 	/// Writes a PersistentMotion. Its concrete kind goes out as one length-delimited sub-item under
 	/// that kind's field number (1000 to 1000), and the type adds no fields of its own. These numbers
@@ -1774,6 +1780,7 @@ public sealed partial class RTTypeModel : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(PersistentMotion), obj.GetType());
 		}
 	}
+
 	/// <summary>
 	/// Reads a PersistentMotion and returns the kind that was written: the first kind field creates
 	/// that kind, and an instance of another type passed in is merged into a new one of the right kind.
@@ -1809,6 +1816,7 @@ public sealed partial class RTTypeModel : TypeModel
 		}
 		return obj;
 	}
+
 	/// <summary>
 	/// Writes a PersistentRuntimeAnimatorController. Its concrete kind goes out as one length-delimited
 	/// sub-item under that kind's field number (1000 to 1000), and the type adds no fields of its own.
@@ -1832,6 +1840,7 @@ public sealed partial class RTTypeModel : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(PersistentRuntimeAnimatorController), obj.GetType());
 		}
 	}
+
 	/// <summary>
 	/// Reads a PersistentRuntimeAnimatorController and returns the kind that was written: the first
 	/// kind field creates that kind, and an instance of another type passed in is merged into a new one
@@ -1867,6 +1876,7 @@ public sealed partial class RTTypeModel : TypeModel
 		}
 		return obj;
 	}
+
 	/// <summary>
 	/// Writes a PersistentTexture. Its concrete kind goes out as one length-delimited sub-item under
 	/// that kind's field number (1000 to 1009), and the type adds no fields of its own. These numbers
@@ -1980,6 +1990,7 @@ public sealed partial class RTTypeModel : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(PersistentTexture), obj.GetType());
 		}
 	}
+
 	/// <summary>
 	/// Reads a PersistentTexture and returns the kind that was written: the first kind field creates
 	/// that kind, and an instance of another type passed in is merged into a new one of the right kind.
@@ -2132,6 +2143,7 @@ public sealed partial class RTTypeModel : TypeModel
 		}
 		return obj;
 	}
+
 	/// <summary>
 	/// Reads a PersistentComponent and returns the kind that was written: the first kind field creates
 	/// that kind, and an instance of another type passed in is merged into a new one of the right kind.
@@ -2410,6 +2422,7 @@ public sealed partial class RTTypeModel : TypeModel
 		}
 		return obj;
 	}
+
 	/// <summary>
 	/// Writes a PersistentCollider. Its concrete kind goes out as one length-delimited sub-item under
 	/// that kind's field number (1000 to 1006), and the type adds no fields of its own. These numbers
@@ -2493,6 +2506,7 @@ public sealed partial class RTTypeModel : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(PersistentCollider), obj.GetType());
 		}
 	}
+
 	/// <summary>
 	/// Reads a PersistentCollider and returns the kind that was written: the first kind field creates
 	/// that kind, and an instance of another type passed in is merged into a new one of the right kind.
@@ -2606,6 +2620,7 @@ public sealed partial class RTTypeModel : TypeModel
 		}
 		return obj;
 	}
+
 	/// <summary>
 	/// Writes a PersistentJoint. Its concrete kind goes out as one length-delimited sub-item under that
 	/// kind's field number (1000 to 1004), and the type adds no fields of its own. These numbers are
@@ -2669,6 +2684,7 @@ public sealed partial class RTTypeModel : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(PersistentJoint), obj.GetType());
 		}
 	}
+
 	/// <summary>
 	/// Reads a PersistentJoint and returns the kind that was written: the first kind field creates that
 	/// kind, and an instance of another type passed in is merged into a new one of the right kind.
@@ -2756,6 +2772,7 @@ public sealed partial class RTTypeModel : TypeModel
 		}
 		return obj;
 	}
+
 	/// <summary>
 	/// Writes a PersistentTransform. Its concrete kind goes out as one length-delimited sub-item under
 	/// that kind's field number (1000 to 1000), and the type adds no fields of its own. These numbers
@@ -2779,6 +2796,7 @@ public sealed partial class RTTypeModel : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(PersistentTransform), obj.GetType());
 		}
 	}
+
 	/// <summary>
 	/// Reads a PersistentTransform and returns the kind that was written: the first kind field creates
 	/// that kind, and an instance of another type passed in is merged into a new one of the right kind.
@@ -2814,6 +2832,7 @@ public sealed partial class RTTypeModel : TypeModel
 		}
 		return obj;
 	}
+
 	/// <summary>
 	/// Writes a PersistentRenderer. Its concrete kind goes out as one length-delimited sub-item under
 	/// that kind's field number (1000 to 1006), and the type adds no fields of its own. These numbers
@@ -2897,6 +2916,7 @@ public sealed partial class RTTypeModel : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(PersistentRenderer), obj.GetType());
 		}
 	}
+
 	/// <summary>
 	/// Reads a PersistentRenderer and returns the kind that was written: the first kind field creates
 	/// that kind, and an instance of another type passed in is merged into a new one of the right kind.
@@ -3010,6 +3030,7 @@ public sealed partial class RTTypeModel : TypeModel
 		}
 		return obj;
 	}
+
 	/// <summary>
 	/// Writes a PersistentBehaviour. Its concrete kind goes out as one length-delimited sub-item under
 	/// that kind's field number (1000 to 1032), and the type adds no fields of its own. These numbers
@@ -3353,6 +3374,7 @@ public sealed partial class RTTypeModel : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(PersistentBehaviour), obj.GetType());
 		}
 	}
+
 	/// <summary>
 	/// Reads a PersistentBehaviour and returns the kind that was written: the first kind field creates
 	/// that kind, and an instance of another type passed in is merged into a new one of the right kind.
@@ -3804,6 +3826,7 @@ public sealed partial class RTTypeModel : TypeModel
 		}
 		return obj;
 	}
+
 	/// <summary>
 	/// Writes a PersistentAudioBehaviour. Its concrete kind goes out as one length-delimited sub-item
 	/// under that kind's field number (1000 to 1003), and the type adds no fields of its own. These
@@ -3857,6 +3880,7 @@ public sealed partial class RTTypeModel : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(PersistentAudioBehaviour), obj.GetType());
 		}
 	}
+
 	/// <summary>
 	/// Reads a PersistentAudioBehaviour and returns the kind that was written: the first kind field
 	/// creates that kind, and an instance of another type passed in is merged into a new one of the
@@ -3931,6 +3955,7 @@ public sealed partial class RTTypeModel : TypeModel
 		}
 		return obj;
 	}
+
 	/// <summary>
 	/// Writes a PersistentEffector2D. Its concrete kind goes out as one length-delimited sub-item under
 	/// that kind's field number (1000 to 1004), and the type adds no fields of its own. These numbers
@@ -3994,6 +4019,7 @@ public sealed partial class RTTypeModel : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(PersistentEffector2D), obj.GetType());
 		}
 	}
+
 	/// <summary>
 	/// Reads a PersistentEffector2D and returns the kind that was written: the first kind field creates
 	/// that kind, and an instance of another type passed in is merged into a new one of the right kind.
@@ -4081,6 +4107,7 @@ public sealed partial class RTTypeModel : TypeModel
 		}
 		return obj;
 	}
+
 	/// <summary>
 	/// Writes a PersistentPhysicsUpdateBehaviour2D. Its concrete kind goes out as one length-delimited
 	/// sub-item under that kind's field number (1000 to 1000), and the type adds no fields of its own.
@@ -4104,6 +4131,7 @@ public sealed partial class RTTypeModel : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(PersistentPhysicsUpdateBehaviour2D), obj.GetType());
 		}
 	}
+
 	/// <summary>
 	/// Reads a PersistentPhysicsUpdateBehaviour2D and returns the kind that was written: the first kind
 	/// field creates that kind, and an instance of another type passed in is merged into a new one of
@@ -4139,6 +4167,7 @@ public sealed partial class RTTypeModel : TypeModel
 		}
 		return obj;
 	}
+
 	/// <summary>
 	/// Writes a PersistentCollider2D. Its concrete kind goes out as one length-delimited sub-item under
 	/// that kind's field number (1000 to 1005), and the type adds no fields of its own. These numbers
@@ -4212,6 +4241,7 @@ public sealed partial class RTTypeModel : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(PersistentCollider2D), obj.GetType());
 		}
 	}
+
 	/// <summary>
 	/// Reads a PersistentCollider2D and returns the kind that was written: the first kind field creates
 	/// that kind, and an instance of another type passed in is merged into a new one of the right kind.
@@ -4312,6 +4342,7 @@ public sealed partial class RTTypeModel : TypeModel
 		}
 		return obj;
 	}
+
 	/// <summary>
 	/// Writes a PersistentJoint2D. Its concrete kind goes out as one length-delimited sub-item under
 	/// that kind's field number (1000 to 1002), and the type adds no fields of its own. These numbers
@@ -4355,6 +4386,7 @@ public sealed partial class RTTypeModel : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(PersistentJoint2D), obj.GetType());
 		}
 	}
+
 	/// <summary>
 	/// Reads a PersistentJoint2D and returns the kind that was written: the first kind field creates
 	/// that kind, and an instance of another type passed in is merged into a new one of the right kind.
@@ -4416,6 +4448,7 @@ public sealed partial class RTTypeModel : TypeModel
 		}
 		return obj;
 	}
+
 	/// <summary>
 	/// Writes a PersistentAnchoredJoint2D. Its concrete kind goes out as one length-delimited sub-item
 	/// under that kind's field number (1000 to 1006), and the type adds no fields of its own. These
@@ -4499,6 +4532,7 @@ public sealed partial class RTTypeModel : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(PersistentAnchoredJoint2D), obj.GetType());
 		}
 	}
+
 	/// <summary>
 	/// Reads a PersistentAnchoredJoint2D and returns the kind that was written: the first kind field
 	/// creates that kind, and an instance of another type passed in is merged into a new one of the
@@ -4612,6 +4646,7 @@ public sealed partial class RTTypeModel : TypeModel
 		}
 		return obj;
 	}
+
 	/// <summary>
 	/// Writes a PersistentMonoBehaviour. Its concrete kind goes out as one length-delimited sub-item
 	/// under that kind's field number (1000 to 1002), and the type adds no fields of its own. These
@@ -4655,6 +4690,7 @@ public sealed partial class RTTypeModel : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(PersistentMonoBehaviour), obj.GetType());
 		}
 	}
+
 	/// <summary>
 	/// Reads a PersistentMonoBehaviour and returns the kind that was written: the first kind field
 	/// creates that kind, and an instance of another type passed in is merged into a new one of the
@@ -4716,6 +4752,7 @@ public sealed partial class RTTypeModel : TypeModel
 		}
 		return obj;
 	}
+
 	/// <summary>
 	/// Writes a PersistentUIBehaviour. Its concrete kind goes out as one length-delimited sub-item
 	/// under that kind's field number (1000 to 1015), and the type adds no fields of its own. These
@@ -4889,6 +4926,7 @@ public sealed partial class RTTypeModel : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(PersistentUIBehaviour), obj.GetType());
 		}
 	}
+
 	/// <summary>
 	/// Reads a PersistentUIBehaviour and returns the kind that was written: the first kind field
 	/// creates that kind, and an instance of another type passed in is merged into a new one of the
@@ -5119,6 +5157,7 @@ public sealed partial class RTTypeModel : TypeModel
 		}
 		return obj;
 	}
+
 	/// <summary>
 	/// Writes a PersistentBaseMeshEffect. Its concrete kind goes out as one length-delimited sub-item
 	/// under that kind's field number (1000 to 1001), and the type adds no fields of its own. These
@@ -5152,6 +5191,7 @@ public sealed partial class RTTypeModel : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(PersistentBaseMeshEffect), obj.GetType());
 		}
 	}
+
 	/// <summary>
 	/// Reads a PersistentBaseMeshEffect and returns the kind that was written: the first kind field
 	/// creates that kind, and an instance of another type passed in is merged into a new one of the
@@ -5200,6 +5240,7 @@ public sealed partial class RTTypeModel : TypeModel
 		}
 		return obj;
 	}
+
 	/// <summary>
 	/// Writes a PersistentShadow. Its concrete kind goes out as one length-delimited sub-item under
 	/// that kind's field number (1000 to 1000), and the type adds no fields of its own. These numbers
@@ -5223,6 +5264,7 @@ public sealed partial class RTTypeModel : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(PersistentShadow), obj.GetType());
 		}
 	}
+
 	/// <summary>
 	/// Reads a PersistentShadow and returns the kind that was written: the first kind field creates
 	/// that kind, and an instance of another type passed in is merged into a new one of the right kind.
@@ -5258,6 +5300,7 @@ public sealed partial class RTTypeModel : TypeModel
 		}
 		return obj;
 	}
+
 	/// <summary>
 	/// Writes a PersistentLayoutGroup. Its concrete kind goes out as one length-delimited sub-item
 	/// under that kind's field number (1000 to 1001), and the type adds no fields of its own. These
@@ -5291,6 +5334,7 @@ public sealed partial class RTTypeModel : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(PersistentLayoutGroup), obj.GetType());
 		}
 	}
+
 	/// <summary>
 	/// Reads a PersistentLayoutGroup and returns the kind that was written: the first kind field
 	/// creates that kind, and an instance of another type passed in is merged into a new one of the
@@ -5339,6 +5383,7 @@ public sealed partial class RTTypeModel : TypeModel
 		}
 		return obj;
 	}
+
 	/// <summary>
 	/// Writes a PersistentHorizontalOrVerticalLayoutGroup. Its concrete kind goes out as one length-
 	/// delimited sub-item under that kind's field number (1000 to 1001), and the type adds no fields of
@@ -5372,6 +5417,7 @@ public sealed partial class RTTypeModel : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(PersistentHorizontalOrVerticalLayoutGroup), obj.GetType());
 		}
 	}
+
 	/// <summary>
 	/// Reads a PersistentHorizontalOrVerticalLayoutGroup and returns the kind that was written: the
 	/// first kind field creates that kind, and an instance of another type passed in is merged into a
@@ -5420,6 +5466,7 @@ public sealed partial class RTTypeModel : TypeModel
 		}
 		return obj;
 	}
+
 	/// <summary>
 	/// Writes a PersistentBaseRaycaster. Its concrete kind goes out as one length-delimited sub-item
 	/// under that kind's field number (1000 to 1001), and the type adds no fields of its own. These
@@ -5453,6 +5500,7 @@ public sealed partial class RTTypeModel : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(PersistentBaseRaycaster), obj.GetType());
 		}
 	}
+
 	/// <summary>
 	/// Reads a PersistentBaseRaycaster and returns the kind that was written: the first kind field
 	/// creates that kind, and an instance of another type passed in is merged into a new one of the
@@ -5501,6 +5549,7 @@ public sealed partial class RTTypeModel : TypeModel
 		}
 		return obj;
 	}
+
 	/// <summary>
 	/// Writes a PersistentPhysicsRaycaster. Its concrete kind goes out as one length-delimited sub-item
 	/// under that kind's field number (1000 to 1000), and the type adds no fields of its own. These
@@ -5524,6 +5573,7 @@ public sealed partial class RTTypeModel : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(PersistentPhysicsRaycaster), obj.GetType());
 		}
 	}
+
 	/// <summary>
 	/// Reads a PersistentPhysicsRaycaster and returns the kind that was written: the first kind field
 	/// creates that kind, and an instance of another type passed in is merged into a new one of the
@@ -5559,6 +5609,7 @@ public sealed partial class RTTypeModel : TypeModel
 		}
 		return obj;
 	}
+
 	/// <summary>
 	/// Writes a PersistentBaseInputModule. Its concrete kind goes out as one length-delimited sub-item
 	/// under that kind's field number (1000 to 1000), and the type adds no fields of its own. These
@@ -5582,6 +5633,7 @@ public sealed partial class RTTypeModel : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(PersistentBaseInputModule), obj.GetType());
 		}
 	}
+
 	/// <summary>
 	/// Reads a PersistentBaseInputModule and returns the kind that was written: the first kind field
 	/// creates that kind, and an instance of another type passed in is merged into a new one of the
@@ -5617,6 +5669,7 @@ public sealed partial class RTTypeModel : TypeModel
 		}
 		return obj;
 	}
+
 	/// <summary>
 	/// Writes a PersistentPointerInputModule. Its concrete kind goes out as one length-delimited sub-
 	/// item under that kind's field number (1000 to 1000), and the type adds no fields of its own.
@@ -5640,6 +5693,7 @@ public sealed partial class RTTypeModel : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(PersistentPointerInputModule), obj.GetType());
 		}
 	}
+
 	/// <summary>
 	/// Reads a PersistentPointerInputModule and returns the kind that was written: the first kind field
 	/// creates that kind, and an instance of another type passed in is merged into a new one of the
@@ -5675,6 +5729,7 @@ public sealed partial class RTTypeModel : TypeModel
 		}
 		return obj;
 	}
+
 	/// <summary>
 	/// Writes a PrimitiveContract. Its concrete kind goes out as one length-delimited sub-item under
 	/// that kind's field number (1000 to 1031), and the type adds no fields of its own. These numbers
@@ -6008,6 +6063,7 @@ public sealed partial class RTTypeModel : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(PrimitiveContract), obj.GetType());
 		}
 	}
+
 	/// <summary>
 	/// Reads a PrimitiveContract and returns the kind that was written: the first kind field creates
 	/// that kind, and an instance of another type passed in is merged into a new one of the right kind.
@@ -6446,6 +6502,7 @@ public sealed partial class RTTypeModel : TypeModel
 		}
 		return obj;
 	}
+
 	/// <summary>
 	/// Writes a PersistentDetailPrototype, which has no fields: only the exact type is accepted.
 	/// </summary>
@@ -6456,6 +6513,7 @@ public sealed partial class RTTypeModel : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(PersistentDetailPrototype), obj.GetType());
 		}
 	}
+
 	/// <summary>
 	/// Reads a PersistentDetailPrototype, which has no fields: the instance is created and every field
 	/// is skipped.
@@ -6476,6 +6534,7 @@ public sealed partial class RTTypeModel : TypeModel
 		}
 		return obj;
 	}
+
 	/// <summary>
 	/// Writes a PersistentSplatPrototype, which has no fields: only the exact type is accepted.
 	/// </summary>
@@ -6486,6 +6545,7 @@ public sealed partial class RTTypeModel : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(PersistentSplatPrototype), obj.GetType());
 		}
 	}
+
 	/// <summary>
 	/// Reads a PersistentSplatPrototype, which has no fields: the instance is created and every field
 	/// is skipped.
@@ -6506,6 +6566,7 @@ public sealed partial class RTTypeModel : TypeModel
 		}
 		return obj;
 	}
+
 	/// <summary>
 	/// Writes a PersistentTreePrototype, which has no fields: only the exact type is accepted.
 	/// </summary>
@@ -6516,6 +6577,7 @@ public sealed partial class RTTypeModel : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(PersistentTreePrototype), obj.GetType());
 		}
 	}
+
 	/// <summary>
 	/// Reads a PersistentTreePrototype, which has no fields: the instance is created and every field is
 	/// skipped.
@@ -6535,4 +6597,5 @@ public sealed partial class RTTypeModel : TypeModel
 			ProtoReader.NoteObject(obj = new PersistentTreePrototype(), reader);
 		}
 		return obj;
-	}}
+	}
+}

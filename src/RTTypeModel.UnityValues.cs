@@ -1,17 +1,5 @@
 using System.Collections.Generic;
 using Battlehub.RTSaveLoad;
-using Battlehub.RTSaveLoad.PersistentObjects;
-using Battlehub.RTSaveLoad.PersistentObjects.AI;
-using Battlehub.RTSaveLoad.PersistentObjects.Audio;
-using Battlehub.RTSaveLoad.PersistentObjects.EventSystems;
-using Battlehub.RTSaveLoad.PersistentObjects.Experimental.Rendering;
-using Battlehub.RTSaveLoad.PersistentObjects.Networking.Match;
-using Battlehub.RTSaveLoad.PersistentObjects.Networking.PlayerConnection;
-using Battlehub.RTSaveLoad.PersistentObjects.Rendering;
-using Battlehub.RTSaveLoad.PersistentObjects.UI;
-using Battlehub.RTSaveLoad.PersistentObjects.VR.WSA;
-using Battlehub.RTSaveLoad.PersistentObjects.Video;
-using UnityEngine;
 using Battlehub.RTSaveLoad.UnityEngineNS;
 using Battlehub.RTSaveLoad.UnityEngineNS.AINS;
 using Battlehub.RTSaveLoad.UnityEngineNS.ExperimentalNS.DirectorNS;
@@ -46,6 +34,7 @@ public sealed partial class RTTypeModel : TypeModel
 			ProtoWriter.EndSubItem(token, writer);
 		}
 	}
+
 	/// <summary>
 	/// Reads repeated field 1 into the array. The elements read are appended to those already in Value,
 	/// so reading into a filled contract merges. Unknown fields are skipped.
@@ -90,6 +79,7 @@ public sealed partial class RTTypeModel : TypeModel
 		}
 		return obj;
 	}
+
 	/// <summary>
 	/// Writes Value as field 1, a length-delimited sub-item in the form of its surrogate.
 	/// </summary>
@@ -104,6 +94,7 @@ public sealed partial class RTTypeModel : TypeModel
 		Write(obj.Value, writer);
 		ProtoWriter.EndSubItem(token, writer);
 	}
+
 	/// <summary>
 	/// Reads field 1 into Value, merging into the value already there. Unknown fields are skipped.
 	/// </summary>
@@ -131,6 +122,7 @@ public sealed partial class RTTypeModel : TypeModel
 		}
 		return obj;
 	}
+
 	/// <summary>
 	/// Writes the array as repeated field 1, one length-delimited sub-item per element. A null array
 	/// writes nothing.
@@ -154,6 +146,7 @@ public sealed partial class RTTypeModel : TypeModel
 			ProtoWriter.EndSubItem(token, writer);
 		}
 	}
+
 	/// <summary>
 	/// Reads repeated field 1 into the array. The elements read are appended to those already in Value,
 	/// so reading into a filled contract merges. Unknown fields are skipped.
@@ -198,6 +191,7 @@ public sealed partial class RTTypeModel : TypeModel
 		}
 		return obj;
 	}
+
 	/// <summary>
 	/// Writes Value as field 1, a length-delimited sub-item in the form of its surrogate.
 	/// </summary>
@@ -212,6 +206,7 @@ public sealed partial class RTTypeModel : TypeModel
 		Write(obj.Value, writer);
 		ProtoWriter.EndSubItem(token, writer);
 	}
+
 	/// <summary>
 	/// Reads field 1 into Value, merging into the value already there. Unknown fields are skipped.
 	/// </summary>
@@ -239,6 +234,7 @@ public sealed partial class RTTypeModel : TypeModel
 		}
 		return obj;
 	}
+
 	/// <summary>
 	/// Writes the array as repeated field 1, one length-delimited sub-item per element. A null array
 	/// writes nothing.
@@ -262,6 +258,7 @@ public sealed partial class RTTypeModel : TypeModel
 			ProtoWriter.EndSubItem(token, writer);
 		}
 	}
+
 	/// <summary>
 	/// Reads repeated field 1 into the array. The elements read are appended to those already in Value,
 	/// so reading into a filled contract merges. Unknown fields are skipped.
@@ -306,6 +303,7 @@ public sealed partial class RTTypeModel : TypeModel
 		}
 		return obj;
 	}
+
 	/// <summary>
 	/// Writes Value as field 1, a length-delimited sub-item in the form of its surrogate.
 	/// </summary>
@@ -320,6 +318,7 @@ public sealed partial class RTTypeModel : TypeModel
 		Write(obj.Value, writer);
 		ProtoWriter.EndSubItem(token, writer);
 	}
+
 	/// <summary>
 	/// Reads field 1 into Value, merging into the value already there. Unknown fields are skipped.
 	/// </summary>
@@ -347,6 +346,7 @@ public sealed partial class RTTypeModel : TypeModel
 		}
 		return obj;
 	}
+
 	/// <summary>
 	/// Writes a GradientAlphaKey in the form of its surrogate, GradientAlphaKeySurrogate.
 	/// </summary>
@@ -354,6 +354,7 @@ public sealed partial class RTTypeModel : TypeModel
 	{
 		Write((GradientAlphaKeySurrogate)value, writer);
 	}
+
 	/// <summary>
 	/// Reads a GradientAlphaKey through its surrogate: the value passed in becomes the surrogate that
 	/// the fields are read into, and the result is converted back.
@@ -362,6 +363,7 @@ public sealed partial class RTTypeModel : TypeModel
 	{
 		return Read((GradientAlphaKeySurrogate)value, reader);
 	}
+
 	/// <summary>
 	/// Writes the array as repeated field 1, one length-delimited sub-item per element. A null array
 	/// writes nothing.
@@ -385,6 +387,7 @@ public sealed partial class RTTypeModel : TypeModel
 			ProtoWriter.EndSubItem(token, writer);
 		}
 	}
+
 	/// <summary>
 	/// Reads repeated field 1 into the array. The elements read are appended to those already in Value,
 	/// so reading into a filled contract merges. Unknown fields are skipped.
@@ -429,6 +432,7 @@ public sealed partial class RTTypeModel : TypeModel
 		}
 		return obj;
 	}
+
 	/// <summary>
 	/// Writes the list as repeated field 1, one length-delimited sub-item per item.
 	/// </summary>
@@ -446,6 +450,7 @@ public sealed partial class RTTypeModel : TypeModel
 			ProtoWriter.EndSubItem(token, writer);
 		}
 	}
+
 	/// <summary>
 	/// Reads repeated field 1 and adds the items after those already in the list. Unknown fields are
 	/// skipped.
@@ -480,6 +485,7 @@ public sealed partial class RTTypeModel : TypeModel
 		}
 		return obj;
 	}
+
 	/// <summary>
 	/// Writes a GradientColorKey in the form of its surrogate, GradientColorKeySurrogate.
 	/// </summary>
@@ -487,6 +493,7 @@ public sealed partial class RTTypeModel : TypeModel
 	{
 		Write((GradientColorKeySurrogate)value, writer);
 	}
+
 	/// <summary>
 	/// Reads a GradientColorKey through its surrogate: the value passed in becomes the surrogate that
 	/// the fields are read into, and the result is converted back.
@@ -495,6 +502,7 @@ public sealed partial class RTTypeModel : TypeModel
 	{
 		return Read((GradientColorKeySurrogate)value, reader);
 	}
+
 	/// <summary>
 	/// Writes the array as repeated field 1, one length-delimited sub-item per element. A null array
 	/// writes nothing.
@@ -518,6 +526,7 @@ public sealed partial class RTTypeModel : TypeModel
 			ProtoWriter.EndSubItem(token, writer);
 		}
 	}
+
 	/// <summary>
 	/// Reads repeated field 1 into the array. The elements read are appended to those already in Value,
 	/// so reading into a filled contract merges. Unknown fields are skipped.
@@ -562,6 +571,7 @@ public sealed partial class RTTypeModel : TypeModel
 		}
 		return obj;
 	}
+
 	/// <summary>
 	/// Writes the list as repeated field 1, one length-delimited sub-item per item.
 	/// </summary>
@@ -579,6 +589,7 @@ public sealed partial class RTTypeModel : TypeModel
 			ProtoWriter.EndSubItem(token, writer);
 		}
 	}
+
 	/// <summary>
 	/// Reads repeated field 1 and adds the items after those already in the list. Unknown fields are
 	/// skipped.
@@ -613,6 +624,7 @@ public sealed partial class RTTypeModel : TypeModel
 		}
 		return obj;
 	}
+
 	/// <summary>
 	/// Writes a LayerMask in the form of its surrogate, LayerMaskSurrogate.
 	/// </summary>
@@ -620,6 +632,7 @@ public sealed partial class RTTypeModel : TypeModel
 	{
 		Write((LayerMaskSurrogate)value, writer);
 	}
+
 	/// <summary>
 	/// Reads a LayerMask through its surrogate: the value passed in becomes the surrogate that the
 	/// fields are read into, and the result is converted back.
@@ -628,6 +641,7 @@ public sealed partial class RTTypeModel : TypeModel
 	{
 		return Read((LayerMaskSurrogate)value, reader);
 	}
+
 	/// <summary>
 	/// Writes the array as repeated field 1, one length-delimited sub-item per element. A null array
 	/// writes nothing.
@@ -651,6 +665,7 @@ public sealed partial class RTTypeModel : TypeModel
 			ProtoWriter.EndSubItem(token, writer);
 		}
 	}
+
 	/// <summary>
 	/// Reads repeated field 1 into the array. The elements read are appended to those already in Value,
 	/// so reading into a filled contract merges. Unknown fields are skipped.
@@ -695,6 +710,7 @@ public sealed partial class RTTypeModel : TypeModel
 		}
 		return obj;
 	}
+
 	/// <summary>
 	/// Writes the list as repeated field 1, one length-delimited sub-item per item.
 	/// </summary>
@@ -712,6 +728,7 @@ public sealed partial class RTTypeModel : TypeModel
 			ProtoWriter.EndSubItem(token, writer);
 		}
 	}
+
 	/// <summary>
 	/// Reads repeated field 1 and adds the items after those already in the list. Unknown fields are
 	/// skipped.
@@ -746,6 +763,7 @@ public sealed partial class RTTypeModel : TypeModel
 		}
 		return obj;
 	}
+
 	/// <summary>
 	/// Writes a RectOffset in the form of its surrogate, RectOffsetSurrogate.
 	/// </summary>
@@ -753,6 +771,7 @@ public sealed partial class RTTypeModel : TypeModel
 	{
 		Write((RectOffsetSurrogate)value, writer);
 	}
+
 	/// <summary>
 	/// Reads a RectOffset through its surrogate: the value passed in becomes the surrogate that the
 	/// fields are read into, and the result is converted back.
@@ -761,6 +780,7 @@ public sealed partial class RTTypeModel : TypeModel
 	{
 		return Read((RectOffsetSurrogate)value, reader);
 	}
+
 	/// <summary>
 	/// Writes the array as repeated field 1, one length-delimited sub-item per element, null elements
 	/// skipped. A null array writes nothing.
@@ -788,6 +808,7 @@ public sealed partial class RTTypeModel : TypeModel
 			ProtoWriter.EndSubItem(token, writer);
 		}
 	}
+
 	/// <summary>
 	/// Reads repeated field 1 into the array. The elements read are appended to those already in Value,
 	/// so reading into a filled contract merges. Unknown fields are skipped.
@@ -832,6 +853,7 @@ public sealed partial class RTTypeModel : TypeModel
 		}
 		return obj;
 	}
+
 	/// <summary>
 	/// Writes the list as repeated field 1, one length-delimited sub-item per item, null items skipped.
 	/// </summary>
@@ -853,6 +875,7 @@ public sealed partial class RTTypeModel : TypeModel
 			ProtoWriter.EndSubItem(token, writer);
 		}
 	}
+
 	/// <summary>
 	/// Reads repeated field 1 and adds the items after those already in the list. Unknown fields are
 	/// skipped.
@@ -887,6 +910,7 @@ public sealed partial class RTTypeModel : TypeModel
 		}
 		return obj;
 	}
+
 	/// <summary>
 	/// Writes a AnimationTriggers in the form of its surrogate, AnimationTriggersSurrogate.
 	/// </summary>
@@ -894,6 +918,7 @@ public sealed partial class RTTypeModel : TypeModel
 	{
 		Write((AnimationTriggersSurrogate)value, writer);
 	}
+
 	/// <summary>
 	/// Reads a AnimationTriggers through its surrogate: the value passed in becomes the surrogate that
 	/// the fields are read into, and the result is converted back.
@@ -902,6 +927,7 @@ public sealed partial class RTTypeModel : TypeModel
 	{
 		return Read((AnimationTriggersSurrogate)value, reader);
 	}
+
 	/// <summary>
 	/// Writes the array as repeated field 1, one length-delimited sub-item per element, null elements
 	/// skipped. A null array writes nothing.
@@ -929,6 +955,7 @@ public sealed partial class RTTypeModel : TypeModel
 			ProtoWriter.EndSubItem(token, writer);
 		}
 	}
+
 	/// <summary>
 	/// Reads repeated field 1 into the array. The elements read are appended to those already in Value,
 	/// so reading into a filled contract merges. Unknown fields are skipped.
@@ -973,6 +1000,7 @@ public sealed partial class RTTypeModel : TypeModel
 		}
 		return obj;
 	}
+
 	/// <summary>
 	/// Writes the list as repeated field 1, one length-delimited sub-item per item, null items skipped.
 	/// </summary>
@@ -994,6 +1022,7 @@ public sealed partial class RTTypeModel : TypeModel
 			ProtoWriter.EndSubItem(token, writer);
 		}
 	}
+
 	/// <summary>
 	/// Reads repeated field 1 and adds the items after those already in the list. Unknown fields are
 	/// skipped.
@@ -1028,6 +1057,7 @@ public sealed partial class RTTypeModel : TypeModel
 		}
 		return obj;
 	}
+
 	/// <summary>
 	/// Writes a ColorBlock in the form of its surrogate, ColorBlockSurrogate.
 	/// </summary>
@@ -1035,6 +1065,7 @@ public sealed partial class RTTypeModel : TypeModel
 	{
 		Write((ColorBlockSurrogate)value, writer);
 	}
+
 	/// <summary>
 	/// Reads a ColorBlock through its surrogate: the value passed in becomes the surrogate that the
 	/// fields are read into, and the result is converted back.
@@ -1043,6 +1074,7 @@ public sealed partial class RTTypeModel : TypeModel
 	{
 		return Read((ColorBlockSurrogate)value, reader);
 	}
+
 	/// <summary>
 	/// Writes the array as repeated field 1, one length-delimited sub-item per element. A null array
 	/// writes nothing.
@@ -1066,6 +1098,7 @@ public sealed partial class RTTypeModel : TypeModel
 			ProtoWriter.EndSubItem(token, writer);
 		}
 	}
+
 	/// <summary>
 	/// Reads repeated field 1 into the array. The elements read are appended to those already in Value,
 	/// so reading into a filled contract merges. Unknown fields are skipped.
@@ -1110,6 +1143,7 @@ public sealed partial class RTTypeModel : TypeModel
 		}
 		return obj;
 	}
+
 	/// <summary>
 	/// Writes the list as repeated field 1, one length-delimited sub-item per item.
 	/// </summary>
@@ -1127,6 +1161,7 @@ public sealed partial class RTTypeModel : TypeModel
 			ProtoWriter.EndSubItem(token, writer);
 		}
 	}
+
 	/// <summary>
 	/// Reads repeated field 1 and adds the items after those already in the list. Unknown fields are
 	/// skipped.
@@ -1161,6 +1196,7 @@ public sealed partial class RTTypeModel : TypeModel
 		}
 		return obj;
 	}
+
 	/// <summary>
 	/// Writes a NavMeshPath in the form of its surrogate, NavMeshPathSurrogate.
 	/// </summary>
@@ -1168,6 +1204,7 @@ public sealed partial class RTTypeModel : TypeModel
 	{
 		Write((NavMeshPathSurrogate)value, writer);
 	}
+
 	/// <summary>
 	/// Reads a NavMeshPath through its surrogate: the value passed in becomes the surrogate that the
 	/// fields are read into, and the result is converted back.
@@ -1176,6 +1213,7 @@ public sealed partial class RTTypeModel : TypeModel
 	{
 		return Read((NavMeshPathSurrogate)value, reader);
 	}
+
 	/// <summary>
 	/// Writes the array as repeated field 1, one length-delimited sub-item per element, null elements
 	/// skipped. A null array writes nothing.
@@ -1203,6 +1241,7 @@ public sealed partial class RTTypeModel : TypeModel
 			ProtoWriter.EndSubItem(token, writer);
 		}
 	}
+
 	/// <summary>
 	/// Reads repeated field 1 into the array. The elements read are appended to those already in Value,
 	/// so reading into a filled contract merges. Unknown fields are skipped.
@@ -1247,6 +1286,7 @@ public sealed partial class RTTypeModel : TypeModel
 		}
 		return obj;
 	}
+
 	/// <summary>
 	/// Writes the list as repeated field 1, one length-delimited sub-item per item, null items skipped.
 	/// </summary>
@@ -1268,6 +1308,7 @@ public sealed partial class RTTypeModel : TypeModel
 			ProtoWriter.EndSubItem(token, writer);
 		}
 	}
+
 	/// <summary>
 	/// Reads repeated field 1 and adds the items after those already in the list. Unknown fields are
 	/// skipped.
@@ -1302,6 +1343,7 @@ public sealed partial class RTTypeModel : TypeModel
 		}
 		return obj;
 	}
+
 	/// <summary>
 	/// Writes a ClothSkinningCoefficient in the form of its surrogate,
 	/// ClothSkinningCoefficientSurrogate.
@@ -1310,6 +1352,7 @@ public sealed partial class RTTypeModel : TypeModel
 	{
 		Write((ClothSkinningCoefficientSurrogate)value, writer);
 	}
+
 	/// <summary>
 	/// Reads a ClothSkinningCoefficient through its surrogate: the value passed in becomes the
 	/// surrogate that the fields are read into, and the result is converted back.
@@ -1318,6 +1361,7 @@ public sealed partial class RTTypeModel : TypeModel
 	{
 		return Read((ClothSkinningCoefficientSurrogate)value, reader);
 	}
+
 	/// <summary>
 	/// Writes the array as repeated field 1, one length-delimited sub-item per element. A null array
 	/// writes nothing.
@@ -1341,6 +1385,7 @@ public sealed partial class RTTypeModel : TypeModel
 			ProtoWriter.EndSubItem(token, writer);
 		}
 	}
+
 	/// <summary>
 	/// Reads repeated field 1 into the array. The elements read are appended to those already in Value,
 	/// so reading into a filled contract merges. Unknown fields are skipped.
@@ -1385,6 +1430,7 @@ public sealed partial class RTTypeModel : TypeModel
 		}
 		return obj;
 	}
+
 	/// <summary>
 	/// Writes the list as repeated field 1, one length-delimited sub-item per item.
 	/// </summary>
@@ -1402,6 +1448,7 @@ public sealed partial class RTTypeModel : TypeModel
 			ProtoWriter.EndSubItem(token, writer);
 		}
 	}
+
 	/// <summary>
 	/// Reads repeated field 1 and adds the items after those already in the list. Unknown fields are
 	/// skipped.
@@ -1436,6 +1483,7 @@ public sealed partial class RTTypeModel : TypeModel
 		}
 		return obj;
 	}
+
 	/// <summary>
 	/// Writes a BoneWeight in the form of its surrogate, BoneWeightSurrogate.
 	/// </summary>
@@ -1443,6 +1491,7 @@ public sealed partial class RTTypeModel : TypeModel
 	{
 		Write((BoneWeightSurrogate)value, writer);
 	}
+
 	/// <summary>
 	/// Reads a BoneWeight through its surrogate: the value passed in becomes the surrogate that the
 	/// fields are read into, and the result is converted back.
@@ -1451,6 +1500,7 @@ public sealed partial class RTTypeModel : TypeModel
 	{
 		return Read((BoneWeightSurrogate)value, reader);
 	}
+
 	/// <summary>
 	/// Writes the array as repeated field 1, one length-delimited sub-item per element. A null array
 	/// writes nothing.
@@ -1474,6 +1524,7 @@ public sealed partial class RTTypeModel : TypeModel
 			ProtoWriter.EndSubItem(token, writer);
 		}
 	}
+
 	/// <summary>
 	/// Reads repeated field 1 into the array. The elements read are appended to those already in Value,
 	/// so reading into a filled contract merges. Unknown fields are skipped.
@@ -1518,6 +1569,7 @@ public sealed partial class RTTypeModel : TypeModel
 		}
 		return obj;
 	}
+
 	/// <summary>
 	/// Writes the list as repeated field 1, one length-delimited sub-item per item.
 	/// </summary>
@@ -1535,6 +1587,7 @@ public sealed partial class RTTypeModel : TypeModel
 			ProtoWriter.EndSubItem(token, writer);
 		}
 	}
+
 	/// <summary>
 	/// Reads repeated field 1 and adds the items after those already in the list. Unknown fields are
 	/// skipped.
@@ -1569,6 +1622,7 @@ public sealed partial class RTTypeModel : TypeModel
 		}
 		return obj;
 	}
+
 	/// <summary>
 	/// Writes a TreeInstance in the form of its surrogate, TreeInstanceSurrogate.
 	/// </summary>
@@ -1576,6 +1630,7 @@ public sealed partial class RTTypeModel : TypeModel
 	{
 		Write((TreeInstanceSurrogate)value, writer);
 	}
+
 	/// <summary>
 	/// Reads a TreeInstance through its surrogate: the value passed in becomes the surrogate that the
 	/// fields are read into, and the result is converted back.
@@ -1584,6 +1639,7 @@ public sealed partial class RTTypeModel : TypeModel
 	{
 		return Read((TreeInstanceSurrogate)value, reader);
 	}
+
 	/// <summary>
 	/// Writes the array as repeated field 1, one length-delimited sub-item per element. A null array
 	/// writes nothing.
@@ -1607,6 +1663,7 @@ public sealed partial class RTTypeModel : TypeModel
 			ProtoWriter.EndSubItem(token, writer);
 		}
 	}
+
 	/// <summary>
 	/// Reads repeated field 1 into the array. The elements read are appended to those already in Value,
 	/// so reading into a filled contract merges. Unknown fields are skipped.
@@ -1651,6 +1708,7 @@ public sealed partial class RTTypeModel : TypeModel
 		}
 		return obj;
 	}
+
 	/// <summary>
 	/// Writes the list as repeated field 1, one length-delimited sub-item per item.
 	/// </summary>
@@ -1668,6 +1726,7 @@ public sealed partial class RTTypeModel : TypeModel
 			ProtoWriter.EndSubItem(token, writer);
 		}
 	}
+
 	/// <summary>
 	/// Reads repeated field 1 and adds the items after those already in the list. Unknown fields are
 	/// skipped.
@@ -1702,6 +1761,7 @@ public sealed partial class RTTypeModel : TypeModel
 		}
 		return obj;
 	}
+
 	/// <summary>
 	/// Writes a CharacterInfo in the form of its surrogate, CharacterInfoSurrogate.
 	/// </summary>
@@ -1709,6 +1769,7 @@ public sealed partial class RTTypeModel : TypeModel
 	{
 		Write((CharacterInfoSurrogate)value, writer);
 	}
+
 	/// <summary>
 	/// Reads a CharacterInfo through its surrogate: the value passed in becomes the surrogate that the
 	/// fields are read into, and the result is converted back.
@@ -1717,6 +1778,7 @@ public sealed partial class RTTypeModel : TypeModel
 	{
 		return Read((CharacterInfoSurrogate)value, reader);
 	}
+
 	/// <summary>
 	/// Writes the array as repeated field 1, one length-delimited sub-item per element. A null array
 	/// writes nothing.
@@ -1740,6 +1802,7 @@ public sealed partial class RTTypeModel : TypeModel
 			ProtoWriter.EndSubItem(token, writer);
 		}
 	}
+
 	/// <summary>
 	/// Reads repeated field 1 into the array. The elements read are appended to those already in Value,
 	/// so reading into a filled contract merges. Unknown fields are skipped.
@@ -1784,6 +1847,7 @@ public sealed partial class RTTypeModel : TypeModel
 		}
 		return obj;
 	}
+
 	/// <summary>
 	/// Writes the list as repeated field 1, one length-delimited sub-item per item.
 	/// </summary>
@@ -1801,6 +1865,7 @@ public sealed partial class RTTypeModel : TypeModel
 			ProtoWriter.EndSubItem(token, writer);
 		}
 	}
+
 	/// <summary>
 	/// Reads repeated field 1 and adds the items after those already in the list. Unknown fields are
 	/// skipped.
@@ -1835,6 +1900,7 @@ public sealed partial class RTTypeModel : TypeModel
 		}
 		return obj;
 	}
+
 	/// <summary>
 	/// Writes a Vector3 in the form of its surrogate, Vector3Surrogate.
 	/// </summary>
@@ -1842,6 +1908,7 @@ public sealed partial class RTTypeModel : TypeModel
 	{
 		Write((Vector3Surrogate)value, writer);
 	}
+
 	/// <summary>
 	/// Reads a Vector3 through its surrogate: the value passed in becomes the surrogate that the fields
 	/// are read into, and the result is converted back.
@@ -1850,6 +1917,7 @@ public sealed partial class RTTypeModel : TypeModel
 	{
 		return Read((Vector3Surrogate)value, reader);
 	}
+
 	/// <summary>
 	/// Writes the list as repeated field 1, one length-delimited sub-item per item.
 	/// </summary>
@@ -1867,6 +1935,7 @@ public sealed partial class RTTypeModel : TypeModel
 			ProtoWriter.EndSubItem(token, writer);
 		}
 	}
+
 	/// <summary>
 	/// Reads repeated field 1 and adds the items after those already in the list. Unknown fields are
 	/// skipped.
@@ -1901,6 +1970,7 @@ public sealed partial class RTTypeModel : TypeModel
 		}
 		return obj;
 	}
+
 	/// <summary>
 	/// Writes a Color in the form of its surrogate, ColorSurrogate.
 	/// </summary>
@@ -1908,6 +1978,7 @@ public sealed partial class RTTypeModel : TypeModel
 	{
 		Write((ColorSurrogate)value, writer);
 	}
+
 	/// <summary>
 	/// Reads a Color through its surrogate: the value passed in becomes the surrogate that the fields
 	/// are read into, and the result is converted back.
@@ -1916,6 +1987,7 @@ public sealed partial class RTTypeModel : TypeModel
 	{
 		return Read((ColorSurrogate)value, reader);
 	}
+
 	/// <summary>
 	/// Writes the list as repeated field 1, one length-delimited sub-item per item.
 	/// </summary>
@@ -1933,6 +2005,7 @@ public sealed partial class RTTypeModel : TypeModel
 			ProtoWriter.EndSubItem(token, writer);
 		}
 	}
+
 	/// <summary>
 	/// Reads repeated field 1 and adds the items after those already in the list. Unknown fields are
 	/// skipped.
@@ -1967,6 +2040,7 @@ public sealed partial class RTTypeModel : TypeModel
 		}
 		return obj;
 	}
+
 	/// <summary>
 	/// Writes a Rect in the form of its surrogate, RectSurrogate.
 	/// </summary>
@@ -1974,6 +2048,7 @@ public sealed partial class RTTypeModel : TypeModel
 	{
 		Write((RectSurrogate)value, writer);
 	}
+
 	/// <summary>
 	/// Reads a Rect through its surrogate: the value passed in becomes the surrogate that the fields
 	/// are read into, and the result is converted back.
@@ -1982,6 +2057,7 @@ public sealed partial class RTTypeModel : TypeModel
 	{
 		return Read((RectSurrogate)value, reader);
 	}
+
 	/// <summary>
 	/// Writes the array as repeated field 1, one length-delimited sub-item per element. A null array
 	/// writes nothing.
@@ -2005,6 +2081,7 @@ public sealed partial class RTTypeModel : TypeModel
 			ProtoWriter.EndSubItem(token, writer);
 		}
 	}
+
 	/// <summary>
 	/// Reads repeated field 1 into the array. The elements read are appended to those already in Value,
 	/// so reading into a filled contract merges. Unknown fields are skipped.
@@ -2049,6 +2126,7 @@ public sealed partial class RTTypeModel : TypeModel
 		}
 		return obj;
 	}
+
 	/// <summary>
 	/// Writes the list as repeated field 1, one length-delimited sub-item per item.
 	/// </summary>
@@ -2066,6 +2144,7 @@ public sealed partial class RTTypeModel : TypeModel
 			ProtoWriter.EndSubItem(token, writer);
 		}
 	}
+
 	/// <summary>
 	/// Reads repeated field 1 and adds the items after those already in the list. Unknown fields are
 	/// skipped.
@@ -2100,6 +2179,7 @@ public sealed partial class RTTypeModel : TypeModel
 		}
 		return obj;
 	}
+
 	/// <summary>
 	/// Writes a Matrix4x4 in the form of its surrogate, Matrix4x4Surrogate.
 	/// </summary>
@@ -2107,6 +2187,7 @@ public sealed partial class RTTypeModel : TypeModel
 	{
 		Write((Matrix4x4Surrogate)value, writer);
 	}
+
 	/// <summary>
 	/// Reads a Matrix4x4 through its surrogate: the value passed in becomes the surrogate that the
 	/// fields are read into, and the result is converted back.
@@ -2115,6 +2196,7 @@ public sealed partial class RTTypeModel : TypeModel
 	{
 		return Read((Matrix4x4Surrogate)value, reader);
 	}
+
 	/// <summary>
 	/// Writes the array as repeated field 1, one length-delimited sub-item per element. A null array
 	/// writes nothing.
@@ -2138,6 +2220,7 @@ public sealed partial class RTTypeModel : TypeModel
 			ProtoWriter.EndSubItem(token, writer);
 		}
 	}
+
 	/// <summary>
 	/// Reads repeated field 1 into the array. The elements read are appended to those already in Value,
 	/// so reading into a filled contract merges. Unknown fields are skipped.
@@ -2182,6 +2265,7 @@ public sealed partial class RTTypeModel : TypeModel
 		}
 		return obj;
 	}
+
 	/// <summary>
 	/// Writes the list as repeated field 1, one length-delimited sub-item per item.
 	/// </summary>
@@ -2199,6 +2283,7 @@ public sealed partial class RTTypeModel : TypeModel
 			ProtoWriter.EndSubItem(token, writer);
 		}
 	}
+
 	/// <summary>
 	/// Reads repeated field 1 and adds the items after those already in the list. Unknown fields are
 	/// skipped.
@@ -2233,6 +2318,7 @@ public sealed partial class RTTypeModel : TypeModel
 		}
 		return obj;
 	}
+
 	/// <summary>
 	/// Writes a Scene in the form of its surrogate, SceneSurrogate.
 	/// </summary>
@@ -2240,6 +2326,7 @@ public sealed partial class RTTypeModel : TypeModel
 	{
 		Write((SceneSurrogate)value, writer);
 	}
+
 	/// <summary>
 	/// Reads a Scene through its surrogate: the value passed in becomes the surrogate that the fields
 	/// are read into, and the result is converted back.
@@ -2248,6 +2335,7 @@ public sealed partial class RTTypeModel : TypeModel
 	{
 		return Read((SceneSurrogate)value, reader);
 	}
+
 	/// <summary>
 	/// Writes the array as repeated field 1, one length-delimited sub-item per element. A null array
 	/// writes nothing.
@@ -2271,6 +2359,7 @@ public sealed partial class RTTypeModel : TypeModel
 			ProtoWriter.EndSubItem(token, writer);
 		}
 	}
+
 	/// <summary>
 	/// Reads repeated field 1 into the array. The elements read are appended to those already in Value,
 	/// so reading into a filled contract merges. Unknown fields are skipped.
@@ -2315,6 +2404,7 @@ public sealed partial class RTTypeModel : TypeModel
 		}
 		return obj;
 	}
+
 	/// <summary>
 	/// Writes the list as repeated field 1, one length-delimited sub-item per item.
 	/// </summary>
@@ -2332,6 +2422,7 @@ public sealed partial class RTTypeModel : TypeModel
 			ProtoWriter.EndSubItem(token, writer);
 		}
 	}
+
 	/// <summary>
 	/// Reads repeated field 1 and adds the items after those already in the list. Unknown fields are
 	/// skipped.
@@ -2366,6 +2457,7 @@ public sealed partial class RTTypeModel : TypeModel
 		}
 		return obj;
 	}
+
 	/// <summary>
 	/// Writes a Bounds in the form of its surrogate, BoundsSurrogate.
 	/// </summary>
@@ -2373,6 +2465,7 @@ public sealed partial class RTTypeModel : TypeModel
 	{
 		Write((BoundsSurrogate)value, writer);
 	}
+
 	/// <summary>
 	/// Reads a Bounds through its surrogate: the value passed in becomes the surrogate that the fields
 	/// are read into, and the result is converted back.
@@ -2381,6 +2474,7 @@ public sealed partial class RTTypeModel : TypeModel
 	{
 		return Read((BoundsSurrogate)value, reader);
 	}
+
 	/// <summary>
 	/// Writes the array as repeated field 1, one length-delimited sub-item per element. A null array
 	/// writes nothing.
@@ -2404,6 +2498,7 @@ public sealed partial class RTTypeModel : TypeModel
 			ProtoWriter.EndSubItem(token, writer);
 		}
 	}
+
 	/// <summary>
 	/// Reads repeated field 1 into the array. The elements read are appended to those already in Value,
 	/// so reading into a filled contract merges. Unknown fields are skipped.
@@ -2448,6 +2543,7 @@ public sealed partial class RTTypeModel : TypeModel
 		}
 		return obj;
 	}
+
 	/// <summary>
 	/// Writes the list as repeated field 1, one length-delimited sub-item per item.
 	/// </summary>
@@ -2465,6 +2561,7 @@ public sealed partial class RTTypeModel : TypeModel
 			ProtoWriter.EndSubItem(token, writer);
 		}
 	}
+
 	/// <summary>
 	/// Reads repeated field 1 and adds the items after those already in the list. Unknown fields are
 	/// skipped.
@@ -2499,6 +2596,7 @@ public sealed partial class RTTypeModel : TypeModel
 		}
 		return obj;
 	}
+
 	/// <summary>
 	/// Writes a Vector4 in the form of its surrogate, Vector4Surrogate.
 	/// </summary>
@@ -2506,6 +2604,7 @@ public sealed partial class RTTypeModel : TypeModel
 	{
 		Write((Vector4Surrogate)value, writer);
 	}
+
 	/// <summary>
 	/// Reads a Vector4 through its surrogate: the value passed in becomes the surrogate that the fields
 	/// are read into, and the result is converted back.
@@ -2514,6 +2613,7 @@ public sealed partial class RTTypeModel : TypeModel
 	{
 		return Read((Vector4Surrogate)value, reader);
 	}
+
 	/// <summary>
 	/// Writes the list as repeated field 1, one length-delimited sub-item per item.
 	/// </summary>
@@ -2531,6 +2631,7 @@ public sealed partial class RTTypeModel : TypeModel
 			ProtoWriter.EndSubItem(token, writer);
 		}
 	}
+
 	/// <summary>
 	/// Reads repeated field 1 and adds the items after those already in the list. Unknown fields are
 	/// skipped.
@@ -2565,6 +2666,7 @@ public sealed partial class RTTypeModel : TypeModel
 		}
 		return obj;
 	}
+
 	/// <summary>
 	/// Writes a Vector2 in the form of its surrogate, Vector2Surrogate.
 	/// </summary>
@@ -2572,6 +2674,7 @@ public sealed partial class RTTypeModel : TypeModel
 	{
 		Write((Vector2Surrogate)value, writer);
 	}
+
 	/// <summary>
 	/// Reads a Vector2 through its surrogate: the value passed in becomes the surrogate that the fields
 	/// are read into, and the result is converted back.
@@ -2580,6 +2683,7 @@ public sealed partial class RTTypeModel : TypeModel
 	{
 		return Read((Vector2Surrogate)value, reader);
 	}
+
 	/// <summary>
 	/// Writes the array as repeated field 1, one length-delimited sub-item per element. A null array
 	/// writes nothing.
@@ -2603,6 +2707,7 @@ public sealed partial class RTTypeModel : TypeModel
 			ProtoWriter.EndSubItem(token, writer);
 		}
 	}
+
 	/// <summary>
 	/// Reads repeated field 1 into the array. The elements read are appended to those already in Value,
 	/// so reading into a filled contract merges. Unknown fields are skipped.
@@ -2647,6 +2752,7 @@ public sealed partial class RTTypeModel : TypeModel
 		}
 		return obj;
 	}
+
 	/// <summary>
 	/// Writes the list as repeated field 1, one length-delimited sub-item per item.
 	/// </summary>
@@ -2664,6 +2770,7 @@ public sealed partial class RTTypeModel : TypeModel
 			ProtoWriter.EndSubItem(token, writer);
 		}
 	}
+
 	/// <summary>
 	/// Reads repeated field 1 and adds the items after those already in the list. Unknown fields are
 	/// skipped.
@@ -2698,6 +2805,7 @@ public sealed partial class RTTypeModel : TypeModel
 		}
 		return obj;
 	}
+
 	/// <summary>
 	/// Writes a RenderBuffer in the form of its surrogate, RenderBufferSurrogate.
 	/// </summary>
@@ -2705,6 +2813,7 @@ public sealed partial class RTTypeModel : TypeModel
 	{
 		Write((RenderBufferSurrogate)value, writer);
 	}
+
 	/// <summary>
 	/// Reads a RenderBuffer through its surrogate: the value passed in becomes the surrogate that the
 	/// fields are read into, and the result is converted back.
@@ -2713,6 +2822,7 @@ public sealed partial class RTTypeModel : TypeModel
 	{
 		return Read((RenderBufferSurrogate)value, reader);
 	}
+
 	/// <summary>
 	/// Writes the array as repeated field 1, one length-delimited sub-item per element. A null array
 	/// writes nothing.
@@ -2736,6 +2846,7 @@ public sealed partial class RTTypeModel : TypeModel
 			ProtoWriter.EndSubItem(token, writer);
 		}
 	}
+
 	/// <summary>
 	/// Reads repeated field 1 into the array. The elements read are appended to those already in Value,
 	/// so reading into a filled contract merges. Unknown fields are skipped.
@@ -2780,6 +2891,7 @@ public sealed partial class RTTypeModel : TypeModel
 		}
 		return obj;
 	}
+
 	/// <summary>
 	/// Writes the list as repeated field 1, one length-delimited sub-item per item.
 	/// </summary>
@@ -2797,6 +2909,7 @@ public sealed partial class RTTypeModel : TypeModel
 			ProtoWriter.EndSubItem(token, writer);
 		}
 	}
+
 	/// <summary>
 	/// Reads repeated field 1 and adds the items after those already in the list. Unknown fields are
 	/// skipped.
@@ -2831,6 +2944,7 @@ public sealed partial class RTTypeModel : TypeModel
 		}
 		return obj;
 	}
+
 	/// <summary>
 	/// Writes a Quaternion in the form of its surrogate, QuaternionSurrogate.
 	/// </summary>
@@ -2838,6 +2952,7 @@ public sealed partial class RTTypeModel : TypeModel
 	{
 		Write((QuaternionSurrogate)value, writer);
 	}
+
 	/// <summary>
 	/// Reads a Quaternion through its surrogate: the value passed in becomes the surrogate that the
 	/// fields are read into, and the result is converted back.
@@ -2846,6 +2961,7 @@ public sealed partial class RTTypeModel : TypeModel
 	{
 		return Read((QuaternionSurrogate)value, reader);
 	}
+
 	/// <summary>
 	/// Writes the array as repeated field 1, one length-delimited sub-item per element. A null array
 	/// writes nothing.
@@ -2869,6 +2985,7 @@ public sealed partial class RTTypeModel : TypeModel
 			ProtoWriter.EndSubItem(token, writer);
 		}
 	}
+
 	/// <summary>
 	/// Reads repeated field 1 into the array. The elements read are appended to those already in Value,
 	/// so reading into a filled contract merges. Unknown fields are skipped.
@@ -2913,6 +3030,7 @@ public sealed partial class RTTypeModel : TypeModel
 		}
 		return obj;
 	}
+
 	/// <summary>
 	/// Writes the list as repeated field 1, one length-delimited sub-item per item.
 	/// </summary>
@@ -2930,6 +3048,7 @@ public sealed partial class RTTypeModel : TypeModel
 			ProtoWriter.EndSubItem(token, writer);
 		}
 	}
+
 	/// <summary>
 	/// Reads repeated field 1 and adds the items after those already in the list. Unknown fields are
 	/// skipped.
@@ -2964,6 +3083,7 @@ public sealed partial class RTTypeModel : TypeModel
 		}
 		return obj;
 	}
+
 	/// <summary>
 	/// Writes a JointMotor in the form of its surrogate, JointMotorSurrogate.
 	/// </summary>
@@ -2971,6 +3091,7 @@ public sealed partial class RTTypeModel : TypeModel
 	{
 		Write((JointMotorSurrogate)value, writer);
 	}
+
 	/// <summary>
 	/// Reads a JointMotor through its surrogate: the value passed in becomes the surrogate that the
 	/// fields are read into, and the result is converted back.
@@ -2979,6 +3100,7 @@ public sealed partial class RTTypeModel : TypeModel
 	{
 		return Read((JointMotorSurrogate)value, reader);
 	}
+
 	/// <summary>
 	/// Writes the array as repeated field 1, one length-delimited sub-item per element. A null array
 	/// writes nothing.
@@ -3002,6 +3124,7 @@ public sealed partial class RTTypeModel : TypeModel
 			ProtoWriter.EndSubItem(token, writer);
 		}
 	}
+
 	/// <summary>
 	/// Reads repeated field 1 into the array. The elements read are appended to those already in Value,
 	/// so reading into a filled contract merges. Unknown fields are skipped.
@@ -3046,6 +3169,7 @@ public sealed partial class RTTypeModel : TypeModel
 		}
 		return obj;
 	}
+
 	/// <summary>
 	/// Writes the list as repeated field 1, one length-delimited sub-item per item.
 	/// </summary>
@@ -3063,6 +3187,7 @@ public sealed partial class RTTypeModel : TypeModel
 			ProtoWriter.EndSubItem(token, writer);
 		}
 	}
+
 	/// <summary>
 	/// Reads repeated field 1 and adds the items after those already in the list. Unknown fields are
 	/// skipped.
@@ -3097,6 +3222,7 @@ public sealed partial class RTTypeModel : TypeModel
 		}
 		return obj;
 	}
+
 	/// <summary>
 	/// Writes a JointLimits in the form of its surrogate, JointLimitsSurrogate.
 	/// </summary>
@@ -3104,6 +3230,7 @@ public sealed partial class RTTypeModel : TypeModel
 	{
 		Write((JointLimitsSurrogate)value, writer);
 	}
+
 	/// <summary>
 	/// Reads a JointLimits through its surrogate: the value passed in becomes the surrogate that the
 	/// fields are read into, and the result is converted back.
@@ -3112,6 +3239,7 @@ public sealed partial class RTTypeModel : TypeModel
 	{
 		return Read((JointLimitsSurrogate)value, reader);
 	}
+
 	/// <summary>
 	/// Writes the array as repeated field 1, one length-delimited sub-item per element. A null array
 	/// writes nothing.
@@ -3135,6 +3263,7 @@ public sealed partial class RTTypeModel : TypeModel
 			ProtoWriter.EndSubItem(token, writer);
 		}
 	}
+
 	/// <summary>
 	/// Reads repeated field 1 into the array. The elements read are appended to those already in Value,
 	/// so reading into a filled contract merges. Unknown fields are skipped.
@@ -3179,6 +3308,7 @@ public sealed partial class RTTypeModel : TypeModel
 		}
 		return obj;
 	}
+
 	/// <summary>
 	/// Writes the list as repeated field 1, one length-delimited sub-item per item.
 	/// </summary>
@@ -3196,6 +3326,7 @@ public sealed partial class RTTypeModel : TypeModel
 			ProtoWriter.EndSubItem(token, writer);
 		}
 	}
+
 	/// <summary>
 	/// Reads repeated field 1 and adds the items after those already in the list. Unknown fields are
 	/// skipped.
@@ -3230,6 +3361,7 @@ public sealed partial class RTTypeModel : TypeModel
 		}
 		return obj;
 	}
+
 	/// <summary>
 	/// Writes a JointSpring in the form of its surrogate, JointSpringSurrogate.
 	/// </summary>
@@ -3237,6 +3369,7 @@ public sealed partial class RTTypeModel : TypeModel
 	{
 		Write((JointSpringSurrogate)value, writer);
 	}
+
 	/// <summary>
 	/// Reads a JointSpring through its surrogate: the value passed in becomes the surrogate that the
 	/// fields are read into, and the result is converted back.
@@ -3245,6 +3378,7 @@ public sealed partial class RTTypeModel : TypeModel
 	{
 		return Read((JointSpringSurrogate)value, reader);
 	}
+
 	/// <summary>
 	/// Writes the array as repeated field 1, one length-delimited sub-item per element. A null array
 	/// writes nothing.
@@ -3268,6 +3402,7 @@ public sealed partial class RTTypeModel : TypeModel
 			ProtoWriter.EndSubItem(token, writer);
 		}
 	}
+
 	/// <summary>
 	/// Reads repeated field 1 into the array. The elements read are appended to those already in Value,
 	/// so reading into a filled contract merges. Unknown fields are skipped.
@@ -3312,6 +3447,7 @@ public sealed partial class RTTypeModel : TypeModel
 		}
 		return obj;
 	}
+
 	/// <summary>
 	/// Writes the list as repeated field 1, one length-delimited sub-item per item.
 	/// </summary>
@@ -3329,6 +3465,7 @@ public sealed partial class RTTypeModel : TypeModel
 			ProtoWriter.EndSubItem(token, writer);
 		}
 	}
+
 	/// <summary>
 	/// Reads repeated field 1 and adds the items after those already in the list. Unknown fields are
 	/// skipped.
@@ -3363,6 +3500,7 @@ public sealed partial class RTTypeModel : TypeModel
 		}
 		return obj;
 	}
+
 	/// <summary>
 	/// Writes a JointDrive in the form of its surrogate, JointDriveSurrogate.
 	/// </summary>
@@ -3370,6 +3508,7 @@ public sealed partial class RTTypeModel : TypeModel
 	{
 		Write((JointDriveSurrogate)value, writer);
 	}
+
 	/// <summary>
 	/// Reads a JointDrive through its surrogate: the value passed in becomes the surrogate that the
 	/// fields are read into, and the result is converted back.
@@ -3378,6 +3517,7 @@ public sealed partial class RTTypeModel : TypeModel
 	{
 		return Read((JointDriveSurrogate)value, reader);
 	}
+
 	/// <summary>
 	/// Writes the array as repeated field 1, one length-delimited sub-item per element. A null array
 	/// writes nothing.
@@ -3401,6 +3541,7 @@ public sealed partial class RTTypeModel : TypeModel
 			ProtoWriter.EndSubItem(token, writer);
 		}
 	}
+
 	/// <summary>
 	/// Reads repeated field 1 into the array. The elements read are appended to those already in Value,
 	/// so reading into a filled contract merges. Unknown fields are skipped.
@@ -3445,6 +3586,7 @@ public sealed partial class RTTypeModel : TypeModel
 		}
 		return obj;
 	}
+
 	/// <summary>
 	/// Writes the list as repeated field 1, one length-delimited sub-item per item.
 	/// </summary>
@@ -3462,6 +3604,7 @@ public sealed partial class RTTypeModel : TypeModel
 			ProtoWriter.EndSubItem(token, writer);
 		}
 	}
+
 	/// <summary>
 	/// Reads repeated field 1 and adds the items after those already in the list. Unknown fields are
 	/// skipped.
@@ -3496,6 +3639,7 @@ public sealed partial class RTTypeModel : TypeModel
 		}
 		return obj;
 	}
+
 	/// <summary>
 	/// Writes a SoftJointLimitSpring in the form of its surrogate, SoftJointLimitSpringSurrogate.
 	/// </summary>
@@ -3503,6 +3647,7 @@ public sealed partial class RTTypeModel : TypeModel
 	{
 		Write((SoftJointLimitSpringSurrogate)value, writer);
 	}
+
 	/// <summary>
 	/// Reads a SoftJointLimitSpring through its surrogate: the value passed in becomes the surrogate
 	/// that the fields are read into, and the result is converted back.
@@ -3511,6 +3656,7 @@ public sealed partial class RTTypeModel : TypeModel
 	{
 		return Read((SoftJointLimitSpringSurrogate)value, reader);
 	}
+
 	/// <summary>
 	/// Writes the array as repeated field 1, one length-delimited sub-item per element. A null array
 	/// writes nothing.
@@ -3534,6 +3680,7 @@ public sealed partial class RTTypeModel : TypeModel
 			ProtoWriter.EndSubItem(token, writer);
 		}
 	}
+
 	/// <summary>
 	/// Reads repeated field 1 into the array. The elements read are appended to those already in Value,
 	/// so reading into a filled contract merges. Unknown fields are skipped.
@@ -3578,6 +3725,7 @@ public sealed partial class RTTypeModel : TypeModel
 		}
 		return obj;
 	}
+
 	/// <summary>
 	/// Writes the list as repeated field 1, one length-delimited sub-item per item.
 	/// </summary>
@@ -3595,6 +3743,7 @@ public sealed partial class RTTypeModel : TypeModel
 			ProtoWriter.EndSubItem(token, writer);
 		}
 	}
+
 	/// <summary>
 	/// Reads repeated field 1 and adds the items after those already in the list. Unknown fields are
 	/// skipped.
@@ -3629,6 +3778,7 @@ public sealed partial class RTTypeModel : TypeModel
 		}
 		return obj;
 	}
+
 	/// <summary>
 	/// Writes a SoftJointLimit in the form of its surrogate, SoftJointLimitSurrogate.
 	/// </summary>
@@ -3636,6 +3786,7 @@ public sealed partial class RTTypeModel : TypeModel
 	{
 		Write((SoftJointLimitSurrogate)value, writer);
 	}
+
 	/// <summary>
 	/// Reads a SoftJointLimit through its surrogate: the value passed in becomes the surrogate that the
 	/// fields are read into, and the result is converted back.
@@ -3644,6 +3795,7 @@ public sealed partial class RTTypeModel : TypeModel
 	{
 		return Read((SoftJointLimitSurrogate)value, reader);
 	}
+
 	/// <summary>
 	/// Writes the array as repeated field 1, one length-delimited sub-item per element. A null array
 	/// writes nothing.
@@ -3667,6 +3819,7 @@ public sealed partial class RTTypeModel : TypeModel
 			ProtoWriter.EndSubItem(token, writer);
 		}
 	}
+
 	/// <summary>
 	/// Reads repeated field 1 into the array. The elements read are appended to those already in Value,
 	/// so reading into a filled contract merges. Unknown fields are skipped.
@@ -3711,6 +3864,7 @@ public sealed partial class RTTypeModel : TypeModel
 		}
 		return obj;
 	}
+
 	/// <summary>
 	/// Writes the list as repeated field 1, one length-delimited sub-item per item.
 	/// </summary>
@@ -3728,6 +3882,7 @@ public sealed partial class RTTypeModel : TypeModel
 			ProtoWriter.EndSubItem(token, writer);
 		}
 	}
+
 	/// <summary>
 	/// Reads repeated field 1 and adds the items after those already in the list. Unknown fields are
 	/// skipped.
@@ -3762,6 +3917,7 @@ public sealed partial class RTTypeModel : TypeModel
 		}
 		return obj;
 	}
+
 	/// <summary>
 	/// Writes a JointMotor2D in the form of its surrogate, JointMotor2DSurrogate.
 	/// </summary>
@@ -3769,6 +3925,7 @@ public sealed partial class RTTypeModel : TypeModel
 	{
 		Write((JointMotor2DSurrogate)value, writer);
 	}
+
 	/// <summary>
 	/// Reads a JointMotor2D through its surrogate: the value passed in becomes the surrogate that the
 	/// fields are read into, and the result is converted back.
@@ -3777,6 +3934,7 @@ public sealed partial class RTTypeModel : TypeModel
 	{
 		return Read((JointMotor2DSurrogate)value, reader);
 	}
+
 	/// <summary>
 	/// Writes the array as repeated field 1, one length-delimited sub-item per element. A null array
 	/// writes nothing.
@@ -3800,6 +3958,7 @@ public sealed partial class RTTypeModel : TypeModel
 			ProtoWriter.EndSubItem(token, writer);
 		}
 	}
+
 	/// <summary>
 	/// Reads repeated field 1 into the array. The elements read are appended to those already in Value,
 	/// so reading into a filled contract merges. Unknown fields are skipped.
@@ -3844,6 +4003,7 @@ public sealed partial class RTTypeModel : TypeModel
 		}
 		return obj;
 	}
+
 	/// <summary>
 	/// Writes the list as repeated field 1, one length-delimited sub-item per item.
 	/// </summary>
@@ -3861,6 +4021,7 @@ public sealed partial class RTTypeModel : TypeModel
 			ProtoWriter.EndSubItem(token, writer);
 		}
 	}
+
 	/// <summary>
 	/// Reads repeated field 1 and adds the items after those already in the list. Unknown fields are
 	/// skipped.
@@ -3895,6 +4056,7 @@ public sealed partial class RTTypeModel : TypeModel
 		}
 		return obj;
 	}
+
 	/// <summary>
 	/// Writes a JointAngleLimits2D in the form of its surrogate, JointAngleLimits2DSurrogate.
 	/// </summary>
@@ -3902,6 +4064,7 @@ public sealed partial class RTTypeModel : TypeModel
 	{
 		Write((JointAngleLimits2DSurrogate)value, writer);
 	}
+
 	/// <summary>
 	/// Reads a JointAngleLimits2D through its surrogate: the value passed in becomes the surrogate that
 	/// the fields are read into, and the result is converted back.
@@ -3910,6 +4073,7 @@ public sealed partial class RTTypeModel : TypeModel
 	{
 		return Read((JointAngleLimits2DSurrogate)value, reader);
 	}
+
 	/// <summary>
 	/// Writes the array as repeated field 1, one length-delimited sub-item per element. A null array
 	/// writes nothing.
@@ -3933,6 +4097,7 @@ public sealed partial class RTTypeModel : TypeModel
 			ProtoWriter.EndSubItem(token, writer);
 		}
 	}
+
 	/// <summary>
 	/// Reads repeated field 1 into the array. The elements read are appended to those already in Value,
 	/// so reading into a filled contract merges. Unknown fields are skipped.
@@ -3977,6 +4142,7 @@ public sealed partial class RTTypeModel : TypeModel
 		}
 		return obj;
 	}
+
 	/// <summary>
 	/// Writes the list as repeated field 1, one length-delimited sub-item per item.
 	/// </summary>
@@ -3994,6 +4160,7 @@ public sealed partial class RTTypeModel : TypeModel
 			ProtoWriter.EndSubItem(token, writer);
 		}
 	}
+
 	/// <summary>
 	/// Reads repeated field 1 and adds the items after those already in the list. Unknown fields are
 	/// skipped.
@@ -4028,6 +4195,7 @@ public sealed partial class RTTypeModel : TypeModel
 		}
 		return obj;
 	}
+
 	/// <summary>
 	/// Writes a JointTranslationLimits2D in the form of its surrogate,
 	/// JointTranslationLimits2DSurrogate.
@@ -4036,6 +4204,7 @@ public sealed partial class RTTypeModel : TypeModel
 	{
 		Write((JointTranslationLimits2DSurrogate)value, writer);
 	}
+
 	/// <summary>
 	/// Reads a JointTranslationLimits2D through its surrogate: the value passed in becomes the
 	/// surrogate that the fields are read into, and the result is converted back.
@@ -4044,6 +4213,7 @@ public sealed partial class RTTypeModel : TypeModel
 	{
 		return Read((JointTranslationLimits2DSurrogate)value, reader);
 	}
+
 	/// <summary>
 	/// Writes the array as repeated field 1, one length-delimited sub-item per element. A null array
 	/// writes nothing.
@@ -4067,6 +4237,7 @@ public sealed partial class RTTypeModel : TypeModel
 			ProtoWriter.EndSubItem(token, writer);
 		}
 	}
+
 	/// <summary>
 	/// Reads repeated field 1 into the array. The elements read are appended to those already in Value,
 	/// so reading into a filled contract merges. Unknown fields are skipped.
@@ -4111,6 +4282,7 @@ public sealed partial class RTTypeModel : TypeModel
 		}
 		return obj;
 	}
+
 	/// <summary>
 	/// Writes the list as repeated field 1, one length-delimited sub-item per item.
 	/// </summary>
@@ -4128,6 +4300,7 @@ public sealed partial class RTTypeModel : TypeModel
 			ProtoWriter.EndSubItem(token, writer);
 		}
 	}
+
 	/// <summary>
 	/// Reads repeated field 1 and adds the items after those already in the list. Unknown fields are
 	/// skipped.
@@ -4162,6 +4335,7 @@ public sealed partial class RTTypeModel : TypeModel
 		}
 		return obj;
 	}
+
 	/// <summary>
 	/// Writes a JointSuspension2D in the form of its surrogate, JointSuspension2DSurrogate.
 	/// </summary>
@@ -4169,6 +4343,7 @@ public sealed partial class RTTypeModel : TypeModel
 	{
 		Write((JointSuspension2DSurrogate)value, writer);
 	}
+
 	/// <summary>
 	/// Reads a JointSuspension2D through its surrogate: the value passed in becomes the surrogate that
 	/// the fields are read into, and the result is converted back.
@@ -4177,6 +4352,7 @@ public sealed partial class RTTypeModel : TypeModel
 	{
 		return Read((JointSuspension2DSurrogate)value, reader);
 	}
+
 	/// <summary>
 	/// Writes the array as repeated field 1, one length-delimited sub-item per element. A null array
 	/// writes nothing.
@@ -4200,6 +4376,7 @@ public sealed partial class RTTypeModel : TypeModel
 			ProtoWriter.EndSubItem(token, writer);
 		}
 	}
+
 	/// <summary>
 	/// Reads repeated field 1 into the array. The elements read are appended to those already in Value,
 	/// so reading into a filled contract merges. Unknown fields are skipped.
@@ -4244,6 +4421,7 @@ public sealed partial class RTTypeModel : TypeModel
 		}
 		return obj;
 	}
+
 	/// <summary>
 	/// Writes the list as repeated field 1, one length-delimited sub-item per item.
 	/// </summary>
@@ -4261,6 +4439,7 @@ public sealed partial class RTTypeModel : TypeModel
 			ProtoWriter.EndSubItem(token, writer);
 		}
 	}
+
 	/// <summary>
 	/// Reads repeated field 1 and adds the items after those already in the list. Unknown fields are
 	/// skipped.
@@ -4295,6 +4474,7 @@ public sealed partial class RTTypeModel : TypeModel
 		}
 		return obj;
 	}
+
 	/// <summary>
 	/// Writes a WheelFrictionCurve in the form of its surrogate, WheelFrictionCurveSurrogate.
 	/// </summary>
@@ -4302,6 +4482,7 @@ public sealed partial class RTTypeModel : TypeModel
 	{
 		Write((WheelFrictionCurveSurrogate)value, writer);
 	}
+
 	/// <summary>
 	/// Reads a WheelFrictionCurve through its surrogate: the value passed in becomes the surrogate that
 	/// the fields are read into, and the result is converted back.
@@ -4310,6 +4491,7 @@ public sealed partial class RTTypeModel : TypeModel
 	{
 		return Read((WheelFrictionCurveSurrogate)value, reader);
 	}
+
 	/// <summary>
 	/// Writes the array as repeated field 1, one length-delimited sub-item per element. A null array
 	/// writes nothing.
@@ -4333,6 +4515,7 @@ public sealed partial class RTTypeModel : TypeModel
 			ProtoWriter.EndSubItem(token, writer);
 		}
 	}
+
 	/// <summary>
 	/// Reads repeated field 1 into the array. The elements read are appended to those already in Value,
 	/// so reading into a filled contract merges. Unknown fields are skipped.
@@ -4377,6 +4560,7 @@ public sealed partial class RTTypeModel : TypeModel
 		}
 		return obj;
 	}
+
 	/// <summary>
 	/// Writes the list as repeated field 1, one length-delimited sub-item per item.
 	/// </summary>
@@ -4394,6 +4578,7 @@ public sealed partial class RTTypeModel : TypeModel
 			ProtoWriter.EndSubItem(token, writer);
 		}
 	}
+
 	/// <summary>
 	/// Reads repeated field 1 and adds the items after those already in the list. Unknown fields are
 	/// skipped.
@@ -4428,6 +4613,7 @@ public sealed partial class RTTypeModel : TypeModel
 		}
 		return obj;
 	}
+
 	/// <summary>
 	/// Writes a OffMeshLinkData in the form of its surrogate, OffMeshLinkDataSurrogate.
 	/// </summary>
@@ -4435,6 +4621,7 @@ public sealed partial class RTTypeModel : TypeModel
 	{
 		Write((OffMeshLinkDataSurrogate)value, writer);
 	}
+
 	/// <summary>
 	/// Reads a OffMeshLinkData through its surrogate: the value passed in becomes the surrogate that
 	/// the fields are read into, and the result is converted back.
@@ -4443,6 +4630,7 @@ public sealed partial class RTTypeModel : TypeModel
 	{
 		return Read((OffMeshLinkDataSurrogate)value, reader);
 	}
+
 	/// <summary>
 	/// Writes the array as repeated field 1, one length-delimited sub-item per element. A null array
 	/// writes nothing.
@@ -4466,6 +4654,7 @@ public sealed partial class RTTypeModel : TypeModel
 			ProtoWriter.EndSubItem(token, writer);
 		}
 	}
+
 	/// <summary>
 	/// Reads repeated field 1 into the array. The elements read are appended to those already in Value,
 	/// so reading into a filled contract merges. Unknown fields are skipped.
@@ -4510,6 +4699,7 @@ public sealed partial class RTTypeModel : TypeModel
 		}
 		return obj;
 	}
+
 	/// <summary>
 	/// Writes the list as repeated field 1, one length-delimited sub-item per item.
 	/// </summary>
@@ -4527,6 +4717,7 @@ public sealed partial class RTTypeModel : TypeModel
 			ProtoWriter.EndSubItem(token, writer);
 		}
 	}
+
 	/// <summary>
 	/// Reads repeated field 1 and adds the items after those already in the list. Unknown fields are
 	/// skipped.
@@ -4561,6 +4752,7 @@ public sealed partial class RTTypeModel : TypeModel
 		}
 		return obj;
 	}
+
 	/// <summary>
 	/// Writes a PlayableGraph in the form of its surrogate, PlayableGraphSurrogate.
 	/// </summary>
@@ -4568,6 +4760,7 @@ public sealed partial class RTTypeModel : TypeModel
 	{
 		Write((PlayableGraphSurrogate)value, writer);
 	}
+
 	/// <summary>
 	/// Reads a PlayableGraph through its surrogate: the value passed in becomes the surrogate that the
 	/// fields are read into, and the result is converted back.
@@ -4576,6 +4769,7 @@ public sealed partial class RTTypeModel : TypeModel
 	{
 		return Read((PlayableGraphSurrogate)value, reader);
 	}
+
 	/// <summary>
 	/// Writes the array as repeated field 1, one length-delimited sub-item per element. A null array
 	/// writes nothing.
@@ -4599,6 +4793,7 @@ public sealed partial class RTTypeModel : TypeModel
 			ProtoWriter.EndSubItem(token, writer);
 		}
 	}
+
 	/// <summary>
 	/// Reads repeated field 1 into the array. The elements read are appended to those already in Value,
 	/// so reading into a filled contract merges. Unknown fields are skipped.
@@ -4643,6 +4838,7 @@ public sealed partial class RTTypeModel : TypeModel
 		}
 		return obj;
 	}
+
 	/// <summary>
 	/// Writes the list as repeated field 1, one length-delimited sub-item per item.
 	/// </summary>
@@ -4660,6 +4856,7 @@ public sealed partial class RTTypeModel : TypeModel
 			ProtoWriter.EndSubItem(token, writer);
 		}
 	}
+
 	/// <summary>
 	/// Reads repeated field 1 and adds the items after those already in the list. Unknown fields are
 	/// skipped.
@@ -4694,6 +4891,7 @@ public sealed partial class RTTypeModel : TypeModel
 		}
 		return obj;
 	}
+
 	/// <summary>
 	/// Writes a Color32 in the form of its surrogate, Color32Surrogate.
 	/// </summary>
@@ -4701,6 +4899,7 @@ public sealed partial class RTTypeModel : TypeModel
 	{
 		Write((Color32Surrogate)value, writer);
 	}
+
 	/// <summary>
 	/// Reads a Color32 through its surrogate: the value passed in becomes the surrogate that the fields
 	/// are read into, and the result is converted back.
@@ -4709,6 +4908,7 @@ public sealed partial class RTTypeModel : TypeModel
 	{
 		return Read((Color32Surrogate)value, reader);
 	}
+
 	/// <summary>
 	/// Writes the array as repeated field 1, one length-delimited sub-item per element. A null array
 	/// writes nothing.
@@ -4732,6 +4932,7 @@ public sealed partial class RTTypeModel : TypeModel
 			ProtoWriter.EndSubItem(token, writer);
 		}
 	}
+
 	/// <summary>
 	/// Reads repeated field 1 into the array. The elements read are appended to those already in Value,
 	/// so reading into a filled contract merges. Unknown fields are skipped.
@@ -4776,6 +4977,7 @@ public sealed partial class RTTypeModel : TypeModel
 		}
 		return obj;
 	}
+
 	/// <summary>
 	/// Writes the list as repeated field 1, one length-delimited sub-item per item.
 	/// </summary>
@@ -4793,6 +4995,7 @@ public sealed partial class RTTypeModel : TypeModel
 			ProtoWriter.EndSubItem(token, writer);
 		}
 	}
+
 	/// <summary>
 	/// Reads repeated field 1 and adds the items after those already in the list. Unknown fields are
 	/// skipped.
@@ -4826,4 +5029,5 @@ public sealed partial class RTTypeModel : TypeModel
 			ProtoReader.NoteObject(obj = new List<Color32>(), reader);
 		}
 		return obj;
-	}}
+	}
+}
