@@ -157,6 +157,12 @@ public class JobTests
         Assert.Equal(PersistentListenerMode.Float, call.m_Mode);
         Assert.Equal(UnityEventCallState.RuntimeOnly, call.m_CallState);
         Assert.Equal((1.5f, "go"), (call.m_Arguments.m_FloatArgument, call.m_Arguments.m_StringArgument));
+
+        // A listener on a control, nested in its PersistentData, with the same reference tracking.
+        PersistentScrollRect scrollRect = (PersistentScrollRect)RoundTrip<PersistentData>(new PersistentScrollRect { onValueChanged = saved, elasticity = 0.1f });
+        Assert.Equal("OnClick", scrollRect.onValueChanged.m_calls[0].m_MethodName);
+        Assert.Equal(1.5f, scrollRect.onValueChanged.m_calls[0].m_Arguments.m_FloatArgument);
+        Assert.Equal(0.1f, scrollRect.elasticity);
     }
 
     [Fact]
