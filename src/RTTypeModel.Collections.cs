@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using Battlehub.RTSaveLoad;
 using Battlehub.RTSaveLoad.PersistentObjects;
@@ -7,21 +8,77 @@ using ProtoBuf.Meta;
 public sealed partial class RTTypeModel : TypeModel
 {
 	/// <summary>
-	/// Writes the array as repeated field 1, one length-delimited sub-item per element, null elements
-	/// skipped. A null array writes nothing.
+	/// Writes an array of PersistentData kinds as repeated field 1, one sub-item per element, each
+	/// through the PersistentData root; null elements are skipped.
 	/// </summary>
 	private static void Write<T>(PrimitiveContract<T[]> obj, ProtoWriter writer) where T : PersistentData
+	{
+		WriteItems(obj, writer, (item, w) => Write((PersistentData)item, w));
+	}
+
+	/// <summary>
+	/// Reads repeated field 1 of an array of PersistentData kinds, each through the PersistentData
+	/// root, and appends the elements to the array already in Value.
+	/// </summary>
+	private static PrimitiveContract<T[]> Read<T>(PrimitiveContract<T[]> obj, ProtoReader reader) where T : PersistentData
+	{
+		return ReadItems(obj, reader, (item, r) => (T)Read((PersistentData)item, r));
+	}
+
+	/// <summary>
+	/// Writes a list of PersistentData kinds as repeated field 1, one sub-item per item, each through
+	/// the PersistentData root; null items are skipped.
+	/// </summary>
+	private static void Write<T>(List<T> obj, ProtoWriter writer) where T : PersistentData
+	{
+		WriteItems(obj, writer, (item, w) => Write((PersistentData)item, w));
+	}
+
+	/// <summary>
+	/// Reads repeated field 1 of a list of PersistentData kinds, each through the PersistentData root,
+	/// and adds the items after those already in the list.
+	/// </summary>
+	private static List<T> Read<T>(List<T> obj, ProtoReader reader) where T : PersistentData
+	{
+		return ReadItems(obj, reader, (item, r) => (T)Read((PersistentData)item, r));
+	}
+
+	/// <summary>
+	/// Writes an array of model objects or Unity values as repeated field 1, one length-delimited
+	/// sub-item per element, each written by writeItem. Null elements are skipped, and a null array
+	/// writes nothing.
+	/// </summary>
+	private static void WriteItems<T>(PrimitiveContract<T[]> obj, ProtoWriter writer, Action<T, ProtoWriter> writeItem)
 	{
 		if (obj.GetType() != typeof(PrimitiveContract<T[]>))
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(PrimitiveContract<T[]>), obj.GetType());
 		}
-		T[] value = obj.Value;
-		if (value == null)
+		if (obj.Value != null)
 		{
-			return;
+			WriteItemRun(obj.Value, writer, writeItem);
 		}
-		foreach (T item in value)
+	}
+
+	/// <summary>
+	/// Writes a list of model objects or Unity values as repeated field 1, one length-delimited sub-item
+	/// per item, each written by writeItem. Null items are skipped.
+	/// </summary>
+	private static void WriteItems<T>(List<T> obj, ProtoWriter writer, Action<T, ProtoWriter> writeItem)
+	{
+		if (obj.GetType() != typeof(List<T>))
+		{
+			TypeModel.ThrowUnexpectedSubtype(typeof(List<T>), obj.GetType());
+		}
+		WriteItemRun(obj, writer, writeItem);
+	}
+
+	/// <summary>
+	/// Writes each item that is not null as a field 1 sub-item.
+	/// </summary>
+	private static void WriteItemRun<T>(IEnumerable<T> items, ProtoWriter writer, Action<T, ProtoWriter> writeItem)
+	{
+		foreach (T item in items)
 		{
 			if (item == null)
 			{
@@ -29,16 +86,17 @@ public sealed partial class RTTypeModel : TypeModel
 			}
 			ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
 			SubItemToken token = ProtoWriter.StartSubItem(item, writer);
-			Write((PersistentData)item, writer);
+			writeItem(item, writer);
 			ProtoWriter.EndSubItem(token, writer);
 		}
 	}
 
 	/// <summary>
-	/// Reads repeated field 1 into the array. The elements read are appended to those already in Value,
-	/// so reading into a filled contract merges. Unknown fields are skipped.
+	/// Reads repeated field 1 of an array of model objects or Unity values, each sub-item read by
+	/// readItem into a default value, and appends the elements to those already in Value, so
+	/// reading into a filled contract merges. Unknown fields are skipped.
 	/// </summary>
-	private static PrimitiveContract<T[]> Read<T>(PrimitiveContract<T[]> obj, ProtoReader reader) where T : PersistentData
+	private static PrimitiveContract<T[]> ReadItems<T>(PrimitiveContract<T[]> obj, ProtoReader reader, Func<T, ProtoReader, T> readItem)
 	{
 		int field;
 		while ((field = reader.ReadFieldHeader()) > 0)
@@ -52,25 +110,9 @@ public sealed partial class RTTypeModel : TypeModel
 				reader.SkipField();
 				continue;
 			}
-			T[] value = obj.Value;
 			List<T> list = new List<T>();
-			int fieldNumber = reader.FieldNumber;
-			do
-			{
-				SubItemToken token = ProtoReader.StartSubItem(reader);
-				T item = (T)Read((PersistentData)null, reader);
-				ProtoReader.EndSubItem(token, reader);
-				list.Add(item);
-			}
-			while (reader.TryReadFieldHeader(fieldNumber));
-			int length = value != null ? value.Length : 0;
-			T[] result = new T[length + list.Count];
-			if (length != 0)
-			{
-				value.CopyTo(result, 0);
-			}
-			list.CopyTo(result, length);
-			obj.Value = result;
+			ReadItemRun(list, reader, readItem);
+			obj.Value = Append(obj.Value, list);
 		}
 		if (obj == null)
 		{
@@ -80,32 +122,11 @@ public sealed partial class RTTypeModel : TypeModel
 	}
 
 	/// <summary>
-	/// Writes the list as repeated field 1, one length-delimited sub-item per item, null items skipped.
+	/// Reads repeated field 1 of a list of model objects or Unity values, each sub-item read by
+	/// readItem into a default value, and adds the items after those already in the list. Unknown
+	/// fields are skipped.
 	/// </summary>
-	private static void Write<T>(List<T> obj, ProtoWriter writer) where T : PersistentData
-	{
-		if (obj.GetType() != typeof(List<T>))
-		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(List<T>), obj.GetType());
-		}
-		foreach (T item in obj)
-		{
-			if (item == null)
-			{
-				continue;
-			}
-			ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-			SubItemToken token = ProtoWriter.StartSubItem(item, writer);
-			Write((PersistentData)item, writer);
-			ProtoWriter.EndSubItem(token, writer);
-		}
-	}
-
-	/// <summary>
-	/// Reads repeated field 1 and adds the items after those already in the list. Unknown fields are
-	/// skipped.
-	/// </summary>
-	private static List<T> Read<T>(List<T> obj, ProtoReader reader) where T : PersistentData
+	private static List<T> ReadItems<T>(List<T> obj, ProtoReader reader, Func<T, ProtoReader, T> readItem)
 	{
 		int field;
 		while ((field = reader.ReadFieldHeader()) > 0)
@@ -119,15 +140,7 @@ public sealed partial class RTTypeModel : TypeModel
 				reader.SkipField();
 				continue;
 			}
-			int fieldNumber = reader.FieldNumber;
-			do
-			{
-				SubItemToken token = ProtoReader.StartSubItem(reader);
-				T item = (T)Read((PersistentData)null, reader);
-				ProtoReader.EndSubItem(token, reader);
-				obj.Add(item);
-			}
-			while (reader.TryReadFieldHeader(fieldNumber));
+			ReadItemRun(obj, reader, readItem);
 		}
 		if (obj == null)
 		{
@@ -137,638 +150,352 @@ public sealed partial class RTTypeModel : TypeModel
 	}
 
 	/// <summary>
-	/// Writes the array as repeated field 1, one value per element. A null array writes nothing.
+	/// Reads the run of field 1 sub-items whose first header was just read, and adds them to items.
+	/// </summary>
+	private static void ReadItemRun<T>(ICollection<T> items, ProtoReader reader, Func<T, ProtoReader, T> readItem)
+	{
+		int fieldNumber = reader.FieldNumber;
+		do
+		{
+			SubItemToken token = ProtoReader.StartSubItem(reader);
+			items.Add(readItem(default(T), reader));
+			ProtoReader.EndSubItem(token, reader);
+		}
+		while (reader.TryReadFieldHeader(fieldNumber));
+	}
+
+	/// <summary>
+	/// Writes an array of primitives as repeated field 1 with the given wire type, one value per
+	/// element (not packed), each written by writeValue. Null strings are skipped, and a null array
+	/// writes nothing.
+	/// </summary>
+	private static void WriteValues<T>(PrimitiveContract<T[]> obj, ProtoWriter writer, WireType wireType, Action<T, ProtoWriter> writeValue)
+	{
+		if (obj.GetType() != typeof(PrimitiveContract<T[]>))
+		{
+			TypeModel.ThrowUnexpectedSubtype(typeof(PrimitiveContract<T[]>), obj.GetType());
+		}
+		if (obj.Value != null)
+		{
+			WriteValueRun(obj.Value, writer, wireType, writeValue);
+		}
+	}
+
+	/// <summary>
+	/// Writes a list of primitives as repeated field 1 with the given wire type, one value per item
+	/// (not packed), each written by writeValue. Null strings are skipped.
+	/// </summary>
+	private static void WriteValues<T>(List<T> obj, ProtoWriter writer, WireType wireType, Action<T, ProtoWriter> writeValue)
+	{
+		if (obj.GetType() != typeof(List<T>))
+		{
+			TypeModel.ThrowUnexpectedSubtype(typeof(List<T>), obj.GetType());
+		}
+		WriteValueRun(obj, writer, wireType, writeValue);
+	}
+
+	/// <summary>
+	/// Writes each value that is not null as a field 1 value of the given wire type.
+	/// </summary>
+	private static void WriteValueRun<T>(IEnumerable<T> values, ProtoWriter writer, WireType wireType, Action<T, ProtoWriter> writeValue)
+	{
+		foreach (T value in values)
+		{
+			if (value == null)
+			{
+				continue;
+			}
+			ProtoWriter.WriteFieldHeader(1, wireType, writer);
+			writeValue(value, writer);
+		}
+	}
+
+	/// <summary>
+	/// Reads repeated field 1 of an array of primitives, each value read by readValue, and appends
+	/// the values to those already in Value. Unknown fields are skipped.
+	/// </summary>
+	private static PrimitiveContract<T[]> ReadValues<T>(PrimitiveContract<T[]> obj, ProtoReader reader, Func<ProtoReader, T> readValue)
+	{
+		int field;
+		while ((field = reader.ReadFieldHeader()) > 0)
+		{
+			if (obj == null)
+			{
+				ProtoReader.NoteObject(obj = new PrimitiveContract<T[]>(), reader);
+			}
+			if (field != 1)
+			{
+				reader.SkipField();
+				continue;
+			}
+			List<T> list = new List<T>();
+			ReadValueRun(list, reader, readValue);
+			obj.Value = Append(obj.Value, list);
+		}
+		if (obj == null)
+		{
+			ProtoReader.NoteObject(obj = new PrimitiveContract<T[]>(), reader);
+		}
+		return obj;
+	}
+
+	/// <summary>
+	/// Reads repeated field 1 of a list of primitives, each value read by readValue, and adds the
+	/// values after those already in the list. Unknown fields are skipped.
+	/// </summary>
+	private static List<T> ReadValues<T>(List<T> obj, ProtoReader reader, Func<ProtoReader, T> readValue)
+	{
+		int field;
+		while ((field = reader.ReadFieldHeader()) > 0)
+		{
+			if (obj == null)
+			{
+				ProtoReader.NoteObject(obj = new List<T>(), reader);
+			}
+			if (field != 1)
+			{
+				reader.SkipField();
+				continue;
+			}
+			ReadValueRun(obj, reader, readValue);
+		}
+		if (obj == null)
+		{
+			ProtoReader.NoteObject(obj = new List<T>(), reader);
+		}
+		return obj;
+	}
+
+	/// <summary>
+	/// Reads the run of field 1 values whose first header was just read, and adds them to values.
+	/// </summary>
+	private static void ReadValueRun<T>(ICollection<T> values, ProtoReader reader, Func<ProtoReader, T> readValue)
+	{
+		int fieldNumber = reader.FieldNumber;
+		do
+		{
+			values.Add(readValue(reader));
+		}
+		while (reader.TryReadFieldHeader(fieldNumber));
+	}
+
+	/// <summary>
+	/// Writes the Value of a primitive contract as field 1 with the given wire type, left out when
+	/// it is the default (zero, false or null).
+	/// </summary>
+	private static void WriteValue<T>(PrimitiveContract<T> obj, ProtoWriter writer, WireType wireType, Action<T, ProtoWriter> writeValue)
+	{
+		if (obj.GetType() != typeof(PrimitiveContract<T>))
+		{
+			TypeModel.ThrowUnexpectedSubtype(typeof(PrimitiveContract<T>), obj.GetType());
+		}
+		T value = obj.Value;
+		if (!EqualityComparer<T>.Default.Equals(value, default(T)))
+		{
+			ProtoWriter.WriteFieldHeader(1, wireType, writer);
+			writeValue(value, writer);
+		}
+	}
+
+	/// <summary>
+	/// Reads field 1 of a primitive contract into Value with readValue. Unknown fields are skipped.
+	/// </summary>
+	private static PrimitiveContract<T> ReadValue<T>(PrimitiveContract<T> obj, ProtoReader reader, Func<ProtoReader, T> readValue)
+	{
+		int field;
+		while ((field = reader.ReadFieldHeader()) > 0)
+		{
+			if (obj == null)
+			{
+				ProtoReader.NoteObject(obj = new PrimitiveContract<T>(), reader);
+			}
+			if (field != 1)
+			{
+				reader.SkipField();
+				continue;
+			}
+			obj.Value = readValue(reader);
+		}
+		if (obj == null)
+		{
+			ProtoReader.NoteObject(obj = new PrimitiveContract<T>(), reader);
+		}
+		return obj;
+	}
+
+	/// <summary>
+	/// Returns a new array with the elements of value, if any, followed by those of list.
+	/// </summary>
+	private static T[] Append<T>(T[] value, List<T> list)
+	{
+		int length = value != null ? value.Length : 0;
+		T[] result = new T[length + list.Count];
+		if (length != 0)
+		{
+			value.CopyTo(result, 0);
+		}
+		list.CopyTo(result, length);
+		return result;
+	}
+
+	/// <summary>
+	/// Writes the array as repeated field 1, one value per element.
 	/// </summary>
 	private static void Write(PrimitiveContract<decimal[]> obj, ProtoWriter writer)
 	{
-		if (obj.GetType() != typeof(PrimitiveContract<decimal[]>))
-		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(PrimitiveContract<decimal[]>), obj.GetType());
-		}
-		decimal[] value = obj.Value;
-		if (value == null)
-		{
-			return;
-		}
-		foreach (decimal item in value)
-		{
-			ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-			BclHelpers.WriteDecimal(item, writer);
-		}
+		WriteValues(obj, writer, WireType.String, BclHelpers.WriteDecimal);
 	}
 
 	/// <summary>
-	/// Reads repeated field 1 into the array. The elements read are appended to those already in Value,
-	/// so reading into a filled contract merges. Unknown fields are skipped.
+	/// Reads repeated field 1 and appends the values to the array already in Value.
 	/// </summary>
 	private static PrimitiveContract<decimal[]> Read(PrimitiveContract<decimal[]> obj, ProtoReader reader)
 	{
-		int field;
-		while ((field = reader.ReadFieldHeader()) > 0)
-		{
-			if (obj == null)
-			{
-				ProtoReader.NoteObject(obj = new PrimitiveContract<decimal[]>(), reader);
-			}
-			if (field != 1)
-			{
-				reader.SkipField();
-				continue;
-			}
-			decimal[] value = obj.Value;
-			List<decimal> list = new List<decimal>();
-			int fieldNumber = reader.FieldNumber;
-			do
-			{
-				list.Add(BclHelpers.ReadDecimal(reader));
-			}
-			while (reader.TryReadFieldHeader(fieldNumber));
-			int length = value != null ? value.Length : 0;
-			decimal[] result = new decimal[length + list.Count];
-			if (length != 0)
-			{
-				value.CopyTo(result, 0);
-			}
-			list.CopyTo(result, length);
-			obj.Value = result;
-		}
-		if (obj == null)
-		{
-			ProtoReader.NoteObject(obj = new PrimitiveContract<decimal[]>(), reader);
-		}
-		return obj;
+		return ReadValues(obj, reader, BclHelpers.ReadDecimal);
 	}
 
 	/// <summary>
-	/// Writes the array as repeated field 1, one value per element. A null array writes nothing.
+	/// Writes the array as repeated field 1, one value per element.
 	/// </summary>
 	private static void Write(PrimitiveContract<double[]> obj, ProtoWriter writer)
 	{
-		if (obj.GetType() != typeof(PrimitiveContract<double[]>))
-		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(PrimitiveContract<double[]>), obj.GetType());
-		}
-		double[] value = obj.Value;
-		if (value == null)
-		{
-			return;
-		}
-		foreach (double item in value)
-		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Fixed64, writer);
-			ProtoWriter.WriteDouble(item, writer);
-		}
+		WriteValues(obj, writer, WireType.Fixed64, ProtoWriter.WriteDouble);
 	}
 
 	/// <summary>
-	/// Reads repeated field 1 into the array. The elements read are appended to those already in Value,
-	/// so reading into a filled contract merges. Unknown fields are skipped.
+	/// Reads repeated field 1 and appends the values to the array already in Value.
 	/// </summary>
 	private static PrimitiveContract<double[]> Read(PrimitiveContract<double[]> obj, ProtoReader reader)
 	{
-		int field;
-		while ((field = reader.ReadFieldHeader()) > 0)
-		{
-			if (obj == null)
-			{
-				ProtoReader.NoteObject(obj = new PrimitiveContract<double[]>(), reader);
-			}
-			if (field != 1)
-			{
-				reader.SkipField();
-				continue;
-			}
-			double[] value = obj.Value;
-			List<double> list = new List<double>();
-			int fieldNumber = reader.FieldNumber;
-			do
-			{
-				list.Add(reader.ReadDouble());
-			}
-			while (reader.TryReadFieldHeader(fieldNumber));
-			int length = value != null ? value.Length : 0;
-			double[] result = new double[length + list.Count];
-			if (length != 0)
-			{
-				value.CopyTo(result, 0);
-			}
-			list.CopyTo(result, length);
-			obj.Value = result;
-		}
-		if (obj == null)
-		{
-			ProtoReader.NoteObject(obj = new PrimitiveContract<double[]>(), reader);
-		}
-		return obj;
+		return ReadValues(obj, reader, r => r.ReadDouble());
 	}
 
 	/// <summary>
-	/// Writes the array as repeated field 1, one value per element. A null array writes nothing.
+	/// Writes the array as repeated field 1, one value per element.
 	/// </summary>
 	private static void Write(PrimitiveContract<float[]> obj, ProtoWriter writer)
 	{
-		if (obj.GetType() != typeof(PrimitiveContract<float[]>))
-		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(PrimitiveContract<float[]>), obj.GetType());
-		}
-		float[] value = obj.Value;
-		if (value == null)
-		{
-			return;
-		}
-		foreach (float item in value)
-		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Fixed32, writer);
-			ProtoWriter.WriteSingle(item, writer);
-		}
+		WriteValues(obj, writer, WireType.Fixed32, ProtoWriter.WriteSingle);
 	}
 
 	/// <summary>
-	/// Reads repeated field 1 into the array. The elements read are appended to those already in Value,
-	/// so reading into a filled contract merges. Unknown fields are skipped.
+	/// Reads repeated field 1 and appends the values to the array already in Value.
 	/// </summary>
 	private static PrimitiveContract<float[]> Read(PrimitiveContract<float[]> obj, ProtoReader reader)
 	{
-		int field;
-		while ((field = reader.ReadFieldHeader()) > 0)
-		{
-			if (obj == null)
-			{
-				ProtoReader.NoteObject(obj = new PrimitiveContract<float[]>(), reader);
-			}
-			if (field != 1)
-			{
-				reader.SkipField();
-				continue;
-			}
-			float[] value = obj.Value;
-			List<float> list = new List<float>();
-			int fieldNumber = reader.FieldNumber;
-			do
-			{
-				list.Add(reader.ReadSingle());
-			}
-			while (reader.TryReadFieldHeader(fieldNumber));
-			int length = value != null ? value.Length : 0;
-			float[] result = new float[length + list.Count];
-			if (length != 0)
-			{
-				value.CopyTo(result, 0);
-			}
-			list.CopyTo(result, length);
-			obj.Value = result;
-		}
-		if (obj == null)
-		{
-			ProtoReader.NoteObject(obj = new PrimitiveContract<float[]>(), reader);
-		}
-		return obj;
+		return ReadValues(obj, reader, r => r.ReadSingle());
 	}
 
 	/// <summary>
-	/// Writes the array as repeated field 1, one value per element, null elements skipped. A null array
-	/// writes nothing.
+	/// Writes the array as repeated field 1, one value per element, null elements skipped.
 	/// </summary>
 	private static void Write(PrimitiveContract<string[]> obj, ProtoWriter writer)
 	{
-		if (obj.GetType() != typeof(PrimitiveContract<string[]>))
-		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(PrimitiveContract<string[]>), obj.GetType());
-		}
-		string[] value = obj.Value;
-		if (value == null)
-		{
-			return;
-		}
-		foreach (string item in value)
-		{
-			if (item == null)
-			{
-				continue;
-			}
-			ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-			ProtoWriter.WriteString(item, writer);
-		}
+		WriteValues(obj, writer, WireType.String, ProtoWriter.WriteString);
 	}
 
 	/// <summary>
-	/// Reads repeated field 1 into the array. The elements read are appended to those already in Value,
-	/// so reading into a filled contract merges. Unknown fields are skipped.
+	/// Reads repeated field 1 and appends the values to the array already in Value.
 	/// </summary>
 	private static PrimitiveContract<string[]> Read(PrimitiveContract<string[]> obj, ProtoReader reader)
 	{
-		int field;
-		while ((field = reader.ReadFieldHeader()) > 0)
-		{
-			if (obj == null)
-			{
-				ProtoReader.NoteObject(obj = new PrimitiveContract<string[]>(), reader);
-			}
-			if (field != 1)
-			{
-				reader.SkipField();
-				continue;
-			}
-			string[] value = obj.Value;
-			List<string> list = new List<string>();
-			int fieldNumber = reader.FieldNumber;
-			do
-			{
-				list.Add(reader.ReadString());
-			}
-			while (reader.TryReadFieldHeader(fieldNumber));
-			int length = value != null ? value.Length : 0;
-			string[] result = new string[length + list.Count];
-			if (length != 0)
-			{
-				value.CopyTo(result, 0);
-			}
-			list.CopyTo(result, length);
-			obj.Value = result;
-		}
-		if (obj == null)
-		{
-			ProtoReader.NoteObject(obj = new PrimitiveContract<string[]>(), reader);
-		}
-		return obj;
+		return ReadValues(obj, reader, r => r.ReadString());
 	}
 
 	/// <summary>
-	/// Writes the array as repeated field 1, one value per element. A null array writes nothing.
+	/// Writes the array as repeated field 1, one value per element.
 	/// </summary>
 	private static void Write(PrimitiveContract<ulong[]> obj, ProtoWriter writer)
 	{
-		if (obj.GetType() != typeof(PrimitiveContract<ulong[]>))
-		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(PrimitiveContract<ulong[]>), obj.GetType());
-		}
-		ulong[] value = obj.Value;
-		if (value == null)
-		{
-			return;
-		}
-		foreach (ulong item in value)
-		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-			ProtoWriter.WriteUInt64(item, writer);
-		}
+		WriteValues(obj, writer, WireType.Variant, ProtoWriter.WriteUInt64);
 	}
 
 	/// <summary>
-	/// Reads repeated field 1 into the array. The elements read are appended to those already in Value,
-	/// so reading into a filled contract merges. Unknown fields are skipped.
+	/// Reads repeated field 1 and appends the values to the array already in Value.
 	/// </summary>
 	private static PrimitiveContract<ulong[]> Read(PrimitiveContract<ulong[]> obj, ProtoReader reader)
 	{
-		int field;
-		while ((field = reader.ReadFieldHeader()) > 0)
-		{
-			if (obj == null)
-			{
-				ProtoReader.NoteObject(obj = new PrimitiveContract<ulong[]>(), reader);
-			}
-			if (field != 1)
-			{
-				reader.SkipField();
-				continue;
-			}
-			ulong[] value = obj.Value;
-			List<ulong> list = new List<ulong>();
-			int fieldNumber = reader.FieldNumber;
-			do
-			{
-				list.Add(reader.ReadUInt64());
-			}
-			while (reader.TryReadFieldHeader(fieldNumber));
-			int length = value != null ? value.Length : 0;
-			ulong[] result = new ulong[length + list.Count];
-			if (length != 0)
-			{
-				value.CopyTo(result, 0);
-			}
-			list.CopyTo(result, length);
-			obj.Value = result;
-		}
-		if (obj == null)
-		{
-			ProtoReader.NoteObject(obj = new PrimitiveContract<ulong[]>(), reader);
-		}
-		return obj;
+		return ReadValues(obj, reader, r => r.ReadUInt64());
 	}
 
 	/// <summary>
-	/// Writes the array as repeated field 1, one value per element. A null array writes nothing.
+	/// Writes the array as repeated field 1, one value per element.
 	/// </summary>
 	private static void Write(PrimitiveContract<uint[]> obj, ProtoWriter writer)
 	{
-		if (obj.GetType() != typeof(PrimitiveContract<uint[]>))
-		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(PrimitiveContract<uint[]>), obj.GetType());
-		}
-		uint[] value = obj.Value;
-		if (value == null)
-		{
-			return;
-		}
-		foreach (uint item in value)
-		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-			ProtoWriter.WriteUInt32(item, writer);
-		}
+		WriteValues(obj, writer, WireType.Variant, ProtoWriter.WriteUInt32);
 	}
 
 	/// <summary>
-	/// Reads repeated field 1 into the array. The elements read are appended to those already in Value,
-	/// so reading into a filled contract merges. Unknown fields are skipped.
+	/// Reads repeated field 1 and appends the values to the array already in Value.
 	/// </summary>
 	private static PrimitiveContract<uint[]> Read(PrimitiveContract<uint[]> obj, ProtoReader reader)
 	{
-		int field;
-		while ((field = reader.ReadFieldHeader()) > 0)
-		{
-			if (obj == null)
-			{
-				ProtoReader.NoteObject(obj = new PrimitiveContract<uint[]>(), reader);
-			}
-			if (field != 1)
-			{
-				reader.SkipField();
-				continue;
-			}
-			uint[] value = obj.Value;
-			List<uint> list = new List<uint>();
-			int fieldNumber = reader.FieldNumber;
-			do
-			{
-				list.Add(reader.ReadUInt32());
-			}
-			while (reader.TryReadFieldHeader(fieldNumber));
-			int length = value != null ? value.Length : 0;
-			uint[] result = new uint[length + list.Count];
-			if (length != 0)
-			{
-				value.CopyTo(result, 0);
-			}
-			list.CopyTo(result, length);
-			obj.Value = result;
-		}
-		if (obj == null)
-		{
-			ProtoReader.NoteObject(obj = new PrimitiveContract<uint[]>(), reader);
-		}
-		return obj;
+		return ReadValues(obj, reader, r => r.ReadUInt32());
 	}
 
 	/// <summary>
-	/// Writes the array as repeated field 1, one value per element. A null array writes nothing.
+	/// Writes the array as repeated field 1, one value per element.
 	/// </summary>
 	private static void Write(PrimitiveContract<ushort[]> obj, ProtoWriter writer)
 	{
-		if (obj.GetType() != typeof(PrimitiveContract<ushort[]>))
-		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(PrimitiveContract<ushort[]>), obj.GetType());
-		}
-		ushort[] value = obj.Value;
-		if (value == null)
-		{
-			return;
-		}
-		foreach (ushort item in value)
-		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-			ProtoWriter.WriteUInt16(item, writer);
-		}
+		WriteValues(obj, writer, WireType.Variant, ProtoWriter.WriteUInt16);
 	}
 
 	/// <summary>
-	/// Reads repeated field 1 into the array. The elements read are appended to those already in Value,
-	/// so reading into a filled contract merges. Unknown fields are skipped.
+	/// Reads repeated field 1 and appends the values to the array already in Value.
 	/// </summary>
 	private static PrimitiveContract<ushort[]> Read(PrimitiveContract<ushort[]> obj, ProtoReader reader)
 	{
-		int field;
-		while ((field = reader.ReadFieldHeader()) > 0)
-		{
-			if (obj == null)
-			{
-				ProtoReader.NoteObject(obj = new PrimitiveContract<ushort[]>(), reader);
-			}
-			if (field != 1)
-			{
-				reader.SkipField();
-				continue;
-			}
-			ushort[] value = obj.Value;
-			List<ushort> list = new List<ushort>();
-			int fieldNumber = reader.FieldNumber;
-			do
-			{
-				list.Add(reader.ReadUInt16());
-			}
-			while (reader.TryReadFieldHeader(fieldNumber));
-			int length = value != null ? value.Length : 0;
-			ushort[] result = new ushort[length + list.Count];
-			if (length != 0)
-			{
-				value.CopyTo(result, 0);
-			}
-			list.CopyTo(result, length);
-			obj.Value = result;
-		}
-		if (obj == null)
-		{
-			ProtoReader.NoteObject(obj = new PrimitiveContract<ushort[]>(), reader);
-		}
-		return obj;
+		return ReadValues(obj, reader, r => r.ReadUInt16());
 	}
 
 	/// <summary>
-	/// Writes the array as repeated field 1, one value per element. A null array writes nothing.
+	/// Writes the array as repeated field 1, one value per element.
 	/// </summary>
 	private static void Write(PrimitiveContract<long[]> obj, ProtoWriter writer)
 	{
-		if (obj.GetType() != typeof(PrimitiveContract<long[]>))
-		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(PrimitiveContract<long[]>), obj.GetType());
-		}
-		long[] value = obj.Value;
-		if (value == null)
-		{
-			return;
-		}
-		foreach (long item in value)
-		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-			ProtoWriter.WriteInt64(item, writer);
-		}
+		WriteValues(obj, writer, WireType.Variant, ProtoWriter.WriteInt64);
 	}
 
 	/// <summary>
-	/// Reads repeated field 1 into the array. The elements read are appended to those already in Value,
-	/// so reading into a filled contract merges. Unknown fields are skipped.
+	/// Reads repeated field 1 and appends the values to the array already in Value.
 	/// </summary>
 	private static PrimitiveContract<long[]> Read(PrimitiveContract<long[]> obj, ProtoReader reader)
 	{
-		int field;
-		while ((field = reader.ReadFieldHeader()) > 0)
-		{
-			if (obj == null)
-			{
-				ProtoReader.NoteObject(obj = new PrimitiveContract<long[]>(), reader);
-			}
-			if (field != 1)
-			{
-				reader.SkipField();
-				continue;
-			}
-			long[] value = obj.Value;
-			List<long> list = new List<long>();
-			int fieldNumber = reader.FieldNumber;
-			do
-			{
-				list.Add(reader.ReadInt64());
-			}
-			while (reader.TryReadFieldHeader(fieldNumber));
-			int length = value != null ? value.Length : 0;
-			long[] result = new long[length + list.Count];
-			if (length != 0)
-			{
-				value.CopyTo(result, 0);
-			}
-			list.CopyTo(result, length);
-			obj.Value = result;
-		}
-		if (obj == null)
-		{
-			ProtoReader.NoteObject(obj = new PrimitiveContract<long[]>(), reader);
-		}
-		return obj;
+		return ReadValues(obj, reader, r => r.ReadInt64());
 	}
 
 	/// <summary>
-	/// Writes the array as repeated field 1, one value per element. A null array writes nothing.
+	/// Writes the array as repeated field 1, one value per element.
 	/// </summary>
 	private static void Write(PrimitiveContract<int[]> obj, ProtoWriter writer)
 	{
-		if (obj.GetType() != typeof(PrimitiveContract<int[]>))
-		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(PrimitiveContract<int[]>), obj.GetType());
-		}
-		int[] value = obj.Value;
-		if (value == null)
-		{
-			return;
-		}
-		foreach (int item in value)
-		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(item, writer);
-		}
+		WriteValues(obj, writer, WireType.Variant, ProtoWriter.WriteInt32);
 	}
 
 	/// <summary>
-	/// Reads repeated field 1 into the array. The elements read are appended to those already in Value,
-	/// so reading into a filled contract merges. Unknown fields are skipped.
+	/// Reads repeated field 1 and appends the values to the array already in Value.
 	/// </summary>
 	private static PrimitiveContract<int[]> Read(PrimitiveContract<int[]> obj, ProtoReader reader)
 	{
-		int field;
-		while ((field = reader.ReadFieldHeader()) > 0)
-		{
-			if (obj == null)
-			{
-				ProtoReader.NoteObject(obj = new PrimitiveContract<int[]>(), reader);
-			}
-			if (field != 1)
-			{
-				reader.SkipField();
-				continue;
-			}
-			int[] value = obj.Value;
-			List<int> list = new List<int>();
-			int fieldNumber = reader.FieldNumber;
-			do
-			{
-				list.Add(reader.ReadInt32());
-			}
-			while (reader.TryReadFieldHeader(fieldNumber));
-			int length = value != null ? value.Length : 0;
-			int[] result = new int[length + list.Count];
-			if (length != 0)
-			{
-				value.CopyTo(result, 0);
-			}
-			list.CopyTo(result, length);
-			obj.Value = result;
-		}
-		if (obj == null)
-		{
-			ProtoReader.NoteObject(obj = new PrimitiveContract<int[]>(), reader);
-		}
-		return obj;
+		return ReadValues(obj, reader, r => r.ReadInt32());
 	}
 
 	/// <summary>
-	/// Writes the array as repeated field 1, one value per element. A null array writes nothing.
+	/// Writes the array as repeated field 1, one value per element.
 	/// </summary>
 	private static void Write(PrimitiveContract<short[]> obj, ProtoWriter writer)
 	{
-		if (obj.GetType() != typeof(PrimitiveContract<short[]>))
-		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(PrimitiveContract<short[]>), obj.GetType());
-		}
-		short[] value = obj.Value;
-		if (value == null)
-		{
-			return;
-		}
-		foreach (short item in value)
-		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-			ProtoWriter.WriteInt16(item, writer);
-		}
+		WriteValues(obj, writer, WireType.Variant, ProtoWriter.WriteInt16);
 	}
 
 	/// <summary>
-	/// Reads repeated field 1 into the array. The elements read are appended to those already in Value,
-	/// so reading into a filled contract merges. Unknown fields are skipped.
+	/// Reads repeated field 1 and appends the values to the array already in Value.
 	/// </summary>
 	private static PrimitiveContract<short[]> Read(PrimitiveContract<short[]> obj, ProtoReader reader)
 	{
-		int field;
-		while ((field = reader.ReadFieldHeader()) > 0)
-		{
-			if (obj == null)
-			{
-				ProtoReader.NoteObject(obj = new PrimitiveContract<short[]>(), reader);
-			}
-			if (field != 1)
-			{
-				reader.SkipField();
-				continue;
-			}
-			short[] value = obj.Value;
-			List<short> list = new List<short>();
-			int fieldNumber = reader.FieldNumber;
-			do
-			{
-				list.Add(reader.ReadInt16());
-			}
-			while (reader.TryReadFieldHeader(fieldNumber));
-			int length = value != null ? value.Length : 0;
-			short[] result = new short[length + list.Count];
-			if (length != 0)
-			{
-				value.CopyTo(result, 0);
-			}
-			list.CopyTo(result, length);
-			obj.Value = result;
-		}
-		if (obj == null)
-		{
-			ProtoReader.NoteObject(obj = new PrimitiveContract<short[]>(), reader);
-		}
-		return obj;
+		return ReadValues(obj, reader, r => r.ReadInt16());
 	}
 
 	/// <summary>
@@ -816,129 +543,35 @@ public sealed partial class RTTypeModel : TypeModel
 	}
 
 	/// <summary>
-	/// Writes the array as repeated field 1, one value per element. A null array writes nothing.
+	/// Writes the array as repeated field 1, one value per element.
 	/// </summary>
 	private static void Write(PrimitiveContract<char[]> obj, ProtoWriter writer)
 	{
-		if (obj.GetType() != typeof(PrimitiveContract<char[]>))
-		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(PrimitiveContract<char[]>), obj.GetType());
-		}
-		char[] value = obj.Value;
-		if (value == null)
-		{
-			return;
-		}
-		foreach (char item in value)
-		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-			ProtoWriter.WriteUInt16((ushort)item, writer);
-		}
+		WriteValues(obj, writer, WireType.Variant, (value, w) => ProtoWriter.WriteUInt16(value, w));
 	}
 
 	/// <summary>
-	/// Reads repeated field 1 into the array. The elements read are appended to those already in Value,
-	/// so reading into a filled contract merges. Unknown fields are skipped.
+	/// Reads repeated field 1 and appends the values to the array already in Value.
 	/// </summary>
 	private static PrimitiveContract<char[]> Read(PrimitiveContract<char[]> obj, ProtoReader reader)
 	{
-		int field;
-		while ((field = reader.ReadFieldHeader()) > 0)
-		{
-			if (obj == null)
-			{
-				ProtoReader.NoteObject(obj = new PrimitiveContract<char[]>(), reader);
-			}
-			if (field != 1)
-			{
-				reader.SkipField();
-				continue;
-			}
-			char[] value = obj.Value;
-			List<char> list = new List<char>();
-			int fieldNumber = reader.FieldNumber;
-			do
-			{
-				list.Add((char)reader.ReadUInt16());
-			}
-			while (reader.TryReadFieldHeader(fieldNumber));
-			int length = value != null ? value.Length : 0;
-			char[] result = new char[length + list.Count];
-			if (length != 0)
-			{
-				value.CopyTo(result, 0);
-			}
-			list.CopyTo(result, length);
-			obj.Value = result;
-		}
-		if (obj == null)
-		{
-			ProtoReader.NoteObject(obj = new PrimitiveContract<char[]>(), reader);
-		}
-		return obj;
+		return ReadValues(obj, reader, r => (char)r.ReadUInt16());
 	}
 
 	/// <summary>
-	/// Writes the array as repeated field 1, one value per element. A null array writes nothing.
+	/// Writes the array as repeated field 1, one value per element.
 	/// </summary>
 	private static void Write(PrimitiveContract<bool[]> obj, ProtoWriter writer)
 	{
-		if (obj.GetType() != typeof(PrimitiveContract<bool[]>))
-		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(PrimitiveContract<bool[]>), obj.GetType());
-		}
-		bool[] value = obj.Value;
-		if (value == null)
-		{
-			return;
-		}
-		foreach (bool item in value)
-		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-			ProtoWriter.WriteBoolean(item, writer);
-		}
+		WriteValues(obj, writer, WireType.Variant, ProtoWriter.WriteBoolean);
 	}
 
 	/// <summary>
-	/// Reads repeated field 1 into the array. The elements read are appended to those already in Value,
-	/// so reading into a filled contract merges. Unknown fields are skipped.
+	/// Reads repeated field 1 and appends the values to the array already in Value.
 	/// </summary>
 	private static PrimitiveContract<bool[]> Read(PrimitiveContract<bool[]> obj, ProtoReader reader)
 	{
-		int field;
-		while ((field = reader.ReadFieldHeader()) > 0)
-		{
-			if (obj == null)
-			{
-				ProtoReader.NoteObject(obj = new PrimitiveContract<bool[]>(), reader);
-			}
-			if (field != 1)
-			{
-				reader.SkipField();
-				continue;
-			}
-			bool[] value = obj.Value;
-			List<bool> list = new List<bool>();
-			int fieldNumber = reader.FieldNumber;
-			do
-			{
-				list.Add(reader.ReadBoolean());
-			}
-			while (reader.TryReadFieldHeader(fieldNumber));
-			int length = value != null ? value.Length : 0;
-			bool[] result = new bool[length + list.Count];
-			if (length != 0)
-			{
-				value.CopyTo(result, 0);
-			}
-			list.CopyTo(result, length);
-			obj.Value = result;
-		}
-		if (obj == null)
-		{
-			ProtoReader.NoteObject(obj = new PrimitiveContract<bool[]>(), reader);
-		}
-		return obj;
+		return ReadValues(obj, reader, r => r.ReadBoolean());
 	}
 
 	/// <summary>
@@ -946,42 +579,15 @@ public sealed partial class RTTypeModel : TypeModel
 	/// </summary>
 	private static void Write(PrimitiveContract<decimal> obj, ProtoWriter writer)
 	{
-		if (obj.GetType() != typeof(PrimitiveContract<decimal>))
-		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(PrimitiveContract<decimal>), obj.GetType());
-		}
-		decimal value = obj.Value;
-		if (value != 0M)
-		{
-			ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-			BclHelpers.WriteDecimal(value, writer);
-		}
+		WriteValue(obj, writer, WireType.String, BclHelpers.WriteDecimal);
 	}
 
 	/// <summary>
-	/// Reads field 1 into Value. Unknown fields are skipped.
+	/// Reads field 1 into Value.
 	/// </summary>
 	private static PrimitiveContract<decimal> Read(PrimitiveContract<decimal> obj, ProtoReader reader)
 	{
-		int field;
-		while ((field = reader.ReadFieldHeader()) > 0)
-		{
-			if (obj == null)
-			{
-				ProtoReader.NoteObject(obj = new PrimitiveContract<decimal>(), reader);
-			}
-			if (field != 1)
-			{
-				reader.SkipField();
-				continue;
-			}
-			obj.Value = BclHelpers.ReadDecimal(reader);
-		}
-		if (obj == null)
-		{
-			ProtoReader.NoteObject(obj = new PrimitiveContract<decimal>(), reader);
-		}
-		return obj;
+		return ReadValue(obj, reader, BclHelpers.ReadDecimal);
 	}
 
 	/// <summary>
@@ -989,42 +595,15 @@ public sealed partial class RTTypeModel : TypeModel
 	/// </summary>
 	private static void Write(PrimitiveContract<double> obj, ProtoWriter writer)
 	{
-		if (obj.GetType() != typeof(PrimitiveContract<double>))
-		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(PrimitiveContract<double>), obj.GetType());
-		}
-		double value = obj.Value;
-		if (value != 0D)
-		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Fixed64, writer);
-			ProtoWriter.WriteDouble(value, writer);
-		}
+		WriteValue(obj, writer, WireType.Fixed64, ProtoWriter.WriteDouble);
 	}
 
 	/// <summary>
-	/// Reads field 1 into Value. Unknown fields are skipped.
+	/// Reads field 1 into Value.
 	/// </summary>
 	private static PrimitiveContract<double> Read(PrimitiveContract<double> obj, ProtoReader reader)
 	{
-		int field;
-		while ((field = reader.ReadFieldHeader()) > 0)
-		{
-			if (obj == null)
-			{
-				ProtoReader.NoteObject(obj = new PrimitiveContract<double>(), reader);
-			}
-			if (field != 1)
-			{
-				reader.SkipField();
-				continue;
-			}
-			obj.Value = reader.ReadDouble();
-		}
-		if (obj == null)
-		{
-			ProtoReader.NoteObject(obj = new PrimitiveContract<double>(), reader);
-		}
-		return obj;
+		return ReadValue(obj, reader, r => r.ReadDouble());
 	}
 
 	/// <summary>
@@ -1032,42 +611,15 @@ public sealed partial class RTTypeModel : TypeModel
 	/// </summary>
 	private static void Write(PrimitiveContract<float> obj, ProtoWriter writer)
 	{
-		if (obj.GetType() != typeof(PrimitiveContract<float>))
-		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(PrimitiveContract<float>), obj.GetType());
-		}
-		float value = obj.Value;
-		if (value != 0F)
-		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Fixed32, writer);
-			ProtoWriter.WriteSingle(value, writer);
-		}
+		WriteValue(obj, writer, WireType.Fixed32, ProtoWriter.WriteSingle);
 	}
 
 	/// <summary>
-	/// Reads field 1 into Value. Unknown fields are skipped.
+	/// Reads field 1 into Value.
 	/// </summary>
 	private static PrimitiveContract<float> Read(PrimitiveContract<float> obj, ProtoReader reader)
 	{
-		int field;
-		while ((field = reader.ReadFieldHeader()) > 0)
-		{
-			if (obj == null)
-			{
-				ProtoReader.NoteObject(obj = new PrimitiveContract<float>(), reader);
-			}
-			if (field != 1)
-			{
-				reader.SkipField();
-				continue;
-			}
-			obj.Value = reader.ReadSingle();
-		}
-		if (obj == null)
-		{
-			ProtoReader.NoteObject(obj = new PrimitiveContract<float>(), reader);
-		}
-		return obj;
+		return ReadValue(obj, reader, r => r.ReadSingle());
 	}
 
 	/// <summary>
@@ -1075,42 +627,15 @@ public sealed partial class RTTypeModel : TypeModel
 	/// </summary>
 	private static void Write(PrimitiveContract<string> obj, ProtoWriter writer)
 	{
-		if (obj.GetType() != typeof(PrimitiveContract<string>))
-		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(PrimitiveContract<string>), obj.GetType());
-		}
-		string value = obj.Value;
-		if (value != null)
-		{
-			ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-			ProtoWriter.WriteString(value, writer);
-		}
+		WriteValue(obj, writer, WireType.String, ProtoWriter.WriteString);
 	}
 
 	/// <summary>
-	/// Reads field 1 into Value. Unknown fields are skipped.
+	/// Reads field 1 into Value.
 	/// </summary>
 	private static PrimitiveContract<string> Read(PrimitiveContract<string> obj, ProtoReader reader)
 	{
-		int field;
-		while ((field = reader.ReadFieldHeader()) > 0)
-		{
-			if (obj == null)
-			{
-				ProtoReader.NoteObject(obj = new PrimitiveContract<string>(), reader);
-			}
-			if (field != 1)
-			{
-				reader.SkipField();
-				continue;
-			}
-			obj.Value = reader.ReadString();
-		}
-		if (obj == null)
-		{
-			ProtoReader.NoteObject(obj = new PrimitiveContract<string>(), reader);
-		}
-		return obj;
+		return ReadValue(obj, reader, r => r.ReadString());
 	}
 
 	/// <summary>
@@ -1118,42 +643,15 @@ public sealed partial class RTTypeModel : TypeModel
 	/// </summary>
 	private static void Write(PrimitiveContract<ulong> obj, ProtoWriter writer)
 	{
-		if (obj.GetType() != typeof(PrimitiveContract<ulong>))
-		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(PrimitiveContract<ulong>), obj.GetType());
-		}
-		ulong value = obj.Value;
-		if (value != 0UL)
-		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-			ProtoWriter.WriteUInt64(value, writer);
-		}
+		WriteValue(obj, writer, WireType.Variant, ProtoWriter.WriteUInt64);
 	}
 
 	/// <summary>
-	/// Reads field 1 into Value. Unknown fields are skipped.
+	/// Reads field 1 into Value.
 	/// </summary>
 	private static PrimitiveContract<ulong> Read(PrimitiveContract<ulong> obj, ProtoReader reader)
 	{
-		int field;
-		while ((field = reader.ReadFieldHeader()) > 0)
-		{
-			if (obj == null)
-			{
-				ProtoReader.NoteObject(obj = new PrimitiveContract<ulong>(), reader);
-			}
-			if (field != 1)
-			{
-				reader.SkipField();
-				continue;
-			}
-			obj.Value = reader.ReadUInt64();
-		}
-		if (obj == null)
-		{
-			ProtoReader.NoteObject(obj = new PrimitiveContract<ulong>(), reader);
-		}
-		return obj;
+		return ReadValue(obj, reader, r => r.ReadUInt64());
 	}
 
 	/// <summary>
@@ -1161,42 +659,15 @@ public sealed partial class RTTypeModel : TypeModel
 	/// </summary>
 	private static void Write(PrimitiveContract<uint> obj, ProtoWriter writer)
 	{
-		if (obj.GetType() != typeof(PrimitiveContract<uint>))
-		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(PrimitiveContract<uint>), obj.GetType());
-		}
-		uint value = obj.Value;
-		if (value != 0U)
-		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-			ProtoWriter.WriteUInt32(value, writer);
-		}
+		WriteValue(obj, writer, WireType.Variant, ProtoWriter.WriteUInt32);
 	}
 
 	/// <summary>
-	/// Reads field 1 into Value. Unknown fields are skipped.
+	/// Reads field 1 into Value.
 	/// </summary>
 	private static PrimitiveContract<uint> Read(PrimitiveContract<uint> obj, ProtoReader reader)
 	{
-		int field;
-		while ((field = reader.ReadFieldHeader()) > 0)
-		{
-			if (obj == null)
-			{
-				ProtoReader.NoteObject(obj = new PrimitiveContract<uint>(), reader);
-			}
-			if (field != 1)
-			{
-				reader.SkipField();
-				continue;
-			}
-			obj.Value = reader.ReadUInt32();
-		}
-		if (obj == null)
-		{
-			ProtoReader.NoteObject(obj = new PrimitiveContract<uint>(), reader);
-		}
-		return obj;
+		return ReadValue(obj, reader, r => r.ReadUInt32());
 	}
 
 	/// <summary>
@@ -1204,42 +675,15 @@ public sealed partial class RTTypeModel : TypeModel
 	/// </summary>
 	private static void Write(PrimitiveContract<ushort> obj, ProtoWriter writer)
 	{
-		if (obj.GetType() != typeof(PrimitiveContract<ushort>))
-		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(PrimitiveContract<ushort>), obj.GetType());
-		}
-		ushort value = obj.Value;
-		if (value != 0)
-		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-			ProtoWriter.WriteUInt16(value, writer);
-		}
+		WriteValue(obj, writer, WireType.Variant, ProtoWriter.WriteUInt16);
 	}
 
 	/// <summary>
-	/// Reads field 1 into Value. Unknown fields are skipped.
+	/// Reads field 1 into Value.
 	/// </summary>
 	private static PrimitiveContract<ushort> Read(PrimitiveContract<ushort> obj, ProtoReader reader)
 	{
-		int field;
-		while ((field = reader.ReadFieldHeader()) > 0)
-		{
-			if (obj == null)
-			{
-				ProtoReader.NoteObject(obj = new PrimitiveContract<ushort>(), reader);
-			}
-			if (field != 1)
-			{
-				reader.SkipField();
-				continue;
-			}
-			obj.Value = reader.ReadUInt16();
-		}
-		if (obj == null)
-		{
-			ProtoReader.NoteObject(obj = new PrimitiveContract<ushort>(), reader);
-		}
-		return obj;
+		return ReadValue(obj, reader, r => r.ReadUInt16());
 	}
 
 	/// <summary>
@@ -1247,42 +691,15 @@ public sealed partial class RTTypeModel : TypeModel
 	/// </summary>
 	private static void Write(PrimitiveContract<long> obj, ProtoWriter writer)
 	{
-		if (obj.GetType() != typeof(PrimitiveContract<long>))
-		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(PrimitiveContract<long>), obj.GetType());
-		}
-		long value = obj.Value;
-		if (value != 0L)
-		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-			ProtoWriter.WriteInt64(value, writer);
-		}
+		WriteValue(obj, writer, WireType.Variant, ProtoWriter.WriteInt64);
 	}
 
 	/// <summary>
-	/// Reads field 1 into Value. Unknown fields are skipped.
+	/// Reads field 1 into Value.
 	/// </summary>
 	private static PrimitiveContract<long> Read(PrimitiveContract<long> obj, ProtoReader reader)
 	{
-		int field;
-		while ((field = reader.ReadFieldHeader()) > 0)
-		{
-			if (obj == null)
-			{
-				ProtoReader.NoteObject(obj = new PrimitiveContract<long>(), reader);
-			}
-			if (field != 1)
-			{
-				reader.SkipField();
-				continue;
-			}
-			obj.Value = reader.ReadInt64();
-		}
-		if (obj == null)
-		{
-			ProtoReader.NoteObject(obj = new PrimitiveContract<long>(), reader);
-		}
-		return obj;
+		return ReadValue(obj, reader, r => r.ReadInt64());
 	}
 
 	/// <summary>
@@ -1290,42 +707,15 @@ public sealed partial class RTTypeModel : TypeModel
 	/// </summary>
 	private static void Write(PrimitiveContract<int> obj, ProtoWriter writer)
 	{
-		if (obj.GetType() != typeof(PrimitiveContract<int>))
-		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(PrimitiveContract<int>), obj.GetType());
-		}
-		int value = obj.Value;
-		if (value != 0)
-		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(value, writer);
-		}
+		WriteValue(obj, writer, WireType.Variant, ProtoWriter.WriteInt32);
 	}
 
 	/// <summary>
-	/// Reads field 1 into Value. Unknown fields are skipped.
+	/// Reads field 1 into Value.
 	/// </summary>
 	private static PrimitiveContract<int> Read(PrimitiveContract<int> obj, ProtoReader reader)
 	{
-		int field;
-		while ((field = reader.ReadFieldHeader()) > 0)
-		{
-			if (obj == null)
-			{
-				ProtoReader.NoteObject(obj = new PrimitiveContract<int>(), reader);
-			}
-			if (field != 1)
-			{
-				reader.SkipField();
-				continue;
-			}
-			obj.Value = reader.ReadInt32();
-		}
-		if (obj == null)
-		{
-			ProtoReader.NoteObject(obj = new PrimitiveContract<int>(), reader);
-		}
-		return obj;
+		return ReadValue(obj, reader, r => r.ReadInt32());
 	}
 
 	/// <summary>
@@ -1333,42 +723,15 @@ public sealed partial class RTTypeModel : TypeModel
 	/// </summary>
 	private static void Write(PrimitiveContract<short> obj, ProtoWriter writer)
 	{
-		if (obj.GetType() != typeof(PrimitiveContract<short>))
-		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(PrimitiveContract<short>), obj.GetType());
-		}
-		short value = obj.Value;
-		if (value != 0)
-		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-			ProtoWriter.WriteInt16(value, writer);
-		}
+		WriteValue(obj, writer, WireType.Variant, ProtoWriter.WriteInt16);
 	}
 
 	/// <summary>
-	/// Reads field 1 into Value. Unknown fields are skipped.
+	/// Reads field 1 into Value.
 	/// </summary>
 	private static PrimitiveContract<short> Read(PrimitiveContract<short> obj, ProtoReader reader)
 	{
-		int field;
-		while ((field = reader.ReadFieldHeader()) > 0)
-		{
-			if (obj == null)
-			{
-				ProtoReader.NoteObject(obj = new PrimitiveContract<short>(), reader);
-			}
-			if (field != 1)
-			{
-				reader.SkipField();
-				continue;
-			}
-			obj.Value = reader.ReadInt16();
-		}
-		if (obj == null)
-		{
-			ProtoReader.NoteObject(obj = new PrimitiveContract<short>(), reader);
-		}
-		return obj;
+		return ReadValue(obj, reader, r => r.ReadInt16());
 	}
 
 	/// <summary>
@@ -1376,42 +739,15 @@ public sealed partial class RTTypeModel : TypeModel
 	/// </summary>
 	private static void Write(PrimitiveContract<byte> obj, ProtoWriter writer)
 	{
-		if (obj.GetType() != typeof(PrimitiveContract<byte>))
-		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(PrimitiveContract<byte>), obj.GetType());
-		}
-		byte value = obj.Value;
-		if (value != 0)
-		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-			ProtoWriter.WriteByte(value, writer);
-		}
+		WriteValue(obj, writer, WireType.Variant, ProtoWriter.WriteByte);
 	}
 
 	/// <summary>
-	/// Reads field 1 into Value. Unknown fields are skipped.
+	/// Reads field 1 into Value.
 	/// </summary>
 	private static PrimitiveContract<byte> Read(PrimitiveContract<byte> obj, ProtoReader reader)
 	{
-		int field;
-		while ((field = reader.ReadFieldHeader()) > 0)
-		{
-			if (obj == null)
-			{
-				ProtoReader.NoteObject(obj = new PrimitiveContract<byte>(), reader);
-			}
-			if (field != 1)
-			{
-				reader.SkipField();
-				continue;
-			}
-			obj.Value = reader.ReadByte();
-		}
-		if (obj == null)
-		{
-			ProtoReader.NoteObject(obj = new PrimitiveContract<byte>(), reader);
-		}
-		return obj;
+		return ReadValue(obj, reader, r => r.ReadByte());
 	}
 
 	/// <summary>
@@ -1419,42 +755,15 @@ public sealed partial class RTTypeModel : TypeModel
 	/// </summary>
 	private static void Write(PrimitiveContract<char> obj, ProtoWriter writer)
 	{
-		if (obj.GetType() != typeof(PrimitiveContract<char>))
-		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(PrimitiveContract<char>), obj.GetType());
-		}
-		char value = obj.Value;
-		if (value != '\0')
-		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-			ProtoWriter.WriteUInt16((ushort)value, writer);
-		}
+		WriteValue(obj, writer, WireType.Variant, (value, w) => ProtoWriter.WriteUInt16(value, w));
 	}
 
 	/// <summary>
-	/// Reads field 1 into Value. Unknown fields are skipped.
+	/// Reads field 1 into Value.
 	/// </summary>
 	private static PrimitiveContract<char> Read(PrimitiveContract<char> obj, ProtoReader reader)
 	{
-		int field;
-		while ((field = reader.ReadFieldHeader()) > 0)
-		{
-			if (obj == null)
-			{
-				ProtoReader.NoteObject(obj = new PrimitiveContract<char>(), reader);
-			}
-			if (field != 1)
-			{
-				reader.SkipField();
-				continue;
-			}
-			obj.Value = (char)reader.ReadUInt16();
-		}
-		if (obj == null)
-		{
-			ProtoReader.NoteObject(obj = new PrimitiveContract<char>(), reader);
-		}
-		return obj;
+		return ReadValue(obj, reader, r => (char)r.ReadUInt16());
 	}
 
 	/// <summary>
@@ -1462,464 +771,119 @@ public sealed partial class RTTypeModel : TypeModel
 	/// </summary>
 	private static void Write(PrimitiveContract<bool> obj, ProtoWriter writer)
 	{
-		if (obj.GetType() != typeof(PrimitiveContract<bool>))
-		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(PrimitiveContract<bool>), obj.GetType());
-		}
-		bool value = obj.Value;
-		if (value)
-		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-			ProtoWriter.WriteBoolean(value, writer);
-		}
+		WriteValue(obj, writer, WireType.Variant, ProtoWriter.WriteBoolean);
 	}
 
 	/// <summary>
-	/// Reads field 1 into Value. Unknown fields are skipped.
+	/// Reads field 1 into Value.
 	/// </summary>
 	private static PrimitiveContract<bool> Read(PrimitiveContract<bool> obj, ProtoReader reader)
 	{
-		int field;
-		while ((field = reader.ReadFieldHeader()) > 0)
-		{
-			if (obj == null)
-			{
-				ProtoReader.NoteObject(obj = new PrimitiveContract<bool>(), reader);
-			}
-			if (field != 1)
-			{
-				reader.SkipField();
-				continue;
-			}
-			obj.Value = reader.ReadBoolean();
-		}
-		if (obj == null)
-		{
-			ProtoReader.NoteObject(obj = new PrimitiveContract<bool>(), reader);
-		}
-		return obj;
+		return ReadValue(obj, reader, r => r.ReadBoolean());
 	}
 
 	/// <summary>
-	/// Writes the array as repeated field 1, one length-delimited sub-item per element, null elements
-	/// skipped. A null array writes nothing.
+	/// Writes the array as repeated field 1, one sub-item per element, null elements skipped.
 	/// </summary>
 	private static void Write(PrimitiveContract<PersistentDetailPrototype[]> obj, ProtoWriter writer)
 	{
-		if (obj.GetType() != typeof(PrimitiveContract<PersistentDetailPrototype[]>))
-		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(PrimitiveContract<PersistentDetailPrototype[]>), obj.GetType());
-		}
-		PersistentDetailPrototype[] value = obj.Value;
-		if (value == null)
-		{
-			return;
-		}
-		foreach (PersistentDetailPrototype item in value)
-		{
-			if (item == null)
-			{
-				continue;
-			}
-			ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-			SubItemToken token = ProtoWriter.StartSubItem(item, writer);
-			Write(item, writer);
-			ProtoWriter.EndSubItem(token, writer);
-		}
+		WriteItems(obj, writer, Write);
 	}
 
 	/// <summary>
-	/// Reads repeated field 1 into the array. The elements read are appended to those already in Value,
-	/// so reading into a filled contract merges. Unknown fields are skipped.
+	/// Reads repeated field 1 and appends the elements to the array already in Value.
 	/// </summary>
 	private static PrimitiveContract<PersistentDetailPrototype[]> Read(PrimitiveContract<PersistentDetailPrototype[]> obj, ProtoReader reader)
 	{
-		int field;
-		while ((field = reader.ReadFieldHeader()) > 0)
-		{
-			if (obj == null)
-			{
-				ProtoReader.NoteObject(obj = new PrimitiveContract<PersistentDetailPrototype[]>(), reader);
-			}
-			if (field != 1)
-			{
-				reader.SkipField();
-				continue;
-			}
-			PersistentDetailPrototype[] value = obj.Value;
-			List<PersistentDetailPrototype> list = new List<PersistentDetailPrototype>();
-			int fieldNumber = reader.FieldNumber;
-			do
-			{
-				SubItemToken token = ProtoReader.StartSubItem(reader);
-				PersistentDetailPrototype item = Read((PersistentDetailPrototype)null, reader);
-				ProtoReader.EndSubItem(token, reader);
-				list.Add(item);
-			}
-			while (reader.TryReadFieldHeader(fieldNumber));
-			int length = value != null ? value.Length : 0;
-			PersistentDetailPrototype[] result = new PersistentDetailPrototype[length + list.Count];
-			if (length != 0)
-			{
-				value.CopyTo(result, 0);
-			}
-			list.CopyTo(result, length);
-			obj.Value = result;
-		}
-		if (obj == null)
-		{
-			ProtoReader.NoteObject(obj = new PrimitiveContract<PersistentDetailPrototype[]>(), reader);
-		}
-		return obj;
+		return ReadItems(obj, reader, Read);
 	}
 
 	/// <summary>
-	/// Writes the list as repeated field 1, one length-delimited sub-item per item, null items skipped.
+	/// Writes the list as repeated field 1, one sub-item per item, null items skipped.
 	/// </summary>
 	private static void Write(List<PersistentDetailPrototype> obj, ProtoWriter writer)
 	{
-		if (obj.GetType() != typeof(List<PersistentDetailPrototype>))
-		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(List<PersistentDetailPrototype>), obj.GetType());
-		}
-		foreach (PersistentDetailPrototype item in obj)
-		{
-			if (item == null)
-			{
-				continue;
-			}
-			ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-			SubItemToken token = ProtoWriter.StartSubItem(item, writer);
-			Write(item, writer);
-			ProtoWriter.EndSubItem(token, writer);
-		}
+		WriteItems(obj, writer, Write);
 	}
 
 	/// <summary>
-	/// Reads repeated field 1 and adds the items after those already in the list. Unknown fields are
-	/// skipped.
+	/// Reads repeated field 1 and adds the items after those already in the list.
 	/// </summary>
 	private static List<PersistentDetailPrototype> Read(List<PersistentDetailPrototype> obj, ProtoReader reader)
 	{
-		int field;
-		while ((field = reader.ReadFieldHeader()) > 0)
-		{
-			if (obj == null)
-			{
-				ProtoReader.NoteObject(obj = new List<PersistentDetailPrototype>(), reader);
-			}
-			if (field != 1)
-			{
-				reader.SkipField();
-				continue;
-			}
-			int fieldNumber = reader.FieldNumber;
-			do
-			{
-				SubItemToken token = ProtoReader.StartSubItem(reader);
-				PersistentDetailPrototype item = Read((PersistentDetailPrototype)null, reader);
-				ProtoReader.EndSubItem(token, reader);
-				obj.Add(item);
-			}
-			while (reader.TryReadFieldHeader(fieldNumber));
-		}
-		if (obj == null)
-		{
-			ProtoReader.NoteObject(obj = new List<PersistentDetailPrototype>(), reader);
-		}
-		return obj;
+		return ReadItems(obj, reader, Read);
 	}
 
 	/// <summary>
-	/// Writes the array as repeated field 1, one length-delimited sub-item per element, null elements
-	/// skipped. A null array writes nothing.
+	/// Writes the array as repeated field 1, one sub-item per element, null elements skipped.
 	/// </summary>
 	private static void Write(PrimitiveContract<PersistentSplatPrototype[]> obj, ProtoWriter writer)
 	{
-		if (obj.GetType() != typeof(PrimitiveContract<PersistentSplatPrototype[]>))
-		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(PrimitiveContract<PersistentSplatPrototype[]>), obj.GetType());
-		}
-		PersistentSplatPrototype[] value = obj.Value;
-		if (value == null)
-		{
-			return;
-		}
-		foreach (PersistentSplatPrototype item in value)
-		{
-			if (item == null)
-			{
-				continue;
-			}
-			ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-			SubItemToken token = ProtoWriter.StartSubItem(item, writer);
-			Write(item, writer);
-			ProtoWriter.EndSubItem(token, writer);
-		}
+		WriteItems(obj, writer, Write);
 	}
 
 	/// <summary>
-	/// Reads repeated field 1 into the array. The elements read are appended to those already in Value,
-	/// so reading into a filled contract merges. Unknown fields are skipped.
+	/// Reads repeated field 1 and appends the elements to the array already in Value.
 	/// </summary>
 	private static PrimitiveContract<PersistentSplatPrototype[]> Read(PrimitiveContract<PersistentSplatPrototype[]> obj, ProtoReader reader)
 	{
-		int field;
-		while ((field = reader.ReadFieldHeader()) > 0)
-		{
-			if (obj == null)
-			{
-				ProtoReader.NoteObject(obj = new PrimitiveContract<PersistentSplatPrototype[]>(), reader);
-			}
-			if (field != 1)
-			{
-				reader.SkipField();
-				continue;
-			}
-			PersistentSplatPrototype[] value = obj.Value;
-			List<PersistentSplatPrototype> list = new List<PersistentSplatPrototype>();
-			int fieldNumber = reader.FieldNumber;
-			do
-			{
-				SubItemToken token = ProtoReader.StartSubItem(reader);
-				PersistentSplatPrototype item = Read((PersistentSplatPrototype)null, reader);
-				ProtoReader.EndSubItem(token, reader);
-				list.Add(item);
-			}
-			while (reader.TryReadFieldHeader(fieldNumber));
-			int length = value != null ? value.Length : 0;
-			PersistentSplatPrototype[] result = new PersistentSplatPrototype[length + list.Count];
-			if (length != 0)
-			{
-				value.CopyTo(result, 0);
-			}
-			list.CopyTo(result, length);
-			obj.Value = result;
-		}
-		if (obj == null)
-		{
-			ProtoReader.NoteObject(obj = new PrimitiveContract<PersistentSplatPrototype[]>(), reader);
-		}
-		return obj;
+		return ReadItems(obj, reader, Read);
 	}
 
 	/// <summary>
-	/// Writes the list as repeated field 1, one length-delimited sub-item per item, null items skipped.
+	/// Writes the list as repeated field 1, one sub-item per item, null items skipped.
 	/// </summary>
 	private static void Write(List<PersistentSplatPrototype> obj, ProtoWriter writer)
 	{
-		if (obj.GetType() != typeof(List<PersistentSplatPrototype>))
-		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(List<PersistentSplatPrototype>), obj.GetType());
-		}
-		foreach (PersistentSplatPrototype item in obj)
-		{
-			if (item == null)
-			{
-				continue;
-			}
-			ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-			SubItemToken token = ProtoWriter.StartSubItem(item, writer);
-			Write(item, writer);
-			ProtoWriter.EndSubItem(token, writer);
-		}
+		WriteItems(obj, writer, Write);
 	}
 
 	/// <summary>
-	/// Reads repeated field 1 and adds the items after those already in the list. Unknown fields are
-	/// skipped.
+	/// Reads repeated field 1 and adds the items after those already in the list.
 	/// </summary>
 	private static List<PersistentSplatPrototype> Read(List<PersistentSplatPrototype> obj, ProtoReader reader)
 	{
-		int field;
-		while ((field = reader.ReadFieldHeader()) > 0)
-		{
-			if (obj == null)
-			{
-				ProtoReader.NoteObject(obj = new List<PersistentSplatPrototype>(), reader);
-			}
-			if (field != 1)
-			{
-				reader.SkipField();
-				continue;
-			}
-			int fieldNumber = reader.FieldNumber;
-			do
-			{
-				SubItemToken token = ProtoReader.StartSubItem(reader);
-				PersistentSplatPrototype item = Read((PersistentSplatPrototype)null, reader);
-				ProtoReader.EndSubItem(token, reader);
-				obj.Add(item);
-			}
-			while (reader.TryReadFieldHeader(fieldNumber));
-		}
-		if (obj == null)
-		{
-			ProtoReader.NoteObject(obj = new List<PersistentSplatPrototype>(), reader);
-		}
-		return obj;
+		return ReadItems(obj, reader, Read);
 	}
 
 	/// <summary>
-	/// Writes the array as repeated field 1, one length-delimited sub-item per element, null elements
-	/// skipped. A null array writes nothing.
+	/// Writes the array as repeated field 1, one sub-item per element, null elements skipped.
 	/// </summary>
 	private static void Write(PrimitiveContract<PersistentTreePrototype[]> obj, ProtoWriter writer)
 	{
-		if (obj.GetType() != typeof(PrimitiveContract<PersistentTreePrototype[]>))
-		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(PrimitiveContract<PersistentTreePrototype[]>), obj.GetType());
-		}
-		PersistentTreePrototype[] value = obj.Value;
-		if (value == null)
-		{
-			return;
-		}
-		foreach (PersistentTreePrototype item in value)
-		{
-			if (item == null)
-			{
-				continue;
-			}
-			ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-			SubItemToken token = ProtoWriter.StartSubItem(item, writer);
-			Write(item, writer);
-			ProtoWriter.EndSubItem(token, writer);
-		}
+		WriteItems(obj, writer, Write);
 	}
 
 	/// <summary>
-	/// Reads repeated field 1 into the array. The elements read are appended to those already in Value,
-	/// so reading into a filled contract merges. Unknown fields are skipped.
+	/// Reads repeated field 1 and appends the elements to the array already in Value.
 	/// </summary>
 	private static PrimitiveContract<PersistentTreePrototype[]> Read(PrimitiveContract<PersistentTreePrototype[]> obj, ProtoReader reader)
 	{
-		int field;
-		while ((field = reader.ReadFieldHeader()) > 0)
-		{
-			if (obj == null)
-			{
-				ProtoReader.NoteObject(obj = new PrimitiveContract<PersistentTreePrototype[]>(), reader);
-			}
-			if (field != 1)
-			{
-				reader.SkipField();
-				continue;
-			}
-			PersistentTreePrototype[] value = obj.Value;
-			List<PersistentTreePrototype> list = new List<PersistentTreePrototype>();
-			int fieldNumber = reader.FieldNumber;
-			do
-			{
-				SubItemToken token = ProtoReader.StartSubItem(reader);
-				PersistentTreePrototype item = Read((PersistentTreePrototype)null, reader);
-				ProtoReader.EndSubItem(token, reader);
-				list.Add(item);
-			}
-			while (reader.TryReadFieldHeader(fieldNumber));
-			int length = value != null ? value.Length : 0;
-			PersistentTreePrototype[] result = new PersistentTreePrototype[length + list.Count];
-			if (length != 0)
-			{
-				value.CopyTo(result, 0);
-			}
-			list.CopyTo(result, length);
-			obj.Value = result;
-		}
-		if (obj == null)
-		{
-			ProtoReader.NoteObject(obj = new PrimitiveContract<PersistentTreePrototype[]>(), reader);
-		}
-		return obj;
+		return ReadItems(obj, reader, Read);
 	}
 
 	/// <summary>
-	/// Writes the list as repeated field 1, one length-delimited sub-item per item, null items skipped.
+	/// Writes the list as repeated field 1, one sub-item per item, null items skipped.
 	/// </summary>
 	private static void Write(List<PersistentTreePrototype> obj, ProtoWriter writer)
 	{
-		if (obj.GetType() != typeof(List<PersistentTreePrototype>))
-		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(List<PersistentTreePrototype>), obj.GetType());
-		}
-		foreach (PersistentTreePrototype item in obj)
-		{
-			if (item == null)
-			{
-				continue;
-			}
-			ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-			SubItemToken token = ProtoWriter.StartSubItem(item, writer);
-			Write(item, writer);
-			ProtoWriter.EndSubItem(token, writer);
-		}
+		WriteItems(obj, writer, Write);
 	}
 
 	/// <summary>
-	/// Reads repeated field 1 and adds the items after those already in the list. Unknown fields are
-	/// skipped.
+	/// Reads repeated field 1 and adds the items after those already in the list.
 	/// </summary>
 	private static List<PersistentTreePrototype> Read(List<PersistentTreePrototype> obj, ProtoReader reader)
 	{
-		int field;
-		while ((field = reader.ReadFieldHeader()) > 0)
-		{
-			if (obj == null)
-			{
-				ProtoReader.NoteObject(obj = new List<PersistentTreePrototype>(), reader);
-			}
-			if (field != 1)
-			{
-				reader.SkipField();
-				continue;
-			}
-			int fieldNumber = reader.FieldNumber;
-			do
-			{
-				SubItemToken token = ProtoReader.StartSubItem(reader);
-				PersistentTreePrototype item = Read((PersistentTreePrototype)null, reader);
-				ProtoReader.EndSubItem(token, reader);
-				obj.Add(item);
-			}
-			while (reader.TryReadFieldHeader(fieldNumber));
-		}
-		if (obj == null)
-		{
-			ProtoReader.NoteObject(obj = new List<PersistentTreePrototype>(), reader);
-		}
-		return obj;
+		return ReadItems(obj, reader, Read);
 	}
 
 	/// <summary>
-	/// Reads repeated field 1 and adds the items after those already in the list. Unknown fields are
-	/// skipped.
+	/// Reads repeated field 1 and adds the values after those already in the list.
 	/// </summary>
 	private static List<bool> Read(List<bool> obj, ProtoReader reader)
 	{
-		int field;
-		while ((field = reader.ReadFieldHeader()) > 0)
-		{
-			if (obj == null)
-			{
-				ProtoReader.NoteObject(obj = new List<bool>(), reader);
-			}
-			if (field != 1)
-			{
-				reader.SkipField();
-				continue;
-			}
-			int fieldNumber = reader.FieldNumber;
-			do
-			{
-				obj.Add(reader.ReadBoolean());
-			}
-			while (reader.TryReadFieldHeader(fieldNumber));
-		}
-		if (obj == null)
-		{
-			ProtoReader.NoteObject(obj = new List<bool>(), reader);
-		}
-		return obj;
+		return ReadValues(obj, reader, r => r.ReadBoolean());
 	}
 
 	/// <summary>
@@ -1927,47 +891,15 @@ public sealed partial class RTTypeModel : TypeModel
 	/// </summary>
 	private static void Write(List<char> obj, ProtoWriter writer)
 	{
-		if (obj.GetType() != typeof(List<char>))
-		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(List<char>), obj.GetType());
-		}
-		foreach (char item in obj)
-		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-			ProtoWriter.WriteUInt16((ushort)item, writer);
-		}
+		WriteValues(obj, writer, WireType.Variant, (value, w) => ProtoWriter.WriteUInt16(value, w));
 	}
 
 	/// <summary>
-	/// Reads repeated field 1 and adds the items after those already in the list. Unknown fields are
-	/// skipped.
+	/// Reads repeated field 1 and adds the values after those already in the list.
 	/// </summary>
 	private static List<char> Read(List<char> obj, ProtoReader reader)
 	{
-		int field;
-		while ((field = reader.ReadFieldHeader()) > 0)
-		{
-			if (obj == null)
-			{
-				ProtoReader.NoteObject(obj = new List<char>(), reader);
-			}
-			if (field != 1)
-			{
-				reader.SkipField();
-				continue;
-			}
-			int fieldNumber = reader.FieldNumber;
-			do
-			{
-				obj.Add((char)reader.ReadUInt16());
-			}
-			while (reader.TryReadFieldHeader(fieldNumber));
-		}
-		if (obj == null)
-		{
-			ProtoReader.NoteObject(obj = new List<char>(), reader);
-		}
-		return obj;
+		return ReadValues(obj, reader, r => (char)r.ReadUInt16());
 	}
 
 	/// <summary>
@@ -1975,47 +907,15 @@ public sealed partial class RTTypeModel : TypeModel
 	/// </summary>
 	private static void Write(List<byte> obj, ProtoWriter writer)
 	{
-		if (obj.GetType() != typeof(List<byte>))
-		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(List<byte>), obj.GetType());
-		}
-		foreach (byte item in obj)
-		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-			ProtoWriter.WriteByte(item, writer);
-		}
+		WriteValues(obj, writer, WireType.Variant, ProtoWriter.WriteByte);
 	}
 
 	/// <summary>
-	/// Reads repeated field 1 and adds the items after those already in the list. Unknown fields are
-	/// skipped.
+	/// Reads repeated field 1 and adds the values after those already in the list.
 	/// </summary>
 	private static List<byte> Read(List<byte> obj, ProtoReader reader)
 	{
-		int field;
-		while ((field = reader.ReadFieldHeader()) > 0)
-		{
-			if (obj == null)
-			{
-				ProtoReader.NoteObject(obj = new List<byte>(), reader);
-			}
-			if (field != 1)
-			{
-				reader.SkipField();
-				continue;
-			}
-			int fieldNumber = reader.FieldNumber;
-			do
-			{
-				obj.Add(reader.ReadByte());
-			}
-			while (reader.TryReadFieldHeader(fieldNumber));
-		}
-		if (obj == null)
-		{
-			ProtoReader.NoteObject(obj = new List<byte>(), reader);
-		}
-		return obj;
+		return ReadValues(obj, reader, r => r.ReadByte());
 	}
 
 	/// <summary>
@@ -2023,47 +923,15 @@ public sealed partial class RTTypeModel : TypeModel
 	/// </summary>
 	private static void Write(List<short> obj, ProtoWriter writer)
 	{
-		if (obj.GetType() != typeof(List<short>))
-		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(List<short>), obj.GetType());
-		}
-		foreach (short item in obj)
-		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-			ProtoWriter.WriteInt16(item, writer);
-		}
+		WriteValues(obj, writer, WireType.Variant, ProtoWriter.WriteInt16);
 	}
 
 	/// <summary>
-	/// Reads repeated field 1 and adds the items after those already in the list. Unknown fields are
-	/// skipped.
+	/// Reads repeated field 1 and adds the values after those already in the list.
 	/// </summary>
 	private static List<short> Read(List<short> obj, ProtoReader reader)
 	{
-		int field;
-		while ((field = reader.ReadFieldHeader()) > 0)
-		{
-			if (obj == null)
-			{
-				ProtoReader.NoteObject(obj = new List<short>(), reader);
-			}
-			if (field != 1)
-			{
-				reader.SkipField();
-				continue;
-			}
-			int fieldNumber = reader.FieldNumber;
-			do
-			{
-				obj.Add(reader.ReadInt16());
-			}
-			while (reader.TryReadFieldHeader(fieldNumber));
-		}
-		if (obj == null)
-		{
-			ProtoReader.NoteObject(obj = new List<short>(), reader);
-		}
-		return obj;
+		return ReadValues(obj, reader, r => r.ReadInt16());
 	}
 
 	/// <summary>
@@ -2071,47 +939,15 @@ public sealed partial class RTTypeModel : TypeModel
 	/// </summary>
 	private static void Write(List<int> obj, ProtoWriter writer)
 	{
-		if (obj.GetType() != typeof(List<int>))
-		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(List<int>), obj.GetType());
-		}
-		foreach (int item in obj)
-		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(item, writer);
-		}
+		WriteValues(obj, writer, WireType.Variant, ProtoWriter.WriteInt32);
 	}
 
 	/// <summary>
-	/// Reads repeated field 1 and adds the items after those already in the list. Unknown fields are
-	/// skipped.
+	/// Reads repeated field 1 and adds the values after those already in the list.
 	/// </summary>
 	private static List<int> Read(List<int> obj, ProtoReader reader)
 	{
-		int field;
-		while ((field = reader.ReadFieldHeader()) > 0)
-		{
-			if (obj == null)
-			{
-				ProtoReader.NoteObject(obj = new List<int>(), reader);
-			}
-			if (field != 1)
-			{
-				reader.SkipField();
-				continue;
-			}
-			int fieldNumber = reader.FieldNumber;
-			do
-			{
-				obj.Add(reader.ReadInt32());
-			}
-			while (reader.TryReadFieldHeader(fieldNumber));
-		}
-		if (obj == null)
-		{
-			ProtoReader.NoteObject(obj = new List<int>(), reader);
-		}
-		return obj;
+		return ReadValues(obj, reader, r => r.ReadInt32());
 	}
 
 	/// <summary>
@@ -2119,47 +955,15 @@ public sealed partial class RTTypeModel : TypeModel
 	/// </summary>
 	private static void Write(List<long> obj, ProtoWriter writer)
 	{
-		if (obj.GetType() != typeof(List<long>))
-		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(List<long>), obj.GetType());
-		}
-		foreach (long item in obj)
-		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-			ProtoWriter.WriteInt64(item, writer);
-		}
+		WriteValues(obj, writer, WireType.Variant, ProtoWriter.WriteInt64);
 	}
 
 	/// <summary>
-	/// Reads repeated field 1 and adds the items after those already in the list. Unknown fields are
-	/// skipped.
+	/// Reads repeated field 1 and adds the values after those already in the list.
 	/// </summary>
 	private static List<long> Read(List<long> obj, ProtoReader reader)
 	{
-		int field;
-		while ((field = reader.ReadFieldHeader()) > 0)
-		{
-			if (obj == null)
-			{
-				ProtoReader.NoteObject(obj = new List<long>(), reader);
-			}
-			if (field != 1)
-			{
-				reader.SkipField();
-				continue;
-			}
-			int fieldNumber = reader.FieldNumber;
-			do
-			{
-				obj.Add(reader.ReadInt64());
-			}
-			while (reader.TryReadFieldHeader(fieldNumber));
-		}
-		if (obj == null)
-		{
-			ProtoReader.NoteObject(obj = new List<long>(), reader);
-		}
-		return obj;
+		return ReadValues(obj, reader, r => r.ReadInt64());
 	}
 
 	/// <summary>
@@ -2167,47 +971,15 @@ public sealed partial class RTTypeModel : TypeModel
 	/// </summary>
 	private static void Write(List<ushort> obj, ProtoWriter writer)
 	{
-		if (obj.GetType() != typeof(List<ushort>))
-		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(List<ushort>), obj.GetType());
-		}
-		foreach (ushort item in obj)
-		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-			ProtoWriter.WriteUInt16(item, writer);
-		}
+		WriteValues(obj, writer, WireType.Variant, ProtoWriter.WriteUInt16);
 	}
 
 	/// <summary>
-	/// Reads repeated field 1 and adds the items after those already in the list. Unknown fields are
-	/// skipped.
+	/// Reads repeated field 1 and adds the values after those already in the list.
 	/// </summary>
 	private static List<ushort> Read(List<ushort> obj, ProtoReader reader)
 	{
-		int field;
-		while ((field = reader.ReadFieldHeader()) > 0)
-		{
-			if (obj == null)
-			{
-				ProtoReader.NoteObject(obj = new List<ushort>(), reader);
-			}
-			if (field != 1)
-			{
-				reader.SkipField();
-				continue;
-			}
-			int fieldNumber = reader.FieldNumber;
-			do
-			{
-				obj.Add(reader.ReadUInt16());
-			}
-			while (reader.TryReadFieldHeader(fieldNumber));
-		}
-		if (obj == null)
-		{
-			ProtoReader.NoteObject(obj = new List<ushort>(), reader);
-		}
-		return obj;
+		return ReadValues(obj, reader, r => r.ReadUInt16());
 	}
 
 	/// <summary>
@@ -2215,47 +987,15 @@ public sealed partial class RTTypeModel : TypeModel
 	/// </summary>
 	private static void Write(List<uint> obj, ProtoWriter writer)
 	{
-		if (obj.GetType() != typeof(List<uint>))
-		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(List<uint>), obj.GetType());
-		}
-		foreach (uint item in obj)
-		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-			ProtoWriter.WriteUInt32(item, writer);
-		}
+		WriteValues(obj, writer, WireType.Variant, ProtoWriter.WriteUInt32);
 	}
 
 	/// <summary>
-	/// Reads repeated field 1 and adds the items after those already in the list. Unknown fields are
-	/// skipped.
+	/// Reads repeated field 1 and adds the values after those already in the list.
 	/// </summary>
 	private static List<uint> Read(List<uint> obj, ProtoReader reader)
 	{
-		int field;
-		while ((field = reader.ReadFieldHeader()) > 0)
-		{
-			if (obj == null)
-			{
-				ProtoReader.NoteObject(obj = new List<uint>(), reader);
-			}
-			if (field != 1)
-			{
-				reader.SkipField();
-				continue;
-			}
-			int fieldNumber = reader.FieldNumber;
-			do
-			{
-				obj.Add(reader.ReadUInt32());
-			}
-			while (reader.TryReadFieldHeader(fieldNumber));
-		}
-		if (obj == null)
-		{
-			ProtoReader.NoteObject(obj = new List<uint>(), reader);
-		}
-		return obj;
+		return ReadValues(obj, reader, r => r.ReadUInt32());
 	}
 
 	/// <summary>
@@ -2263,47 +1003,15 @@ public sealed partial class RTTypeModel : TypeModel
 	/// </summary>
 	private static void Write(List<ulong> obj, ProtoWriter writer)
 	{
-		if (obj.GetType() != typeof(List<ulong>))
-		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(List<ulong>), obj.GetType());
-		}
-		foreach (ulong item in obj)
-		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-			ProtoWriter.WriteUInt64(item, writer);
-		}
+		WriteValues(obj, writer, WireType.Variant, ProtoWriter.WriteUInt64);
 	}
 
 	/// <summary>
-	/// Reads repeated field 1 and adds the items after those already in the list. Unknown fields are
-	/// skipped.
+	/// Reads repeated field 1 and adds the values after those already in the list.
 	/// </summary>
 	private static List<ulong> Read(List<ulong> obj, ProtoReader reader)
 	{
-		int field;
-		while ((field = reader.ReadFieldHeader()) > 0)
-		{
-			if (obj == null)
-			{
-				ProtoReader.NoteObject(obj = new List<ulong>(), reader);
-			}
-			if (field != 1)
-			{
-				reader.SkipField();
-				continue;
-			}
-			int fieldNumber = reader.FieldNumber;
-			do
-			{
-				obj.Add(reader.ReadUInt64());
-			}
-			while (reader.TryReadFieldHeader(fieldNumber));
-		}
-		if (obj == null)
-		{
-			ProtoReader.NoteObject(obj = new List<ulong>(), reader);
-		}
-		return obj;
+		return ReadValues(obj, reader, r => r.ReadUInt64());
 	}
 
 	/// <summary>
@@ -2311,51 +1019,15 @@ public sealed partial class RTTypeModel : TypeModel
 	/// </summary>
 	private static void Write(List<string> obj, ProtoWriter writer)
 	{
-		if (obj.GetType() != typeof(List<string>))
-		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(List<string>), obj.GetType());
-		}
-		foreach (string item in obj)
-		{
-			if (item == null)
-			{
-				continue;
-			}
-			ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-			ProtoWriter.WriteString(item, writer);
-		}
+		WriteValues(obj, writer, WireType.String, ProtoWriter.WriteString);
 	}
 
 	/// <summary>
-	/// Reads repeated field 1 and adds the items after those already in the list. Unknown fields are
-	/// skipped.
+	/// Reads repeated field 1 and adds the values after those already in the list.
 	/// </summary>
 	private static List<string> Read(List<string> obj, ProtoReader reader)
 	{
-		int field;
-		while ((field = reader.ReadFieldHeader()) > 0)
-		{
-			if (obj == null)
-			{
-				ProtoReader.NoteObject(obj = new List<string>(), reader);
-			}
-			if (field != 1)
-			{
-				reader.SkipField();
-				continue;
-			}
-			int fieldNumber = reader.FieldNumber;
-			do
-			{
-				obj.Add(reader.ReadString());
-			}
-			while (reader.TryReadFieldHeader(fieldNumber));
-		}
-		if (obj == null)
-		{
-			ProtoReader.NoteObject(obj = new List<string>(), reader);
-		}
-		return obj;
+		return ReadValues(obj, reader, r => r.ReadString());
 	}
 
 	/// <summary>
@@ -2363,47 +1035,15 @@ public sealed partial class RTTypeModel : TypeModel
 	/// </summary>
 	private static void Write(List<float> obj, ProtoWriter writer)
 	{
-		if (obj.GetType() != typeof(List<float>))
-		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(List<float>), obj.GetType());
-		}
-		foreach (float item in obj)
-		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Fixed32, writer);
-			ProtoWriter.WriteSingle(item, writer);
-		}
+		WriteValues(obj, writer, WireType.Fixed32, ProtoWriter.WriteSingle);
 	}
 
 	/// <summary>
-	/// Reads repeated field 1 and adds the items after those already in the list. Unknown fields are
-	/// skipped.
+	/// Reads repeated field 1 and adds the values after those already in the list.
 	/// </summary>
 	private static List<float> Read(List<float> obj, ProtoReader reader)
 	{
-		int field;
-		while ((field = reader.ReadFieldHeader()) > 0)
-		{
-			if (obj == null)
-			{
-				ProtoReader.NoteObject(obj = new List<float>(), reader);
-			}
-			if (field != 1)
-			{
-				reader.SkipField();
-				continue;
-			}
-			int fieldNumber = reader.FieldNumber;
-			do
-			{
-				obj.Add(reader.ReadSingle());
-			}
-			while (reader.TryReadFieldHeader(fieldNumber));
-		}
-		if (obj == null)
-		{
-			ProtoReader.NoteObject(obj = new List<float>(), reader);
-		}
-		return obj;
+		return ReadValues(obj, reader, r => r.ReadSingle());
 	}
 
 	/// <summary>
@@ -2411,47 +1051,15 @@ public sealed partial class RTTypeModel : TypeModel
 	/// </summary>
 	private static void Write(List<double> obj, ProtoWriter writer)
 	{
-		if (obj.GetType() != typeof(List<double>))
-		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(List<double>), obj.GetType());
-		}
-		foreach (double item in obj)
-		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Fixed64, writer);
-			ProtoWriter.WriteDouble(item, writer);
-		}
+		WriteValues(obj, writer, WireType.Fixed64, ProtoWriter.WriteDouble);
 	}
 
 	/// <summary>
-	/// Reads repeated field 1 and adds the items after those already in the list. Unknown fields are
-	/// skipped.
+	/// Reads repeated field 1 and adds the values after those already in the list.
 	/// </summary>
 	private static List<double> Read(List<double> obj, ProtoReader reader)
 	{
-		int field;
-		while ((field = reader.ReadFieldHeader()) > 0)
-		{
-			if (obj == null)
-			{
-				ProtoReader.NoteObject(obj = new List<double>(), reader);
-			}
-			if (field != 1)
-			{
-				reader.SkipField();
-				continue;
-			}
-			int fieldNumber = reader.FieldNumber;
-			do
-			{
-				obj.Add(reader.ReadDouble());
-			}
-			while (reader.TryReadFieldHeader(fieldNumber));
-		}
-		if (obj == null)
-		{
-			ProtoReader.NoteObject(obj = new List<double>(), reader);
-		}
-		return obj;
+		return ReadValues(obj, reader, r => r.ReadDouble());
 	}
 
 	/// <summary>
@@ -2459,46 +1067,14 @@ public sealed partial class RTTypeModel : TypeModel
 	/// </summary>
 	private static void Write(List<decimal> obj, ProtoWriter writer)
 	{
-		if (obj.GetType() != typeof(List<decimal>))
-		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(List<decimal>), obj.GetType());
-		}
-		foreach (decimal item in obj)
-		{
-			ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-			BclHelpers.WriteDecimal(item, writer);
-		}
+		WriteValues(obj, writer, WireType.String, BclHelpers.WriteDecimal);
 	}
 
 	/// <summary>
-	/// Reads repeated field 1 and adds the items after those already in the list. Unknown fields are
-	/// skipped.
+	/// Reads repeated field 1 and adds the values after those already in the list.
 	/// </summary>
 	private static List<decimal> Read(List<decimal> obj, ProtoReader reader)
 	{
-		int field;
-		while ((field = reader.ReadFieldHeader()) > 0)
-		{
-			if (obj == null)
-			{
-				ProtoReader.NoteObject(obj = new List<decimal>(), reader);
-			}
-			if (field != 1)
-			{
-				reader.SkipField();
-				continue;
-			}
-			int fieldNumber = reader.FieldNumber;
-			do
-			{
-				obj.Add(BclHelpers.ReadDecimal(reader));
-			}
-			while (reader.TryReadFieldHeader(fieldNumber));
-		}
-		if (obj == null)
-		{
-			ProtoReader.NoteObject(obj = new List<decimal>(), reader);
-		}
-		return obj;
+		return ReadValues(obj, reader, BclHelpers.ReadDecimal);
 	}
 }
