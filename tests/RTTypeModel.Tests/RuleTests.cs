@@ -73,8 +73,12 @@ public class RuleTests
     [Fact]
     public void ThrowsOnAnUnexpectedSubtype()
     {
-        Assert.Throws<InvalidOperationException>(() => Save(new CustomImage()));
-        Assert.Throws<InvalidOperationException>(() => Save(new PersistentScene { Data = new PersistentData[] { new CustomComponent() } }));
+        // A leaf kind's own Write and a parent's dispatch both refuse a class they do not know.
+        foreach (PersistentData unknown in new PersistentData[] { new CustomImage(), new CustomComponent() })
+        {
+            InvalidOperationException error = Assert.Throws<InvalidOperationException>(() => Save(new PersistentScene { Data = new[] { unknown } }));
+            Assert.Contains(unknown.GetType().Name, error.Message);
+        }
     }
 
     [Fact]
