@@ -324,6 +324,51 @@ public sealed partial class RTTypeModel : TypeModel
 	}
 
 	/// <summary>
+	/// Writes the Value of a Unity value contract as field 1, one length-delimited sub-item written
+	/// by writeItem, always, even when the value is all zero.
+	/// </summary>
+	private static void WriteItem<T>(PrimitiveContract<T> obj, ProtoWriter writer, Action<T, ProtoWriter> writeItem)
+	{
+		if (obj.GetType() != typeof(PrimitiveContract<T>))
+		{
+			TypeModel.ThrowUnexpectedSubtype(typeof(PrimitiveContract<T>), obj.GetType());
+		}
+		ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
+		SubItemToken token = ProtoWriter.StartSubItem(null, writer);
+		writeItem(obj.Value, writer);
+		ProtoWriter.EndSubItem(token, writer);
+	}
+
+	/// <summary>
+	/// Reads field 1 of a Unity value contract with readItem, merging into the value already there.
+	/// Unknown fields are skipped.
+	/// </summary>
+	private static PrimitiveContract<T> ReadItem<T>(PrimitiveContract<T> obj, ProtoReader reader, Func<T, ProtoReader, T> readItem)
+	{
+		int field;
+		while ((field = reader.ReadFieldHeader()) > 0)
+		{
+			if (obj == null)
+			{
+				ProtoReader.NoteObject(obj = new PrimitiveContract<T>(), reader);
+			}
+			if (field != 1)
+			{
+				reader.SkipField();
+				continue;
+			}
+			SubItemToken token = ProtoReader.StartSubItem(reader);
+			obj.Value = readItem(obj.Value, reader);
+			ProtoReader.EndSubItem(token, reader);
+		}
+		if (obj == null)
+		{
+			ProtoReader.NoteObject(obj = new PrimitiveContract<T>(), reader);
+		}
+		return obj;
+	}
+
+	/// <summary>
 	/// Returns a new array with the elements of value, if any, followed by those of list.
 	/// </summary>
 	private static T[] Append<T>(T[] value, List<T> list)

@@ -23,10 +23,7 @@ public sealed partial class RTTypeModel : TypeModel
 	/// </summary>
 	private static void Write<T>(T obj, ProtoWriter writer) where T : PersistentData
 	{
-		if (obj.GetType() != typeof(T))
-		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(T), obj.GetType());
-		}
+		WriteEmpty(obj, writer);
 	}
 
 	/// <summary>
@@ -34,6 +31,27 @@ public sealed partial class RTTypeModel : TypeModel
 	/// the first field, or at the end of an empty message, and every field is skipped.
 	/// </summary>
 	private static T Read<T>(T obj, ProtoReader reader) where T : PersistentData, new()
+	{
+		return ReadEmpty(obj, reader);
+	}
+
+	/// <summary>
+	/// Writes a type that has no fields and no kinds below it: only the exact type is accepted, and
+	/// the message stays empty.
+	/// </summary>
+	private static void WriteEmpty<T>(T obj, ProtoWriter writer)
+	{
+		if (obj.GetType() != typeof(T))
+		{
+			TypeModel.ThrowUnexpectedSubtype(typeof(T), obj.GetType());
+		}
+	}
+
+	/// <summary>
+	/// Reads a type that has no fields and no kinds below it. The instance is created on the first
+	/// field, or at the end of an empty message, and every field is skipped.
+	/// </summary>
+	private static T ReadEmpty<T>(T obj, ProtoReader reader) where T : class, new()
 	{
 		while (reader.ReadFieldHeader() > 0)
 		{
@@ -6508,10 +6526,7 @@ public sealed partial class RTTypeModel : TypeModel
 	/// </summary>
 	private static void Write(PersistentDetailPrototype obj, ProtoWriter writer)
 	{
-		if (obj.GetType() != typeof(PersistentDetailPrototype))
-		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(PersistentDetailPrototype), obj.GetType());
-		}
+		WriteEmpty(obj, writer);
 	}
 
 	/// <summary>
@@ -6520,19 +6535,7 @@ public sealed partial class RTTypeModel : TypeModel
 	/// </summary>
 	private static PersistentDetailPrototype Read(PersistentDetailPrototype obj, ProtoReader reader)
 	{
-		while (reader.ReadFieldHeader() > 0)
-		{
-			if (obj == null)
-			{
-				ProtoReader.NoteObject(obj = new PersistentDetailPrototype(), reader);
-			}
-			reader.SkipField();
-		}
-		if (obj == null)
-		{
-			ProtoReader.NoteObject(obj = new PersistentDetailPrototype(), reader);
-		}
-		return obj;
+		return ReadEmpty(obj, reader);
 	}
 
 	/// <summary>
@@ -6540,10 +6543,7 @@ public sealed partial class RTTypeModel : TypeModel
 	/// </summary>
 	private static void Write(PersistentSplatPrototype obj, ProtoWriter writer)
 	{
-		if (obj.GetType() != typeof(PersistentSplatPrototype))
-		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(PersistentSplatPrototype), obj.GetType());
-		}
+		WriteEmpty(obj, writer);
 	}
 
 	/// <summary>
@@ -6552,19 +6552,7 @@ public sealed partial class RTTypeModel : TypeModel
 	/// </summary>
 	private static PersistentSplatPrototype Read(PersistentSplatPrototype obj, ProtoReader reader)
 	{
-		while (reader.ReadFieldHeader() > 0)
-		{
-			if (obj == null)
-			{
-				ProtoReader.NoteObject(obj = new PersistentSplatPrototype(), reader);
-			}
-			reader.SkipField();
-		}
-		if (obj == null)
-		{
-			ProtoReader.NoteObject(obj = new PersistentSplatPrototype(), reader);
-		}
-		return obj;
+		return ReadEmpty(obj, reader);
 	}
 
 	/// <summary>
@@ -6572,10 +6560,7 @@ public sealed partial class RTTypeModel : TypeModel
 	/// </summary>
 	private static void Write(PersistentTreePrototype obj, ProtoWriter writer)
 	{
-		if (obj.GetType() != typeof(PersistentTreePrototype))
-		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(PersistentTreePrototype), obj.GetType());
-		}
+		WriteEmpty(obj, writer);
 	}
 
 	/// <summary>
@@ -6584,18 +6569,6 @@ public sealed partial class RTTypeModel : TypeModel
 	/// </summary>
 	private static PersistentTreePrototype Read(PersistentTreePrototype obj, ProtoReader reader)
 	{
-		while (reader.ReadFieldHeader() > 0)
-		{
-			if (obj == null)
-			{
-				ProtoReader.NoteObject(obj = new PersistentTreePrototype(), reader);
-			}
-			reader.SkipField();
-		}
-		if (obj == null)
-		{
-			ProtoReader.NoteObject(obj = new PersistentTreePrototype(), reader);
-		}
-		return obj;
+		return ReadEmpty(obj, reader);
 	}
 }

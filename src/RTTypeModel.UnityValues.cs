@@ -32,14 +32,7 @@ public sealed partial class RTTypeModel : TypeModel
 	/// </summary>
 	private static void Write(PrimitiveContract<Vector4> obj, ProtoWriter writer)
 	{
-		if (obj.GetType() != typeof(PrimitiveContract<Vector4>))
-		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(PrimitiveContract<Vector4>), obj.GetType());
-		}
-		ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-		SubItemToken token = ProtoWriter.StartSubItem(null, writer);
-		Write(obj.Value, writer);
-		ProtoWriter.EndSubItem(token, writer);
+		WriteItem(obj, writer, Write);
 	}
 
 	/// <summary>
@@ -47,27 +40,7 @@ public sealed partial class RTTypeModel : TypeModel
 	/// </summary>
 	private static PrimitiveContract<Vector4> Read(PrimitiveContract<Vector4> obj, ProtoReader reader)
 	{
-		int field;
-		while ((field = reader.ReadFieldHeader()) > 0)
-		{
-			if (obj == null)
-			{
-				ProtoReader.NoteObject(obj = new PrimitiveContract<Vector4>(), reader);
-			}
-			if (field != 1)
-			{
-				reader.SkipField();
-				continue;
-			}
-			SubItemToken token = ProtoReader.StartSubItem(reader);
-			obj.Value = Read(obj.Value, reader);
-			ProtoReader.EndSubItem(token, reader);
-		}
-		if (obj == null)
-		{
-			ProtoReader.NoteObject(obj = new PrimitiveContract<Vector4>(), reader);
-		}
-		return obj;
+		return ReadItem(obj, reader, Read);
 	}
 
 	/// <summary>
@@ -91,14 +64,7 @@ public sealed partial class RTTypeModel : TypeModel
 	/// </summary>
 	private static void Write(PrimitiveContract<Vector3> obj, ProtoWriter writer)
 	{
-		if (obj.GetType() != typeof(PrimitiveContract<Vector3>))
-		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(PrimitiveContract<Vector3>), obj.GetType());
-		}
-		ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-		SubItemToken token = ProtoWriter.StartSubItem(null, writer);
-		Write(obj.Value, writer);
-		ProtoWriter.EndSubItem(token, writer);
+		WriteItem(obj, writer, Write);
 	}
 
 	/// <summary>
@@ -106,27 +72,7 @@ public sealed partial class RTTypeModel : TypeModel
 	/// </summary>
 	private static PrimitiveContract<Vector3> Read(PrimitiveContract<Vector3> obj, ProtoReader reader)
 	{
-		int field;
-		while ((field = reader.ReadFieldHeader()) > 0)
-		{
-			if (obj == null)
-			{
-				ProtoReader.NoteObject(obj = new PrimitiveContract<Vector3>(), reader);
-			}
-			if (field != 1)
-			{
-				reader.SkipField();
-				continue;
-			}
-			SubItemToken token = ProtoReader.StartSubItem(reader);
-			obj.Value = Read(obj.Value, reader);
-			ProtoReader.EndSubItem(token, reader);
-		}
-		if (obj == null)
-		{
-			ProtoReader.NoteObject(obj = new PrimitiveContract<Vector3>(), reader);
-		}
-		return obj;
+		return ReadItem(obj, reader, Read);
 	}
 
 	/// <summary>
@@ -150,14 +96,7 @@ public sealed partial class RTTypeModel : TypeModel
 	/// </summary>
 	private static void Write(PrimitiveContract<Color> obj, ProtoWriter writer)
 	{
-		if (obj.GetType() != typeof(PrimitiveContract<Color>))
-		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(PrimitiveContract<Color>), obj.GetType());
-		}
-		ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-		SubItemToken token = ProtoWriter.StartSubItem(null, writer);
-		Write(obj.Value, writer);
-		ProtoWriter.EndSubItem(token, writer);
+		WriteItem(obj, writer, Write);
 	}
 
 	/// <summary>
@@ -165,27 +104,7 @@ public sealed partial class RTTypeModel : TypeModel
 	/// </summary>
 	private static PrimitiveContract<Color> Read(PrimitiveContract<Color> obj, ProtoReader reader)
 	{
-		int field;
-		while ((field = reader.ReadFieldHeader()) > 0)
-		{
-			if (obj == null)
-			{
-				ProtoReader.NoteObject(obj = new PrimitiveContract<Color>(), reader);
-			}
-			if (field != 1)
-			{
-				reader.SkipField();
-				continue;
-			}
-			SubItemToken token = ProtoReader.StartSubItem(reader);
-			obj.Value = Read(obj.Value, reader);
-			ProtoReader.EndSubItem(token, reader);
-		}
-		if (obj == null)
-		{
-			ProtoReader.NoteObject(obj = new PrimitiveContract<Color>(), reader);
-		}
-		return obj;
+		return ReadItem(obj, reader, Read);
 	}
 
 	/// <summary>
