@@ -189,9 +189,10 @@ default:
 {
         {
 const int fieldNumber = 1;
-// Unlike the array writer, this loop does not filter out null elements. Every element goes through
-// Write, which starts by calling GetType on it.
+// Like the array writer, this loop leaves null elements out of the stream, so the list reads back
+// shorter.
 foreach(var x in obj) {
+if(x == null) continue;
 global::ProtoBuf.ProtoWriter.WriteFieldHeader(fieldNumber, global::ProtoBuf.WireType.String, dest);
 var tok = global::ProtoBuf.ProtoWriter.StartSubItem(x, dest);
 Write(x, dest);

@@ -5,6 +5,7 @@ using System.Linq;
 using Battlehub.RTSaveLoad;
 using Battlehub.RTSaveLoad.PersistentObjects;
 using Battlehub.RTSaveLoad.PersistentObjects.UI;
+using Battlehub.RTSaveLoad.UnityEngineNS;
 using ProtoBuf;
 using UnityEngine;
 using Xunit;
@@ -65,6 +66,9 @@ public class RuleTests
 
         List<PersistentData> list = new List<PersistentData> { null, new PersistentMask() };
         Assert.IsType<PersistentMask>(Assert.Single((List<PersistentData>)Load(Save(list), null, list.GetType())));
+
+        List<RectSurrogate> rects = new List<RectSurrogate> { new RectSurrogate { x = 1 }, null };
+        Assert.Equal(1f, Assert.Single((List<RectSurrogate>)Load(Save(rects), null, rects.GetType())).x);
 
         PrimitiveContract<string[]> strings = new PrimitiveContract<string[]> { Value = new[] { "a", null, "b" } };
         Assert.Equal(new[] { "a", "b" }, ((PrimitiveContract<string[]>)Load(Save(strings), null, strings.GetType())).Value);
