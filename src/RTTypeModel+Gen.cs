@@ -107,6 +107,7 @@ public sealed partial class RTTypeModel : TypeModel {
     private static void Write(List<WheelFrictionCurveSurrogate> a, ProtoWriter b) {
         if (a.GetType() != typeof(List<WheelFrictionCurveSurrogate>)) ThrowUnexpectedSubtype(typeof(List<WheelFrictionCurveSurrogate>), a.GetType());
         foreach (WheelFrictionCurveSurrogate wheelFrictionCurveSurrogate in a) {
+            if (wheelFrictionCurveSurrogate == null) continue;
             ProtoWriter.WriteFieldHeader(1, WireType.String, b);
             var token = ProtoWriter.StartSubItem(wheelFrictionCurveSurrogate, b);
             Write(wheelFrictionCurveSurrogate, b);
@@ -265,6 +266,7 @@ public sealed partial class RTTypeModel : TypeModel {
     private static void Write(List<Battlehub.RTSaveLoad.UnityEngineNS.AINS.OffMeshLinkDataSurrogate> a, ProtoWriter b) {
         if (a.GetType() != typeof(List<Battlehub.RTSaveLoad.UnityEngineNS.AINS.OffMeshLinkDataSurrogate>)) ThrowUnexpectedSubtype(typeof(List<Battlehub.RTSaveLoad.UnityEngineNS.AINS.OffMeshLinkDataSurrogate>), a.GetType());
         foreach (Battlehub.RTSaveLoad.UnityEngineNS.AINS.OffMeshLinkDataSurrogate offMeshLinkDataSurrogate in a) {
+            if (offMeshLinkDataSurrogate == null) continue;
             ProtoWriter.WriteFieldHeader(1, WireType.String, b);
             var token = ProtoWriter.StartSubItem(offMeshLinkDataSurrogate, b);
             Write(offMeshLinkDataSurrogate, b);
@@ -418,6 +420,7 @@ public sealed partial class RTTypeModel : TypeModel {
     private static void Write(List<Battlehub.RTSaveLoad.UnityEngineNS.ExperimentalNS.DirectorNS.PlayableGraphSurrogate> a, ProtoWriter b) {
         if (a.GetType() != typeof(List<Battlehub.RTSaveLoad.UnityEngineNS.ExperimentalNS.DirectorNS.PlayableGraphSurrogate>)) ThrowUnexpectedSubtype(typeof(List<Battlehub.RTSaveLoad.UnityEngineNS.ExperimentalNS.DirectorNS.PlayableGraphSurrogate>), a.GetType());
         foreach (Battlehub.RTSaveLoad.UnityEngineNS.ExperimentalNS.DirectorNS.PlayableGraphSurrogate playableGraphSurrogate in a) {
+            if (playableGraphSurrogate == null) continue;
             ProtoWriter.WriteFieldHeader(1, WireType.String, b);
             var token = ProtoWriter.StartSubItem(playableGraphSurrogate, b);
             Write(playableGraphSurrogate, b);

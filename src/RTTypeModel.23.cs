@@ -195,8 +195,7 @@ public sealed partial class RTTypeModel : global::ProtoBuf.Meta.TypeModel
     }
 
     /// <summary>
-    /// Writes every list element as field 1, in list order. Unlike the array writer, this one
-    /// applies no null check to elements.
+    /// Writes every non-null list element as field 1, in list order, as the array writer does.
     /// </summary>
     private static void Write(global::System.Collections.Generic.List<global::Battlehub.RTSaveLoad.PersistentObjects.PersistentWebCamTexture> obj, global::ProtoBuf.ProtoWriter dest)
     {
@@ -209,6 +208,7 @@ public sealed partial class RTTypeModel : global::ProtoBuf.Meta.TypeModel
         global::System.Collections.Generic.List<global::Battlehub.RTSaveLoad.PersistentObjects.PersistentWebCamTexture> list = obj;
         foreach (global::Battlehub.RTSaveLoad.PersistentObjects.PersistentWebCamTexture persistentWebCamTexture in list)
         {
+            if (persistentWebCamTexture == null) continue;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
             // StartSubItem and EndSubItem bracket the element's Write; the pair must stay balanced
             // for each element.
@@ -366,7 +366,7 @@ public sealed partial class RTTypeModel : global::ProtoBuf.Meta.TypeModel
     }
 
     /// <summary>
-    /// Writes each wheel collider in list order as field 1, with no null filtering of elements.
+    /// Writes each wheel collider in list order as field 1, with null elements left out.
     /// </summary>
     private static void Write(global::System.Collections.Generic.List<global::Battlehub.RTSaveLoad.PersistentObjects.PersistentWheelCollider> obj, global::ProtoBuf.ProtoWriter dest)
     {
@@ -377,6 +377,7 @@ public sealed partial class RTTypeModel : global::ProtoBuf.Meta.TypeModel
         global::System.Collections.Generic.List<global::Battlehub.RTSaveLoad.PersistentObjects.PersistentWheelCollider> list = obj;
         foreach (global::Battlehub.RTSaveLoad.PersistentObjects.PersistentWheelCollider persistentWheelCollider in list)
         {
+            if (persistentWheelCollider == null) continue;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(persistentWheelCollider, dest);
             Write((global::Battlehub.RTSaveLoad.PersistentData)persistentWheelCollider, dest);
@@ -528,7 +529,7 @@ public sealed partial class RTTypeModel : global::ProtoBuf.Meta.TypeModel
     }
 
     /// <summary>
-    /// Writes each 2D wheel joint in list order as field 1, with no null filtering of elements.
+    /// Writes each 2D wheel joint in list order as field 1, with null elements left out.
     /// </summary>
     private static void Write(global::System.Collections.Generic.List<global::Battlehub.RTSaveLoad.PersistentObjects.PersistentWheelJoint2D> obj, global::ProtoBuf.ProtoWriter dest)
     {
@@ -539,6 +540,7 @@ public sealed partial class RTTypeModel : global::ProtoBuf.Meta.TypeModel
         global::System.Collections.Generic.List<global::Battlehub.RTSaveLoad.PersistentObjects.PersistentWheelJoint2D> list = obj;
         foreach (global::Battlehub.RTSaveLoad.PersistentObjects.PersistentWheelJoint2D persistentWheelJoint in list)
         {
+            if (persistentWheelJoint == null) continue;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(persistentWheelJoint, dest);
             Write((global::Battlehub.RTSaveLoad.PersistentData)persistentWheelJoint, dest);

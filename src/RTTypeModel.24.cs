@@ -110,6 +110,7 @@ public sealed partial class RTTypeModel : TypeModel
             ThrowUnexpectedSubtype(typeof(System.Collections.Generic.List<Battlehub.RTSaveLoad.PersistentObjects.PersistentWindZone>), ((object)obj).GetType());
         foreach(global::Battlehub.RTSaveLoad.PersistentObjects.PersistentWindZone item in obj)
         {
+            if (item == null) continue;
             // The String wire type marks the element as length-delimited, which is the form the
             // matching Read expects for field 1.
             ProtoBuf.ProtoWriter.WriteFieldHeader(fieldNumber: (int)1, wireType: global::ProtoBuf.WireType.String, writer);
@@ -299,6 +300,7 @@ public sealed partial class RTTypeModel : TypeModel
             ThrowUnexpectedSubtype(typeof(System.Collections.Generic.List<Battlehub.RTSaveLoad.PersistentObjects.VR.WSA.PersistentWorldAnchor>), ((object)obj).GetType());
         foreach(global::Battlehub.RTSaveLoad.PersistentObjects.VR.WSA.PersistentWorldAnchor item in obj)
         {
+            if (item == null) continue;
             ProtoBuf.ProtoWriter.WriteFieldHeader(fieldNumber: (int)1, wireType: global::ProtoBuf.WireType.String, writer);
             ProtoBuf.SubItemToken _token_item = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
             Write((global::Battlehub.RTSaveLoad.PersistentData)item, writer);
@@ -558,6 +560,7 @@ public sealed partial class RTTypeModel : TypeModel
             ThrowUnexpectedSubtype(typeof(System.Collections.Generic.List<Battlehub.RTSaveLoad.UnityEngineNS.GradientAlphaKeySurrogate>), ((object)obj).GetType());
         foreach(global::Battlehub.RTSaveLoad.UnityEngineNS.GradientAlphaKeySurrogate item in obj)
         {
+            if (item == null) continue;
             ProtoBuf.ProtoWriter.WriteFieldHeader(fieldNumber: (int)1, wireType: global::ProtoBuf.WireType.String, writer);
             ProtoBuf.SubItemToken _token_item = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
             Write(item, writer);

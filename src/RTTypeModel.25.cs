@@ -107,6 +107,7 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel
         }
         foreach(Battlehub.RTSaveLoad.UnityEngineNS.GradientColorKeySurrogate current in obj)
         {
+            if(current == null) continue;
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
             ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(current, dest);
             Write(current, dest);
@@ -325,8 +326,8 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel
         return obj;
     }
     /// <summary>
-    /// Unlike the array writer, this writes every list element in order, and each element goes
-    /// through the exact-type check of the single-item Write.
+    /// Like the array writer, this writes every non-null list element in order, and each element
+    /// goes through the exact-type check of the single-item Write.
     /// </summary>
     private static void Write(List<Battlehub.RTSaveLoad.UnityEngineNS.LayerMaskSurrogate> obj, ProtoBuf.ProtoWriter dest)
     {
@@ -336,6 +337,7 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel
         }
         foreach(Battlehub.RTSaveLoad.UnityEngineNS.LayerMaskSurrogate current in obj)
         {
+            if(current == null) continue;
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
             ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(current, dest);
             Write(current, dest);
@@ -623,6 +625,7 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel
         }
         foreach(Battlehub.RTSaveLoad.UnityEngineNS.RectOffsetSurrogate current in obj)
         {
+            if(current == null) continue;
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
             ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(current, dest);
             Write(current, dest);

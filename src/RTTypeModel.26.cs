@@ -541,7 +541,7 @@ default:
         return obj;
     }
     /// <summary>
-    /// Writes the matrix list as repeated field 1, with no null filtering of elements.
+    /// Writes the matrix list as repeated field 1, with null elements left out.
     /// </summary>
     private static void Write(System.Collections.Generic.List<global::Battlehub.RTSaveLoad.UnityEngineNS.Matrix4x4Surrogate> obj, global::ProtoBuf.ProtoWriter dest)
     {
@@ -551,6 +551,7 @@ default:
         {
 const int fieldNumber = 1;
 foreach(var x in obj) {
+if(x == null) continue;
 global::ProtoBuf.ProtoWriter.WriteFieldHeader(fieldNumber, global::ProtoBuf.WireType.String, dest);
 var tok = global::ProtoBuf.ProtoWriter.StartSubItem(x, dest);
 Write(x, dest);

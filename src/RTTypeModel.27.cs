@@ -240,6 +240,7 @@ public sealed partial class RTTypeModel : TypeModel
 
         foreach (UnityEngineNS.SceneManagementNS.SceneSurrogate item in instance)
         {
+            if (item == null) continue;
             ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
             SubItemToken token = ProtoWriter.StartSubItem(item, writer);
             RTTypeModel.Write(item, writer);
@@ -563,6 +564,7 @@ public sealed partial class RTTypeModel : TypeModel
 
         foreach (UnityEngineNS.BoundsSurrogate item in instance)
         {
+            if (item == null) continue;
             ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
             SubItemToken token = ProtoWriter.StartSubItem(item, writer);
             RTTypeModel.Write(item, writer);

@@ -67,6 +67,7 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel {
 		// it.
 		if (((object)list).GetType() != typeof(List<Battlehub.RTSaveLoad.UnityEngineNS.Vector4Surrogate>)) ThrowUnexpectedSubtype(typeof(List<Battlehub.RTSaveLoad.UnityEngineNS.Vector4Surrogate>), ((object)list).GetType());
 		foreach(Battlehub.RTSaveLoad.UnityEngineNS.Vector4Surrogate item in list) {
+			if (item == null) continue;
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
 			SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
 			Write(item, writer);
@@ -156,6 +157,7 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel {
 	private static void Write(List<Battlehub.RTSaveLoad.UnityEngineNS.NetworkViewIDSurrogate> list, ProtoBuf.ProtoWriter writer) {
 		if (((object)list).GetType() != typeof(List<Battlehub.RTSaveLoad.UnityEngineNS.NetworkViewIDSurrogate>)) ThrowUnexpectedSubtype(typeof(List<Battlehub.RTSaveLoad.UnityEngineNS.NetworkViewIDSurrogate>), ((object)list).GetType());
 		foreach(Battlehub.RTSaveLoad.UnityEngineNS.NetworkViewIDSurrogate item in list) {
+			if (item == null) continue;
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
 			SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
 			Write(item, writer);
@@ -241,6 +243,7 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel {
 	private static void Write(List<Battlehub.RTSaveLoad.UnityEngineNS.NetworkPlayerSurrogate> list, ProtoBuf.ProtoWriter writer) {
 		if (((object)list).GetType() != typeof(List<Battlehub.RTSaveLoad.UnityEngineNS.NetworkPlayerSurrogate>)) ThrowUnexpectedSubtype(typeof(List<Battlehub.RTSaveLoad.UnityEngineNS.NetworkPlayerSurrogate>), ((object)list).GetType());
 		foreach(Battlehub.RTSaveLoad.UnityEngineNS.NetworkPlayerSurrogate item in list) {
+			if (item == null) continue;
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
 			SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
 			Write(item, writer);

@@ -91,6 +91,7 @@ sealed public partial class RTTypeModel : ProtoBuf.Meta.TypeModel
         if (obj.GetType() != typeof(System.Collections.Generic.List<Battlehub.RTSaveLoad.UnityEngineNS.Vector2Surrogate>)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(System.Collections.Generic.List<Battlehub.RTSaveLoad.UnityEngineNS.Vector2Surrogate>), obj.GetType());
         foreach (var x0 in obj)
         {
+            if (x0 == null) continue;
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
             var tok0 = ProtoBuf.ProtoWriter.StartSubItem(x0, dest);
             RTTypeModel.Write(x0, dest);
@@ -223,11 +224,10 @@ sealed public partial class RTTypeModel : ProtoBuf.Meta.TypeModel
     static private void Write(System.Collections.Generic.List<Battlehub.RTSaveLoad.UnityEngineNS.RenderBufferSurrogate> obj, ProtoBuf.ProtoWriter dest)
     {
         if (obj.GetType() != typeof(System.Collections.Generic.List<Battlehub.RTSaveLoad.UnityEngineNS.RenderBufferSurrogate>)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(System.Collections.Generic.List<Battlehub.RTSaveLoad.UnityEngineNS.RenderBufferSurrogate>), obj.GetType());
-        // Nulls are not filtered here as they are in the array writer.
-        // Write(RenderBufferSurrogate) calls GetType on its argument, so every element must be
-        // non-null.
+        // Nulls are filtered here as they are in the array writer.
         foreach (var x0 in obj)
         {
+            if (x0 == null) continue;
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
             var tok0 = ProtoBuf.ProtoWriter.StartSubItem(x0, dest);
             RTTypeModel.Write(x0, dest);
@@ -434,10 +434,10 @@ sealed public partial class RTTypeModel : ProtoBuf.Meta.TypeModel
     static private void Write(System.Collections.Generic.List<Battlehub.RTSaveLoad.UnityEngineNS.QuaternionSurrogate> obj, ProtoBuf.ProtoWriter dest)
     {
         if (obj.GetType() != typeof(System.Collections.Generic.List<Battlehub.RTSaveLoad.UnityEngineNS.QuaternionSurrogate>)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(System.Collections.Generic.List<Battlehub.RTSaveLoad.UnityEngineNS.QuaternionSurrogate>), obj.GetType());
-        // Nulls are not filtered here as they are in the array writer. Write(QuaternionSurrogate)
-        // calls GetType on its argument, so every element must be non-null.
+        // Nulls are filtered here as they are in the array writer.
         foreach (var x0 in obj)
         {
+            if (x0 == null) continue;
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
             var tok0 = ProtoBuf.ProtoWriter.StartSubItem(x0, dest);
             RTTypeModel.Write(x0, dest);

@@ -196,6 +196,7 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel
 		}
 		// Items are written in list order, and the reader adds them back in that same order.
 		foreach(JointMotorSurrogate item in obj) {
+			if(item == null) continue;
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
 			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, dest);
 			Write(item, dest);
@@ -429,6 +430,7 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel
 		    ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(List<JointLimitsSurrogate>), ((object) obj).GetType());
 		}
 		foreach(JointLimitsSurrogate item in obj) {
+			if(item == null) continue;
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
 			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, dest);
 			Write(item, dest);

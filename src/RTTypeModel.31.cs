@@ -181,7 +181,8 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel {
         try {
             while (enumerator200.MoveNext()) {
                 Battlehub.RTSaveLoad.UnityEngineNS.SoftJointLimitSurrogate item201 = enumerator200.Current;
-                // Unlike the array writer, this loop has no null filter. Every element gets a
+                if (item201 == null) continue;
+                // Like the array writer, this loop skips nulls. Every other element gets a
                 // header and a sub-item.
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, b);
                 ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item201, b);
@@ -386,6 +387,7 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel {
         try {
             while (enumerator200.MoveNext()) {
                 Battlehub.RTSaveLoad.UnityEngineNS.JointMotor2DSurrogate item201 = enumerator200.Current;
+                if (item201 == null) continue;
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, b);
                 ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item201, b);
                 Write(item201, b);
@@ -577,6 +579,7 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel {
         try {
             while (enumerator200.MoveNext()) {
                 Battlehub.RTSaveLoad.UnityEngineNS.JointAngleLimits2DSurrogate item201 = enumerator200.Current;
+                if (item201 == null) continue;
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, b);
                 ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item201, b);
                 Write(item201, b);

@@ -262,8 +262,7 @@ public sealed partial class RTTypeModel : TypeModel
     }
 
     /// <summary>
-    /// Every element is written as field 1 in list order. Unlike the array form, elements are not
-    /// checked for null here.
+    /// Every non-null element is written as field 1 in list order, as in the array form.
     /// </summary>
     private static void Write(System.Collections.Generic.List<Battlehub.RTSaveLoad.UnityEngineNS.JointTranslationLimits2DSurrogate> list, ProtoBuf.ProtoWriter writer)
     {
@@ -271,6 +270,7 @@ public sealed partial class RTTypeModel : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(System.Collections.Generic.List<Battlehub.RTSaveLoad.UnityEngineNS.JointTranslationLimits2DSurrogate>), list.GetType());
         foreach (Battlehub.RTSaveLoad.UnityEngineNS.JointTranslationLimits2DSurrogate data in list)
         {
+            if (data == null) continue;
             ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
             SubItemToken token = ProtoWriter.StartSubItem(data, writer);
             Write(data, writer);
@@ -526,6 +526,7 @@ public sealed partial class RTTypeModel : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(System.Collections.Generic.List<Battlehub.RTSaveLoad.UnityEngineNS.JointSuspension2DSurrogate>), list.GetType());
         foreach (Battlehub.RTSaveLoad.UnityEngineNS.JointSuspension2DSurrogate data in list)
         {
+            if (data == null) continue;
             ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
             SubItemToken token = ProtoWriter.StartSubItem(data, writer);
             Write(data, writer);

@@ -135,6 +135,7 @@ public sealed partial class RTTypeModel : TypeModel {
 		// stream.
 		foreach (Battlehub.RTSaveLoad.UnityEngineNS.Color32Surrogate subValue in value)
 		{
+			if (subValue == null) continue;
 			ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
 			SubItemToken token = ProtoWriter.StartSubItem(subValue, dest);
 			Write(subValue, dest);
@@ -332,6 +333,7 @@ public sealed partial class RTTypeModel : TypeModel {
 		if (value.GetType() != typeof(List<Battlehub.RTSaveLoad.PersistentDescriptor>)) TypeModel.ThrowUnexpectedSubtype(typeof(List<Battlehub.RTSaveLoad.PersistentDescriptor>), value.GetType());
 		foreach (Battlehub.RTSaveLoad.PersistentDescriptor subValue in value)
 		{
+			if (subValue == null) continue;
 			ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
 			SubItemToken token = ProtoWriter.StartSubItem(subValue, dest);
 			Write(subValue, dest);
@@ -420,6 +422,7 @@ public sealed partial class RTTypeModel : TypeModel {
 		if (value.GetType() != typeof(List<Battlehub.RTSaveLoad.PersistentObjects.PersistentCollisionModule>)) TypeModel.ThrowUnexpectedSubtype(typeof(List<Battlehub.RTSaveLoad.PersistentObjects.PersistentCollisionModule>), value.GetType());
 		foreach (Battlehub.RTSaveLoad.PersistentObjects.PersistentCollisionModule subValue in value)
 		{
+			if (subValue == null) continue;
 			ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
 			SubItemToken token = ProtoWriter.StartSubItem(subValue, dest);
 			Write((Battlehub.RTSaveLoad.PersistentData)subValue, dest);

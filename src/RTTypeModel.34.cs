@@ -149,6 +149,7 @@ sealed public partial class RTTypeModel : ProtoBuf.Meta.TypeModel {
         // The list must be non-null and exactly this List type; a derived list type throws.
         if (value.GetType() != typeof(System.Collections.Generic.List<Battlehub.RTSaveLoad.PersistentObjects.PersistentEmissionModule>)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(System.Collections.Generic.List<Battlehub.RTSaveLoad.PersistentObjects.PersistentEmissionModule>), value.GetType());
         foreach (var item in value) {
+            if (item == null) continue;
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, source);
             var token = ProtoBuf.ProtoWriter.StartSubItem(item, source);
             Write((Battlehub.RTSaveLoad.PersistentData)item, source);
@@ -274,6 +275,7 @@ sealed public partial class RTTypeModel : ProtoBuf.Meta.TypeModel {
     private static void Write(System.Collections.Generic.List<Battlehub.RTSaveLoad.PersistentObjects.PersistentParticleSystem> value, ProtoBuf.ProtoWriter source) {
         if (value.GetType() != typeof(System.Collections.Generic.List<Battlehub.RTSaveLoad.PersistentObjects.PersistentParticleSystem>)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(System.Collections.Generic.List<Battlehub.RTSaveLoad.PersistentObjects.PersistentParticleSystem>), value.GetType());
         foreach (var item in value) {
+            if (item == null) continue;
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, source);
             var token = ProtoBuf.ProtoWriter.StartSubItem(item, source);
             Write((Battlehub.RTSaveLoad.PersistentData)item, source);
@@ -398,6 +400,7 @@ sealed public partial class RTTypeModel : ProtoBuf.Meta.TypeModel {
     private static void Write(System.Collections.Generic.List<Battlehub.RTSaveLoad.PersistentObjects.PersistentTriggerModule> value, ProtoBuf.ProtoWriter source) {
         if (value.GetType() != typeof(System.Collections.Generic.List<Battlehub.RTSaveLoad.PersistentObjects.PersistentTriggerModule>)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(System.Collections.Generic.List<Battlehub.RTSaveLoad.PersistentObjects.PersistentTriggerModule>), value.GetType());
         foreach (var item in value) {
+            if (item == null) continue;
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, source);
             var token = ProtoBuf.ProtoWriter.StartSubItem(item, source);
             Write((Battlehub.RTSaveLoad.PersistentData)item, source);

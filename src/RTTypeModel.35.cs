@@ -45,6 +45,7 @@ public sealed partial class RTTypeModel : TypeModel {
   /// </summary>
   private static void Write(List<global::Battlehub.RTSaveLoad.PersistentObjects.PersistentCloth> obj, ProtoBuf.ProtoWriter dest) { if(((object)obj).GetType() != typeof(List<global::Battlehub.RTSaveLoad.PersistentObjects.PersistentCloth>)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(List<global::Battlehub.RTSaveLoad.PersistentObjects.PersistentCloth>), ((object)obj).GetType());
     foreach(var item in ((List<global::Battlehub.RTSaveLoad.PersistentObjects.PersistentCloth>)obj)) {
+      if(item == null) continue;
       // Each element, in list order, becomes its own field-1 length-delimited sub-message, which
       // is what the matching reader expects.
       ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
@@ -136,6 +137,7 @@ public sealed partial class RTTypeModel : TypeModel {
   /// </summary>
   private static void Write(List<global::Battlehub.RTSaveLoad.PersistentObjects.PersistentMaterial> obj, ProtoBuf.ProtoWriter dest) { if(((object)obj).GetType() != typeof(List<global::Battlehub.RTSaveLoad.PersistentObjects.PersistentMaterial>)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(List<global::Battlehub.RTSaveLoad.PersistentObjects.PersistentMaterial>), ((object)obj).GetType());
     foreach(var item in ((List<global::Battlehub.RTSaveLoad.PersistentObjects.PersistentMaterial>)obj)) {
+      if(item == null) continue;
       ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
       var tok = ProtoBuf.ProtoWriter.StartSubItem(item, dest);
       Write((global::Battlehub.RTSaveLoad.PersistentData)item, dest);
@@ -217,6 +219,7 @@ public sealed partial class RTTypeModel : TypeModel {
   /// </summary>
   private static void Write(List<global::Battlehub.RTSaveLoad.PersistentObjects.PersistentMesh> obj, ProtoBuf.ProtoWriter dest) { if(((object)obj).GetType() != typeof(List<global::Battlehub.RTSaveLoad.PersistentObjects.PersistentMesh>)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(List<global::Battlehub.RTSaveLoad.PersistentObjects.PersistentMesh>), ((object)obj).GetType());
     foreach(var item in ((List<global::Battlehub.RTSaveLoad.PersistentObjects.PersistentMesh>)obj)) {
+      if(item == null) continue;
       ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
       var tok = ProtoBuf.ProtoWriter.StartSubItem(item, dest);
       Write((global::Battlehub.RTSaveLoad.PersistentData)item, dest);
@@ -297,6 +300,7 @@ public sealed partial class RTTypeModel : TypeModel {
   /// </summary>
   private static void Write(List<global::Battlehub.RTSaveLoad.PersistentObjects.PersistentObject> obj, ProtoBuf.ProtoWriter dest) { if(((object)obj).GetType() != typeof(List<global::Battlehub.RTSaveLoad.PersistentObjects.PersistentObject>)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(List<global::Battlehub.RTSaveLoad.PersistentObjects.PersistentObject>), ((object)obj).GetType());
     foreach(var item in ((List<global::Battlehub.RTSaveLoad.PersistentObjects.PersistentObject>)obj)) {
+      if(item == null) continue;
       ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
       var tok = ProtoBuf.ProtoWriter.StartSubItem(item, dest);
       Write((global::Battlehub.RTSaveLoad.PersistentData)item, dest);

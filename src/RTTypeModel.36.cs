@@ -220,8 +220,7 @@ public sealed partial class RTTypeModel : TypeModel {
         return obj;
     }
     /// <summary>
-    /// Lists use the same repeated field 1 layout as arrays. Every item is written, with no null
-    /// filter.
+    /// Lists use the same repeated field 1 layout as arrays. Null items are left out, as there.
     /// </summary>
     private static void Write(List<Battlehub.RTSaveLoad.PersistentArgumentCache> obj, ProtoWriter dest)
     {
@@ -231,6 +230,7 @@ public sealed partial class RTTypeModel : TypeModel {
         }
         foreach (Battlehub.RTSaveLoad.PersistentArgumentCache item in obj)
         {
+            if (item == null) continue;
             ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
             SubItemToken token = ProtoWriter.StartSubItem(item, dest);
             Write(item, dest);
@@ -640,6 +640,7 @@ public sealed partial class RTTypeModel : TypeModel {
         }
         foreach (Battlehub.RTSaveLoad.PersistentPersistentCall item in obj)
         {
+            if (item == null) continue;
             ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
             SubItemToken token = ProtoWriter.StartSubItem(item, dest);
             Write(item, dest);

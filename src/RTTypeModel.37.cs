@@ -107,7 +107,7 @@ public sealed partial class RTTypeModel : TypeModel
 	}
 
 	/// <summary>
-	/// Unlike the array writer, this loop has no null check. Every element, null or not, is passed
+	/// Like the array writer, this loop skips null elements. Every other element is passed
 	/// to StartSubItem and the element writer.
 	/// </summary>
 	private static void Write(List<PersistentUnityEventBase> obj, ProtoWriter writer)
@@ -118,6 +118,7 @@ public sealed partial class RTTypeModel : TypeModel
 		}
 		foreach (PersistentUnityEventBase persistentUnityEventBase in obj)
 		{
+			if (persistentUnityEventBase == null) continue;
 			ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
 			SubItemToken token = ProtoWriter.StartSubItem(persistentUnityEventBase, writer);
 			RTTypeModel.Write(persistentUnityEventBase, writer);
@@ -344,6 +345,7 @@ public sealed partial class RTTypeModel : TypeModel
 		}
 		foreach (IntArray intArray in obj)
 		{
+			if (intArray == null) continue;
 			ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
 			SubItemToken token = ProtoWriter.StartSubItem(intArray, writer);
 			RTTypeModel.Write(intArray, writer);
@@ -483,6 +485,7 @@ public sealed partial class RTTypeModel : TypeModel
 		}
 		foreach (PrimitiveContract primitiveContract in obj)
 		{
+			if (primitiveContract == null) continue;
 			ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
 			SubItemToken token = ProtoWriter.StartSubItem(primitiveContract, writer);
 			RTTypeModel.Write(primitiveContract, writer);
@@ -667,7 +670,7 @@ public sealed partial class RTTypeModel : TypeModel
 	}
 
 	/// <summary>
-	/// No null check on elements, unlike the DataContract array writer.
+	/// Null elements are skipped, like in the DataContract array writer.
 	/// </summary>
 	private static void Write(List<DataContract> obj, ProtoWriter writer)
 	{
@@ -677,6 +680,7 @@ public sealed partial class RTTypeModel : TypeModel
 		}
 		foreach (DataContract dataContract in obj)
 		{
+			if (dataContract == null) continue;
 			ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
 			SubItemToken token = ProtoWriter.StartSubItem(dataContract, writer);
 			RTTypeModel.Write(dataContract, writer);

@@ -170,6 +170,7 @@ public sealed partial class RTTypeModel : TypeModel {
             System.Collections.Generic.List<Battlehub.RTSaveLoad.PersistentScript>.Enumerator enumerator = obj.GetEnumerator();
             while(enumerator.MoveNext()) {
                 Battlehub.RTSaveLoad.PersistentScript item = enumerator.Current;
+                if(item == null) continue;
                 ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
                 SubItemToken token = ProtoWriter.StartSubItem(item, dest);
                 RTTypeModel.Write((Battlehub.RTSaveLoad.PersistentData)item, dest);
@@ -312,6 +313,7 @@ public sealed partial class RTTypeModel : TypeModel {
             System.Collections.Generic.List<Battlehub.RTSaveLoad.PersistentObjects.PersistentTexture>.Enumerator enumerator = obj.GetEnumerator();
             while(enumerator.MoveNext()) {
                 Battlehub.RTSaveLoad.PersistentObjects.PersistentTexture item = enumerator.Current;
+                if(item == null) continue;
                 ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
                 SubItemToken token = ProtoWriter.StartSubItem(item, dest);
                 RTTypeModel.Write((Battlehub.RTSaveLoad.PersistentData)item, dest);
@@ -450,6 +452,7 @@ public sealed partial class RTTypeModel : TypeModel {
             System.Collections.Generic.List<Battlehub.RTSaveLoad.PersistentObjects.PersistentTexture2D>.Enumerator enumerator = obj.GetEnumerator();
             while(enumerator.MoveNext()) {
                 Battlehub.RTSaveLoad.PersistentObjects.PersistentTexture2D item = enumerator.Current;
+                if(item == null) continue;
                 ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
                 SubItemToken token = ProtoWriter.StartSubItem(item, dest);
                 RTTypeModel.Write((Battlehub.RTSaveLoad.PersistentData)item, dest);
@@ -588,6 +591,7 @@ public sealed partial class RTTypeModel : TypeModel {
             System.Collections.Generic.List<Battlehub.RTSaveLoad.PersistentObjects.PersistentTransform>.Enumerator enumerator = obj.GetEnumerator();
             while(enumerator.MoveNext()) {
                 Battlehub.RTSaveLoad.PersistentObjects.PersistentTransform item = enumerator.Current;
+                if(item == null) continue;
                 ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
                 SubItemToken token = ProtoWriter.StartSubItem(item, dest);
                 RTTypeModel.Write((Battlehub.RTSaveLoad.PersistentData)item, dest);

@@ -76,8 +76,7 @@ public sealed partial class RTTypeModel : TypeModel
     }
 
     /// <summary>
-    /// Every element is written, with no null check. This differs from the array writers, which
-    /// drop null entries.
+    /// Every non-null element is written. Null entries are dropped, as in the array writers.
     /// </summary>
     private static void Write(List<NavMeshPathSurrogate> instance, ProtoWriter dest)
     {
@@ -87,6 +86,7 @@ public sealed partial class RTTypeModel : TypeModel
             ThrowUnexpectedSubtype(typeof (List<NavMeshPathSurrogate>), instance.GetType());
         foreach (NavMeshPathSurrogate navMeshPathSurrogate in instance)
         {
+            if (navMeshPathSurrogate == null) continue;
             // Field 1 with the length-delimited wire type must match what the list and array
             // readers expect. Changing the number makes existing saves unreadable.
             ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
@@ -297,6 +297,7 @@ public sealed partial class RTTypeModel : TypeModel
             ThrowUnexpectedSubtype(typeof (List<ClothSkinningCoefficientSurrogate>), instance.GetType());
         foreach (ClothSkinningCoefficientSurrogate skinningCoefficientSurrogate in instance)
         {
+            if (skinningCoefficientSurrogate == null) continue;
             ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
             ProtoBuf.SubItemToken token = ProtoWriter.StartSubItem(skinningCoefficientSurrogate, dest);
             Write(skinningCoefficientSurrogate, dest);
@@ -564,6 +565,7 @@ public sealed partial class RTTypeModel : TypeModel
             ThrowUnexpectedSubtype(typeof (List<BoneWeightSurrogate>), instance.GetType());
         foreach (BoneWeightSurrogate boneWeightSurrogate in instance)
         {
+            if (boneWeightSurrogate == null) continue;
             ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
             ProtoBuf.SubItemToken token = ProtoWriter.StartSubItem(boneWeightSurrogate, dest);
             Write(boneWeightSurrogate, dest);

@@ -333,6 +333,7 @@ public sealed partial class RTTypeModel : TypeModel
 		}
 		foreach (TreeInstanceSurrogate item in obj)
 		{
+			if (item == null) continue;
 			ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
 			SubItemToken token = ProtoWriter.StartSubItem(item, writer);
 			Write(item, writer);

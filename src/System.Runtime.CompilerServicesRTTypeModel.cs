@@ -112,6 +112,7 @@ public sealed partial class RTTypeModel : global::ProtoBuf.Meta.TypeModel
       global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(System.Collections.Generic.List<Battlehub.RTSaveLoad.UnityEngineNS.CharacterInfoSurrogate>), value.GetType());
     foreach (global::Battlehub.RTSaveLoad.UnityEngineNS.CharacterInfoSurrogate _deep0 in value)
     {
+      if (_deep0 == null) continue;
       ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
       global::ProtoBuf.SubItemToken _token_deep0 = ProtoWriter.StartSubItem(_deep0, dest);
       Write(_deep0, dest);
@@ -325,6 +326,7 @@ public sealed partial class RTTypeModel : global::ProtoBuf.Meta.TypeModel
       global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(System.Collections.Generic.List<Battlehub.RTSaveLoad.UnityEngineNS.Vector3Surrogate>), value.GetType());
     foreach (global::Battlehub.RTSaveLoad.UnityEngineNS.Vector3Surrogate _deep0 in value)
     {
+      if (_deep0 == null) continue;
       ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
       global::ProtoBuf.SubItemToken _token_deep0 = ProtoWriter.StartSubItem(_deep0, dest);
       Write(_deep0, dest);
@@ -545,6 +547,7 @@ public sealed partial class RTTypeModel : global::ProtoBuf.Meta.TypeModel
       global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(System.Collections.Generic.List<Battlehub.RTSaveLoad.UnityEngineNS.ColorSurrogate>), value.GetType());
     foreach (global::Battlehub.RTSaveLoad.UnityEngineNS.ColorSurrogate _deep0 in value)
     {
+      if (_deep0 == null) continue;
       ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
       global::ProtoBuf.SubItemToken _token_deep0 = ProtoWriter.StartSubItem(_deep0, dest);
       Write(_deep0, dest);

@@ -181,12 +181,13 @@ using ProtoBuf.Meta;
     }
 
     /// <summary>
-    /// Writes every entry, including null ones. The array writers skip null entries.
+    /// Writes every non-null entry, as the array writers do.
     /// </summary>
     private static void Write(List<global::Battlehub.RTSaveLoad.ProjectItemMeta> value, ProtoWriter dest) {
       if (value.GetType() != typeof(List<global::Battlehub.RTSaveLoad.ProjectItemMeta>))
         TypeModel.ThrowUnexpectedSubtype(typeof(List<global::Battlehub.RTSaveLoad.ProjectItemMeta>), value.GetType());
       foreach (var tmp1 in value) {
+        if (tmp1 == null) continue;
         ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
         var tmp2 = ProtoWriter.StartSubItem(tmp1, dest);
         Write(tmp1, dest);
@@ -410,6 +411,7 @@ using ProtoBuf.Meta;
       if (value.GetType() != typeof(List<global::Battlehub.RTSaveLoad.ProjectItemData>))
         TypeModel.ThrowUnexpectedSubtype(typeof(List<global::Battlehub.RTSaveLoad.ProjectItemData>), value.GetType());
       foreach (var tmp1 in value) {
+        if (tmp1 == null) continue;
         ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
         var tmp2 = ProtoWriter.StartSubItem(tmp1, dest);
         Write(tmp1, dest);
@@ -576,12 +578,13 @@ using ProtoBuf.Meta;
     }
 
     /// <summary>
-    /// Writes all entries in order, with no null check on them.
+    /// Writes all non-null entries in order.
     /// </summary>
     private static void Write(List<global::Battlehub.RTSaveLoad.ProjectMeta> value, ProtoWriter dest) {
       if (value.GetType() != typeof(List<global::Battlehub.RTSaveLoad.ProjectMeta>))
         TypeModel.ThrowUnexpectedSubtype(typeof(List<global::Battlehub.RTSaveLoad.ProjectMeta>), value.GetType());
       foreach (var tmp1 in value) {
+        if (tmp1 == null) continue;
         ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
         var tmp2 = ProtoWriter.StartSubItem(tmp1, dest);
         Write(tmp1, dest);

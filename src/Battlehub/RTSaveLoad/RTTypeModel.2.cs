@@ -144,6 +144,7 @@ using Battlehub.RTSaveLoad;
             // byte is (1 << 3) | 2 = 0x0A. An empty list writes no bytes at all.
             foreach (Battlehub.RTSaveLoad.UnityEngineNS.JointSpringSurrogate tmp0 in obj)
             {
+                if (tmp0 == null) continue;
                 ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
 
                 // The start/end pair wraps the element's fields so its length prefix can be
@@ -500,6 +501,7 @@ using Battlehub.RTSaveLoad;
 
             foreach (Battlehub.RTSaveLoad.UnityEngineNS.JointDriveSurrogate tmp0 in obj)
             {
+                if (tmp0 == null) continue;
                 ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
 
                 // Paired with EndSubItem below so the element's length prefix is written.
@@ -812,8 +814,8 @@ using Battlehub.RTSaveLoad;
         /// </summary>
         private static void Write(List<Battlehub.RTSaveLoad.UnityEngineNS.SoftJointLimitSpringSurrogate> obj, ProtoWriter dest)
         {
-            // obj must be non-null and exactly this list type. Every element is written as a field
-            // 1 record in list order.
+            // obj must be non-null and exactly this list type. Every non-null element is written as
+            // a field 1 record in list order.
             if (obj.GetType() != typeof(List<Battlehub.RTSaveLoad.UnityEngineNS.SoftJointLimitSpringSurrogate>))
             {
                 ThrowUnexpectedSubtype(typeof(List<Battlehub.RTSaveLoad.UnityEngineNS.SoftJointLimitSpringSurrogate>), obj.GetType());
@@ -821,6 +823,7 @@ using Battlehub.RTSaveLoad;
 
             foreach (Battlehub.RTSaveLoad.UnityEngineNS.SoftJointLimitSpringSurrogate tmp0 in obj)
             {
+                if (tmp0 == null) continue;
                 ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
 
                 SubItemToken tmp1 = ProtoWriter.StartSubItem(tmp0, dest);

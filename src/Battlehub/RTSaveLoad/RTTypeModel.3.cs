@@ -96,6 +96,7 @@ using Battlehub.RTSaveLoad;
             if((object)value.GetType() != typeof(global::System.Collections.Generic.List<Battlehub.RTSaveLoad.PersistentObjects.UI.PersistentMaskableGraphic>)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::System.Collections.Generic.List<Battlehub.RTSaveLoad.PersistentObjects.UI.PersistentMaskableGraphic>), value.GetType());
             foreach (var item in value)
             {
+                if (item == null) continue;
                 // WireType.String is the protobuf length-delimited wire type. It pairs with
                 // StartSubItem here and on the read side.
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
@@ -251,6 +252,7 @@ using Battlehub.RTSaveLoad;
             if((object)value.GetType() != typeof(global::System.Collections.Generic.List<Battlehub.RTSaveLoad.PersistentObjects.UI.PersistentNavigation>)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::System.Collections.Generic.List<Battlehub.RTSaveLoad.PersistentObjects.UI.PersistentNavigation>), value.GetType());
             foreach (var item in value)
             {
+                if (item == null) continue;
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
                 var tmp = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest);
                 Write((Battlehub.RTSaveLoad.PersistentData)item, dest);
@@ -393,6 +395,7 @@ using Battlehub.RTSaveLoad;
             if((object)value.GetType() != typeof(global::System.Collections.Generic.List<Battlehub.RTSaveLoad.PersistentObjects.UI.PersistentOptionData>)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::System.Collections.Generic.List<Battlehub.RTSaveLoad.PersistentObjects.UI.PersistentOptionData>), value.GetType());
             foreach (var item in value)
             {
+                if (item == null) continue;
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
                 var tmp = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest);
                 Write((Battlehub.RTSaveLoad.PersistentData)item, dest);
@@ -536,6 +539,7 @@ using Battlehub.RTSaveLoad;
             if((object)value.GetType() != typeof(global::System.Collections.Generic.List<Battlehub.RTSaveLoad.PersistentObjects.UI.PersistentScrollbar>)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::System.Collections.Generic.List<Battlehub.RTSaveLoad.PersistentObjects.UI.PersistentScrollbar>), value.GetType());
             foreach (var item in value)
             {
+                if (item == null) continue;
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
                 var tmp = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest);
                 Write((Battlehub.RTSaveLoad.PersistentData)item, dest);

@@ -98,6 +98,7 @@ using Battlehub.RTSaveLoad;
             }
             foreach (Battlehub.RTSaveLoad.PersistentObjects.UI.PersistentSpriteState item in obj)
             {
+                if (item == null) continue;
                 ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
                 SubItemToken token = ProtoWriter.StartSubItem((object)(item), dest);
                 Write((PersistentData)item, dest);
@@ -416,6 +417,7 @@ using Battlehub.RTSaveLoad;
             }
             foreach (PersistentScene item in obj)
             {
+                if (item == null) continue;
                 ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
                 SubItemToken token = ProtoWriter.StartSubItem((object)(item), dest);
                 Write((PersistentScene)item, dest);
@@ -609,6 +611,7 @@ using Battlehub.RTSaveLoad;
             }
             foreach (NilContainer item in obj)
             {
+                if (item == null) continue;
                 ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
                 SubItemToken token = ProtoWriter.StartSubItem((object)(item), dest);
                 Write((NilContainer)item, dest);

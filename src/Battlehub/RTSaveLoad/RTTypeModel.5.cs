@@ -111,6 +111,7 @@ using Battlehub.RTSaveLoad;
                 TypeModel.ThrowUnexpectedSubtype(typeof(List<Battlehub.RTSaveLoad.ProjectData>), model.GetType());
             foreach (ProjectData instance in model)
             {
+                if (instance == null) continue;
                 ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
                 SubItemToken token = ProtoWriter.StartSubItem(instance, dest);
                 Write(instance, dest);
@@ -328,6 +329,7 @@ using Battlehub.RTSaveLoad;
                 TypeModel.ThrowUnexpectedSubtype(typeof(List<Battlehub.RTSaveLoad.AssetBundleDescriptor>), model.GetType());
             foreach (AssetBundleDescriptor instance in model)
             {
+                if (instance == null) continue;
                 ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
                 SubItemToken token = ProtoWriter.StartSubItem(instance, dest);
                 Write(instance, dest);
@@ -387,6 +389,7 @@ using Battlehub.RTSaveLoad;
             {
                 foreach (ProjectItem instance in items)
                 {
+                    if (instance == null) continue;
                     ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
                     SubItemToken token = ProtoWriter.StartSubItem(instance, dest);
                     Write(instance, dest);
@@ -612,6 +615,7 @@ using Battlehub.RTSaveLoad;
                 TypeModel.ThrowUnexpectedSubtype(typeof(List<Battlehub.RTSaveLoad.ProjectItem>), model.GetType());
             foreach (ProjectItem instance in model)
             {
+                if (instance == null) continue;
                 ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
                 SubItemToken token = ProtoWriter.StartSubItem(instance, dest);
                 Write(instance, dest);

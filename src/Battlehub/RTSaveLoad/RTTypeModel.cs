@@ -135,6 +135,7 @@ using Battlehub.RTSaveLoad;
             System.Collections.Generic.List<Battlehub.RTSaveLoad.UnityEngineNS.UINS.AnimationTriggersSurrogate> list = value;
             foreach (Battlehub.RTSaveLoad.UnityEngineNS.UINS.AnimationTriggersSurrogate item in list)
             {
+                if (item == null) continue;
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
                 ProtoBuf.SubItemToken tok = ProtoBuf.ProtoWriter.StartSubItem(item, dest);
                 Write(item, dest);
@@ -374,7 +375,7 @@ using Battlehub.RTSaveLoad;
             return value;
         }
         /// <summary>
-        /// No null check is made on items here, unlike the array writer, which skips null elements.
+        /// Null items are skipped here, like in the array writer.
         /// </summary>
         private static void Write(System.Collections.Generic.List<Battlehub.RTSaveLoad.UnityEngineNS.UINS.ColorBlockSurrogate> value, ProtoBuf.ProtoWriter dest)
         {
@@ -383,6 +384,7 @@ using Battlehub.RTSaveLoad;
             System.Collections.Generic.List<Battlehub.RTSaveLoad.UnityEngineNS.UINS.ColorBlockSurrogate> list = value;
             foreach (Battlehub.RTSaveLoad.UnityEngineNS.UINS.ColorBlockSurrogate item in list)
             {
+                if (item == null) continue;
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
                 ProtoBuf.SubItemToken tok = ProtoBuf.ProtoWriter.StartSubItem(item, dest);
                 Write(item, dest);
