@@ -965,15 +965,15 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel {
       // From here each Unity struct type has a key that passes value uncast to a numbered helper.
       // A direct cast to a struct type throws when value is null, while a cast to a class type
       // just yields null. Keep the helper route for any struct key added later.
-      case 891: return _891(value, source);
+      case 891: return ReadBoxedGradientAlphaKey(value, source);
       // The array wrapper of the Unity GradientAlphaKey type is a different type from the array
       // wrapper of its surrogate at 678. A Unity type and its surrogate never share a key.
       case 892: return Read((PrimitiveContract<UnityEngine.GradientAlphaKey[]>)value, source);
       case 893: return Read((List<UnityEngine.GradientAlphaKey>)value, source);
-      case 894: return _894(value, source);
+      case 894: return ReadBoxedGradientColorKey(value, source);
       case 895: return Read((PrimitiveContract<UnityEngine.GradientColorKey[]>)value, source);
       case 896: return Read((List<UnityEngine.GradientColorKey>)value, source);
-      case 897: return _897(value, source);
+      case 897: return ReadBoxedLayerMask(value, source);
       case 898: return Read((PrimitiveContract<UnityEngine.LayerMask[]>)value, source);
       case 899: return Read((List<UnityEngine.LayerMask>)value, source);
       // RectOffset is a class, so it is cast directly like the persistent types. A null value
@@ -985,128 +985,128 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel {
       case 903: return Read((UnityEngine.UI.AnimationTriggers)value, source);
       case 904: return Read((PrimitiveContract<UnityEngine.UI.AnimationTriggers[]>)value, source);
       case 905: return Read((List<UnityEngine.UI.AnimationTriggers>)value, source);
-      case 906: return _906(value, source);
+      case 906: return ReadBoxedColorBlock(value, source);
       case 907: return Read((PrimitiveContract<UnityEngine.UI.ColorBlock[]>)value, source);
       case 908: return Read((List<UnityEngine.UI.ColorBlock>)value, source);
       // Keys 909 to 911 are the NavMeshPath type, its array wrapper and its List.
       case 909: return Read((UnityEngine.AI.NavMeshPath)value, source);
       case 910: return Read((PrimitiveContract<UnityEngine.AI.NavMeshPath[]>)value, source);
       case 911: return Read((List<UnityEngine.AI.NavMeshPath>)value, source);
-      case 912: return _912(value, source);
+      case 912: return ReadBoxedClothSkinningCoefficient(value, source);
       // ClothSkinningCoefficient goes through the uncast helper at 912. Its array wrapper and List
       // follow here.
       case 913: return Read((PrimitiveContract<UnityEngine.ClothSkinningCoefficient[]>)value, source);
       case 914: return Read((List<UnityEngine.ClothSkinningCoefficient>)value, source);
-      case 915: return _915(value, source);
+      case 915: return ReadBoxedBoneWeight(value, source);
       case 916: return Read((PrimitiveContract<UnityEngine.BoneWeight[]>)value, source);
       case 917: return Read((List<UnityEngine.BoneWeight>)value, source);
-      case 918: return _918(value, source);
+      case 918: return ReadBoxedTreeInstance(value, source);
       case 919: return Read((PrimitiveContract<UnityEngine.TreeInstance[]>)value, source);
       case 920: return Read((List<UnityEngine.TreeInstance>)value, source);
-      case 921: return _921(value, source);
+      case 921: return ReadBoxedCharacterInfo(value, source);
       case 922: return Read((PrimitiveContract<UnityEngine.CharacterInfo[]>)value, source);
       case 923: return Read((List<UnityEngine.CharacterInfo>)value, source);
-      case 924: return _924(value, source);
+      case 924: return ReadBoxedVector3(value, source);
       // Vector3 has no array-wrapper key next to it because PrimitiveContract<Vector3[]> already
       // has key 228. Only the List form is added here.
       case 925: return Read((List<UnityEngine.Vector3>)value, source);
-      case 926: return _926(value, source);
+      case 926: return ReadBoxedColor(value, source);
       // Color follows the same pattern as Vector3. Its array wrapper is key 230, so only
       // List<Color> follows.
       case 927: return Read((List<UnityEngine.Color>)value, source);
-      case 928: return _928(value, source);
+      case 928: return ReadBoxedRect(value, source);
       case 929: return Read((PrimitiveContract<UnityEngine.Rect[]>)value, source);
       case 930: return Read((List<UnityEngine.Rect>)value, source);
-      case 931: return _931(value, source);
+      case 931: return ReadBoxedMatrix4x4(value, source);
       case 932: return Read((PrimitiveContract<UnityEngine.Matrix4x4[]>)value, source);
       case 933: return Read((List<UnityEngine.Matrix4x4>)value, source);
-      case 934: return _934(value, source);
+      case 934: return ReadBoxedScene(value, source);
       case 935: return Read((PrimitiveContract<UnityEngine.SceneManagement.Scene[]>)value, source);
       case 936: return Read((List<UnityEngine.SceneManagement.Scene>)value, source);
-      case 937: return _937(value, source);
+      case 937: return ReadBoxedBounds(value, source);
       case 938: return Read((PrimitiveContract<UnityEngine.Bounds[]>)value, source);
       case 939: return Read((List<UnityEngine.Bounds>)value, source);
-      case 940: return _940(value, source);
+      case 940: return ReadBoxedVector4(value, source);
       // Vector4's array wrapper is key 226, so only List<Vector4> follows this key.
       case 941: return Read((List<UnityEngine.Vector4>)value, source);
-      case 942: return _942(value, source);
+      case 942: return ReadBoxedVector2(value, source);
       case 943: return Read((PrimitiveContract<UnityEngine.Vector2[]>)value, source);
       case 944: return Read((List<UnityEngine.Vector2>)value, source);
-      case 945: return _945(value, source);
+      case 945: return ReadBoxedRenderBuffer(value, source);
       case 946: return Read((PrimitiveContract<UnityEngine.RenderBuffer[]>)value, source);
       case 947: return Read((List<UnityEngine.RenderBuffer>)value, source);
-      case 948: return _948(value, source);
+      case 948: return ReadBoxedQuaternion(value, source);
       case 949: return Read((PrimitiveContract<UnityEngine.Quaternion[]>)value, source);
       case 950: return Read((List<UnityEngine.Quaternion>)value, source);
-      case 951: return _951(value, source);
+      case 951: return ReadBoxedJointMotor(value, source);
       case 952: return Read((PrimitiveContract<UnityEngine.JointMotor[]>)value, source);
       case 953: return Read((List<UnityEngine.JointMotor>)value, source);
-      case 954: return _954(value, source);
+      case 954: return ReadBoxedJointLimits(value, source);
       case 955: return Read((PrimitiveContract<UnityEngine.JointLimits[]>)value, source);
       case 956: return Read((List<UnityEngine.JointLimits>)value, source);
-      case 957: return _957(value, source);
+      case 957: return ReadBoxedJointSpring(value, source);
       case 958: return Read((PrimitiveContract<UnityEngine.JointSpring[]>)value, source);
       case 959: return Read((List<UnityEngine.JointSpring>)value, source);
-      case 960: return _960(value, source);
+      case 960: return ReadBoxedJointDrive(value, source);
       case 961: return Read((PrimitiveContract<UnityEngine.JointDrive[]>)value, source);
       case 962: return Read((List<UnityEngine.JointDrive>)value, source);
-      case 963: return _963(value, source);
+      case 963: return ReadBoxedSoftJointLimitSpring(value, source);
       case 964: return Read((PrimitiveContract<UnityEngine.SoftJointLimitSpring[]>)value, source);
       case 965: return Read((List<UnityEngine.SoftJointLimitSpring>)value, source);
-      case 966: return _966(value, source);
+      case 966: return ReadBoxedSoftJointLimit(value, source);
       case 967: return Read((PrimitiveContract<UnityEngine.SoftJointLimit[]>)value, source);
       case 968: return Read((List<UnityEngine.SoftJointLimit>)value, source);
-      case 969: return _969(value, source);
+      case 969: return ReadBoxedJointMotor2D(value, source);
       case 970: return Read((PrimitiveContract<UnityEngine.JointMotor2D[]>)value, source);
       case 971: return Read((List<UnityEngine.JointMotor2D>)value, source);
-      case 972: return _972(value, source);
+      case 972: return ReadBoxedJointAngleLimits2D(value, source);
       case 973: return Read((PrimitiveContract<UnityEngine.JointAngleLimits2D[]>)value, source);
       case 974: return Read((List<UnityEngine.JointAngleLimits2D>)value, source);
-      case 975: return _975(value, source);
+      case 975: return ReadBoxedJointTranslationLimits2D(value, source);
       case 976: return Read((PrimitiveContract<UnityEngine.JointTranslationLimits2D[]>)value, source);
       case 977: return Read((List<UnityEngine.JointTranslationLimits2D>)value, source);
-      case 978: return _978(value, source);
+      case 978: return ReadBoxedJointSuspension2D(value, source);
       case 979: return Read((PrimitiveContract<UnityEngine.JointSuspension2D[]>)value, source);
       case 980: return Read((List<UnityEngine.JointSuspension2D>)value, source);
-      case 981: return _981(value, source);
+      case 981: return ReadBoxedWheelFrictionCurve(value, source);
       case 982: return Read((PrimitiveContract<UnityEngine.WheelFrictionCurve[]>)value, source);
       case 983: return Read((List<UnityEngine.WheelFrictionCurve>)value, source);
-      case 984: return _984(value, source);
+      case 984: return ReadBoxedOffMeshLinkData(value, source);
       case 985: return Read((PrimitiveContract<UnityEngine.AI.OffMeshLinkData[]>)value, source);
       case 986: return Read((List<UnityEngine.AI.OffMeshLinkData>)value, source);
       // PlayableGraph uses the uncast helper at 987. Its surrogate lives under a differently named
       // namespace at 782, and that does not affect the key here.
-      case 987: return _987(value, source);
+      case 987: return ReadBoxedPlayableGraph(value, source);
       case 988: return Read((PrimitiveContract<UnityEngine.Playables.PlayableGraph[]>)value, source);
       case 989: return Read((List<UnityEngine.Playables.PlayableGraph>)value, source);
-      case 990: return _990(value, source);
+      case 990: return ReadBoxedColor32(value, source);
       case 991: return Read((PrimitiveContract<UnityEngine.Color32[]>)value, source);
       case 992: return Read((List<UnityEngine.Color32>)value, source);
       // Keys 993 to 1014 are all routed to numbered helpers with value uncast, and none has a
       // paired array or List key here. Adding a key after 1014 needs a case here, or it falls
       // through to null.
-      case 993: return _993(value, source);
-      case 994: return _994(value, source);
-      case 995: return _995(value, source);
-      case 996: return _996(value, source);
-      case 997: return _997(value, source);
-      case 998: return _998(value, source);
-      case 999: return _999(value, source);
-      case 1000: return _1000(value, source);
-      case 1001: return _1001(value, source);
-      case 1002: return _1002(value, source);
-      case 1003: return _1003(value, source);
-      case 1004: return _1004(value, source);
-      case 1005: return _1005(value, source);
-      case 1006: return _1006(value, source);
-      case 1007: return _1007(value, source);
-      case 1008: return _1008(value, source);
-      case 1009: return _1009(value, source);
-      case 1010: return _1010(value, source);
-      case 1011: return _1011(value, source);
-      case 1012: return _1012(value, source);
-      case 1013: return _1013(value, source);
-      case 1014: return _1014(value, source);
+      case 993: return ReadBoxedParticleSystemCollisionMode(value, source);
+      case 994: return ReadBoxedParticleSystemCollisionQuality(value, source);
+      case 995: return ReadBoxedParticleSystemCollisionType(value, source);
+      case 996: return ReadBoxedParticleSystemOverlapAction(value, source);
+      case 997: return ReadBoxedScrollRectScrollbarVisibility(value, source);
+      case 998: return ReadBoxedScrollRectMovementType(value, source);
+      case 999: return ReadBoxedSelectableTransition(value, source);
+      case 1000: return ReadBoxedInputFieldCharacterValidation(value, source);
+      case 1001: return ReadBoxedInputFieldContentType(value, source);
+      case 1002: return ReadBoxedInputFieldInputType(value, source);
+      case 1003: return ReadBoxedTouchScreenKeyboardType(value, source);
+      case 1004: return ReadBoxedInputFieldLineType(value, source);
+      case 1005: return ReadBoxedScrollbarDirection(value, source);
+      case 1006: return ReadBoxedSliderDirection(value, source);
+      case 1007: return ReadBoxedRTShaderPropertyType(value, source);
+      case 1008: return ReadBoxedTextureDimension(value, source);
+      case 1009: return ReadBoxedFilterMode(value, source);
+      case 1010: return ReadBoxedTextureWrapMode(value, source);
+      case 1011: return ReadBoxedKeyValuePair(value, source);
+      case 1012: return ReadBoxedNavigationMode(value, source);
+      case 1013: return ReadBoxedUnityEventCallState(value, source);
+      case 1014: return ReadBoxedPersistentListenerMode(value, source);
       // Negative keys and keys above 1014 land here. source is not touched on this path, so
       // nothing is read from the stream for them. Null is also the result a caller sees for a key
       // this switch does not know.
