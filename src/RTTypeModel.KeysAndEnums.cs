@@ -11,205 +11,205 @@ public sealed partial class RTTypeModel : TypeModel
     private static readonly Dictionary<Type, int> knownTypes = new Dictionary<Type, int>();
 
     // Operations on FilterMode
-    private static void Write(UnityEngine.FilterMode a, ProtoBuf.ProtoWriter b)
+    private static void Write(UnityEngine.FilterMode value, ProtoBuf.ProtoWriter writer)
     {
         // Every enum is stored as field 1 with varint wire type. The caller must write exactly one
         // of these per value.
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         // The explicit mapping fixes the stored numbers whatever the enum's own values are. For
         // example, MirrorOnce is always stored as 3. Any value outside the listed members throws
         // instead of writing.
-        switch (a)
+        switch (value)
         {
         case UnityEngine.FilterMode.Point:
             {
-                global::ProtoBuf.ProtoWriter.WriteInt32(0, b);
+                global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                 break;
             }
 
         case UnityEngine.FilterMode.Bilinear:
             {
-                global::ProtoBuf.ProtoWriter.WriteInt32(1, b);
+                global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                 break;
             }
 
         case UnityEngine.FilterMode.Trilinear:
             {
-                global::ProtoBuf.ProtoWriter.WriteInt32(2, b);
+                global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                 break;
             }
 
         default:
             {
-                global::ProtoBuf.ProtoWriter.ThrowEnumException(b, a);
+                global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, value);
                 break;
             }
         }
     }
-    private static UnityEngine.FilterMode Read(UnityEngine.FilterMode a, ProtoBuf.ProtoReader b)
+    private static UnityEngine.FilterMode Read(UnityEngine.FilterMode value, ProtoBuf.ProtoReader reader)
     {
-        UnityEngine.FilterMode c = default(UnityEngine.FilterMode);
+        UnityEngine.FilterMode result = default(UnityEngine.FilterMode);
         // Only the value is read here. The field header must already have been consumed by the
-        // caller. The incoming value a is not used.
-        int d = b.ReadInt32();
+        // caller. The incoming value is not used.
+        int number = reader.ReadInt32();
         // This must mirror the Write mapping exactly. Numbers outside 0 to 2 throw, so files
         // written with other numbers cannot be loaded.
-        switch (d)
+        switch (number)
         {
         case 0:
             {
-                c = UnityEngine.FilterMode.Point;
+                result = UnityEngine.FilterMode.Point;
                 break;
             }
 
         case 1:
             {
-                c = UnityEngine.FilterMode.Bilinear;
+                result = UnityEngine.FilterMode.Bilinear;
                 break;
             }
 
         case 2:
             {
-                c = UnityEngine.FilterMode.Trilinear;
+                result = UnityEngine.FilterMode.Trilinear;
                 break;
             }
 
         default:
             {
-                b.ThrowEnumException(typeof(UnityEngine.FilterMode), d);
+                reader.ThrowEnumException(typeof(UnityEngine.FilterMode), number);
                 break;
             }
         }
 
-        return c;
+        return result;
     }
 
     // Operations on TextureWrapMode
-    private static void Write(UnityEngine.TextureWrapMode a, ProtoBuf.ProtoWriter b)
+    private static void Write(UnityEngine.TextureWrapMode value, ProtoBuf.ProtoWriter writer)
     {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
-        switch (a)
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+        switch (value)
         {
         case UnityEngine.TextureWrapMode.Repeat:
             {
-                global::ProtoBuf.ProtoWriter.WriteInt32(0, b);
+                global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                 break;
             }
 
         case UnityEngine.TextureWrapMode.Clamp:
             {
-                global::ProtoBuf.ProtoWriter.WriteInt32(1, b);
+                global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                 break;
             }
 
         case UnityEngine.TextureWrapMode.Mirror:
             {
-                global::ProtoBuf.ProtoWriter.WriteInt32(2, b);
+                global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                 break;
             }
 
         case UnityEngine.TextureWrapMode.MirrorOnce:
             {
-                global::ProtoBuf.ProtoWriter.WriteInt32(3, b);
+                global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                 break;
             }
 
         default:
             {
-                global::ProtoBuf.ProtoWriter.ThrowEnumException(b, a);
+                global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, value);
                 break;
             }
         }
     }
-    private static UnityEngine.TextureWrapMode Read(UnityEngine.TextureWrapMode a, ProtoBuf.ProtoReader b)
+    private static UnityEngine.TextureWrapMode Read(UnityEngine.TextureWrapMode value, ProtoBuf.ProtoReader reader)
     {
-        UnityEngine.TextureWrapMode c = default(UnityEngine.TextureWrapMode);
-        int d = b.ReadInt32();
-        switch (d)
+        UnityEngine.TextureWrapMode result = default(UnityEngine.TextureWrapMode);
+        int number = reader.ReadInt32();
+        switch (number)
         {
         case 0:
             {
-                c = UnityEngine.TextureWrapMode.Repeat;
+                result = UnityEngine.TextureWrapMode.Repeat;
                 break;
             }
 
         case 1:
             {
-                c = UnityEngine.TextureWrapMode.Clamp;
+                result = UnityEngine.TextureWrapMode.Clamp;
                 break;
             }
 
         case 2:
             {
-                c = UnityEngine.TextureWrapMode.Mirror;
+                result = UnityEngine.TextureWrapMode.Mirror;
                 break;
             }
 
         case 3:
             {
-                c = UnityEngine.TextureWrapMode.MirrorOnce;
+                result = UnityEngine.TextureWrapMode.MirrorOnce;
                 break;
             }
 
         default:
             {
-                b.ThrowEnumException(typeof(UnityEngine.TextureWrapMode), d);
+                reader.ThrowEnumException(typeof(UnityEngine.TextureWrapMode), number);
                 break;
             }
         }
 
-        return c;
+        return result;
     }
 
     // Operations on KeyValuePair`2<String, DataContract>
-    private static void Write(KeyValuePair<String, DataContract> a, ProtoBuf.ProtoWriter b)
+    private static void Write(KeyValuePair<String, DataContract> pair, ProtoBuf.ProtoWriter writer)
     {
         {
-            String c = a.Key;
+            String key = pair.Key;
             // A null key is not written at all. On reading, the key from the pair passed in is
             // kept instead.
-            if (null != c)
+            if (null != key)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, b);
-                global::ProtoBuf.ProtoWriter.WriteString(c, b);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
+                global::ProtoBuf.ProtoWriter.WriteString(key, writer);
             }
         }
         {
-            Battlehub.RTSaveLoad.DataContract d = a.Value;
+            Battlehub.RTSaveLoad.DataContract data = pair.Value;
             // A null value is also omitted. A pair whose key and value are both null is written as
             // an empty message.
-            if (null != d)
+            if (null != data)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, b);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
                 // Key 821 must be the same in this call and in the matching ReadNetObject call.
                 // With AsReference, a DataContract instance met again in the same stream is stored
                 // as a reference to its first copy rather than a second full copy.
-                global::ProtoBuf.BclHelpers.WriteNetObject(d, b, 821, ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
+                global::ProtoBuf.BclHelpers.WriteNetObject(data, writer, 821, ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
             }
         }
     }
-    private static KeyValuePair<String, DataContract> Read(KeyValuePair<String, DataContract> a, ProtoBuf.ProtoReader b)
+    private static KeyValuePair<String, DataContract> Read(KeyValuePair<String, DataContract> pair, ProtoBuf.ProtoReader reader)
     {
         // The pair is noted first, as every Read notes its instance. At the top of a stream it so
         // takes the root slot, and the DataContract below gets the reference key it was written with.
-        global::ProtoBuf.ProtoReader.NoteObject(a, b);
+        global::ProtoBuf.ProtoReader.NoteObject(pair, reader);
         // Fields missing from the stream fall back to the values of the pair passed in, not to
         // null.
-        String c = a.Key;
-        DataContract d = a.Value;
+        String key = pair.Key;
+        DataContract data = pair.Value;
         int fieldNumber;
         // A field number of 0 marks the end of this message. Fields other than 1 and 2 are
         // skipped, so data with extra fields still loads.
-        while ((fieldNumber = b.ReadFieldHeader()) > 0)
+        while ((fieldNumber = reader.ReadFieldHeader()) > 0)
         {
             switch (fieldNumber)
             {
             case 1:
                 {
-                    String e = b.ReadString();
-                    if (null != e)
+                    String readKey = reader.ReadString();
+                    if (null != readKey)
                     {
-                        c = e;
+                        key = readKey;
                     }
                     break;
                 }
@@ -219,220 +219,220 @@ public sealed partial class RTTypeModel : TypeModel
                     // UseConstructor must match the writer's options. It makes protobuf-net run
                     // the type's constructor when it creates a new instance, rather than creating
                     // it uninitialized.
-                    Battlehub.RTSaveLoad.DataContract f = (Battlehub.RTSaveLoad.DataContract)ProtoBuf.BclHelpers.ReadNetObject(d, b, 821, typeof(Battlehub.RTSaveLoad.DataContract), ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
-                    if (null != f)
+                    Battlehub.RTSaveLoad.DataContract readData = (Battlehub.RTSaveLoad.DataContract)ProtoBuf.BclHelpers.ReadNetObject(data, reader, 821, typeof(Battlehub.RTSaveLoad.DataContract), ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
+                    if (null != readData)
                     {
-                        d = f;
+                        data = readData;
                     }
                     break;
                 }
 
             default:
                 {
-                    b.SkipField();
+                    reader.SkipField();
                     break;
                 }
             }
         }
 
         // KeyValuePair is immutable, so the result is rebuilt from the fields collected above.
-        a = new KeyValuePair<String, DataContract>(c, d);
-        return a;
+        pair = new KeyValuePair<String, DataContract>(key, data);
+        return pair;
     }
 
     // Operations on Mode
-    private static void Write(UnityEngine.UI.Navigation.Mode a, ProtoBuf.ProtoWriter b)
+    private static void Write(UnityEngine.UI.Navigation.Mode value, ProtoBuf.ProtoWriter writer)
     {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         // Unlike the other enums here, this writes the enum's own underlying value, so saved data
         // depends on Unity's numbering of Navigation.Mode and changes if that numbering changes.
-        global::ProtoBuf.ProtoWriter.WriteInt32((int)a, b);
+        global::ProtoBuf.ProtoWriter.WriteInt32((int)value, writer);
     }
-    private static UnityEngine.UI.Navigation.Mode Read(UnityEngine.UI.Navigation.Mode a, ProtoBuf.ProtoReader b)
+    private static UnityEngine.UI.Navigation.Mode Read(UnityEngine.UI.Navigation.Mode value, ProtoBuf.ProtoReader reader)
     {
         // Any stored integer is cast straight back, including one that names no defined Mode
         // member. Nothing throws here.
-        return (UnityEngine.UI.Navigation.Mode)b.ReadInt32();
+        return (UnityEngine.UI.Navigation.Mode)reader.ReadInt32();
     }
 
     // Operations on UnityEventCallState
-    private static void Write(UnityEngine.Events.UnityEventCallState a, ProtoBuf.ProtoWriter b)
+    private static void Write(UnityEngine.Events.UnityEventCallState value, ProtoBuf.ProtoWriter writer)
     {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
-        switch (a)
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+        switch (value)
         {
         case UnityEngine.Events.UnityEventCallState.Off:
             {
-                global::ProtoBuf.ProtoWriter.WriteInt32(0, b);
+                global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                 break;
             }
 
         case UnityEngine.Events.UnityEventCallState.EditorAndRuntime:
             {
-                global::ProtoBuf.ProtoWriter.WriteInt32(1, b);
+                global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                 break;
             }
 
         case UnityEngine.Events.UnityEventCallState.RuntimeOnly:
             {
-                global::ProtoBuf.ProtoWriter.WriteInt32(2, b);
+                global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                 break;
             }
 
         default:
             {
-                global::ProtoBuf.ProtoWriter.ThrowEnumException(b, a);
+                global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, value);
                 break;
             }
         }
     }
-    private static UnityEngine.Events.UnityEventCallState Read(UnityEngine.Events.UnityEventCallState a, ProtoBuf.ProtoReader b)
+    private static UnityEngine.Events.UnityEventCallState Read(UnityEngine.Events.UnityEventCallState value, ProtoBuf.ProtoReader reader)
     {
-        UnityEngine.Events.UnityEventCallState c = default(UnityEngine.Events.UnityEventCallState);
-        int d = b.ReadInt32();
-        switch (d)
+        UnityEngine.Events.UnityEventCallState result = default(UnityEngine.Events.UnityEventCallState);
+        int number = reader.ReadInt32();
+        switch (number)
         {
         case 0:
             {
-                c = UnityEngine.Events.UnityEventCallState.Off;
+                result = UnityEngine.Events.UnityEventCallState.Off;
                 break;
             }
 
         case 1:
             {
-                c = UnityEngine.Events.UnityEventCallState.EditorAndRuntime;
+                result = UnityEngine.Events.UnityEventCallState.EditorAndRuntime;
                 break;
             }
 
         case 2:
             {
-                c = UnityEngine.Events.UnityEventCallState.RuntimeOnly;
+                result = UnityEngine.Events.UnityEventCallState.RuntimeOnly;
                 break;
             }
 
         default:
             {
-                b.ThrowEnumException(typeof(UnityEngine.Events.UnityEventCallState), d);
+                reader.ThrowEnumException(typeof(UnityEngine.Events.UnityEventCallState), number);
                 break;
             }
         }
 
-        return c;
+        return result;
     }
 
     // Operations on PersistentListenerMode
-    private static void Write(UnityEngine.Events.PersistentListenerMode a, ProtoBuf.ProtoWriter b)
+    private static void Write(UnityEngine.Events.PersistentListenerMode value, ProtoBuf.ProtoWriter writer)
     {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         // The stored numbers 0 to 6 follow the order of the cases. Reordering cases here or in
         // Read changes the meaning of existing files.
-        switch (a)
+        switch (value)
         {
         case UnityEngine.Events.PersistentListenerMode.EventDefined:
             {
-                global::ProtoBuf.ProtoWriter.WriteInt32(0, b);
+                global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                 break;
             }
 
         case UnityEngine.Events.PersistentListenerMode.Void:
             {
-                global::ProtoBuf.ProtoWriter.WriteInt32(1, b);
+                global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                 break;
             }
 
         case UnityEngine.Events.PersistentListenerMode.Object:
             {
-                global::ProtoBuf.ProtoWriter.WriteInt32(2, b);
+                global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                 break;
             }
 
         case UnityEngine.Events.PersistentListenerMode.Int:
             {
-                global::ProtoBuf.ProtoWriter.WriteInt32(3, b);
+                global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                 break;
             }
 
         case UnityEngine.Events.PersistentListenerMode.Float:
             {
-                global::ProtoBuf.ProtoWriter.WriteInt32(4, b);
+                global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                 break;
             }
 
         case UnityEngine.Events.PersistentListenerMode.String:
             {
-                global::ProtoBuf.ProtoWriter.WriteInt32(5, b);
+                global::ProtoBuf.ProtoWriter.WriteInt32(5, writer);
                 break;
             }
 
         case UnityEngine.Events.PersistentListenerMode.Bool:
             {
-                global::ProtoBuf.ProtoWriter.WriteInt32(6, b);
+                global::ProtoBuf.ProtoWriter.WriteInt32(6, writer);
                 break;
             }
 
         default:
             {
-                global::ProtoBuf.ProtoWriter.ThrowEnumException(b, a);
+                global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, value);
                 break;
             }
         }
     }
-    private static UnityEngine.Events.PersistentListenerMode Read(UnityEngine.Events.PersistentListenerMode a, ProtoBuf.ProtoReader b)
+    private static UnityEngine.Events.PersistentListenerMode Read(UnityEngine.Events.PersistentListenerMode value, ProtoBuf.ProtoReader reader)
     {
-        UnityEngine.Events.PersistentListenerMode c = default(UnityEngine.Events.PersistentListenerMode);
-        int d = b.ReadInt32();
-        switch (d)
+        UnityEngine.Events.PersistentListenerMode result = default(UnityEngine.Events.PersistentListenerMode);
+        int number = reader.ReadInt32();
+        switch (number)
         {
         case 0:
             {
-                c = UnityEngine.Events.PersistentListenerMode.EventDefined;
+                result = UnityEngine.Events.PersistentListenerMode.EventDefined;
                 break;
             }
 
         case 1:
             {
-                c = UnityEngine.Events.PersistentListenerMode.Void;
+                result = UnityEngine.Events.PersistentListenerMode.Void;
                 break;
             }
 
         case 2:
             {
-                c = UnityEngine.Events.PersistentListenerMode.Object;
+                result = UnityEngine.Events.PersistentListenerMode.Object;
                 break;
             }
 
         case 3:
             {
-                c = UnityEngine.Events.PersistentListenerMode.Int;
+                result = UnityEngine.Events.PersistentListenerMode.Int;
                 break;
             }
 
         case 4:
             {
-                c = UnityEngine.Events.PersistentListenerMode.Float;
+                result = UnityEngine.Events.PersistentListenerMode.Float;
                 break;
             }
 
         case 5:
             {
-                c = UnityEngine.Events.PersistentListenerMode.String;
+                result = UnityEngine.Events.PersistentListenerMode.String;
                 break;
             }
 
         case 6:
             {
-                c = UnityEngine.Events.PersistentListenerMode.Bool;
+                result = UnityEngine.Events.PersistentListenerMode.Bool;
                 break;
             }
 
         default:
             {
-                b.ThrowEnumException(typeof(UnityEngine.Events.PersistentListenerMode), d);
+                reader.ThrowEnumException(typeof(UnityEngine.Events.PersistentListenerMode), number);
                 break;
             }
         }
 
-        return c;
+        return result;
     }
 
     /// <summary>
