@@ -56,7 +56,7 @@ sealed public partial class RTTypeModel : ProtoBuf.Meta.TypeModel {
     /// Writes each non-null element of the wrapped array as field 1 with wire type String
     /// (length-prefixed), each inside its own sub-item.
     /// </summary>
-    private static void Write(Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.PersistentObjects.PersistentEmissionModule[]> value, ProtoBuf.ProtoWriter source) {
+    private static void Write(Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.PersistentObjects.PersistentEmissionModule[]> value, ProtoBuf.ProtoWriter dest) {
         // Only the exact wrapper type is accepted; a derived type throws instead of being written
         // with this layout. A null value throws at GetType.
         if (value.GetType() != typeof(Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.PersistentObjects.PersistentEmissionModule[]>)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.PersistentObjects.PersistentEmissionModule[]>), value.GetType());
@@ -68,10 +68,10 @@ sealed public partial class RTTypeModel : ProtoBuf.Meta.TypeModel {
             // Null entries are dropped rather than encoded. An array [a, null, b] therefore reads
             // back as [a, b], and items after a gap shift down by one position.
             if (item == null) continue;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, source);
-            var token = ProtoBuf.ProtoWriter.StartSubItem(item, source);
-            Write((Battlehub.RTSaveLoad.PersistentData)item, source);
-            ProtoBuf.ProtoWriter.EndSubItem(token, source);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
+            var token = ProtoBuf.ProtoWriter.StartSubItem(item, dest);
+            Write((Battlehub.RTSaveLoad.PersistentData)item, dest);
+            ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
     }
     /// <summary>
@@ -145,15 +145,15 @@ sealed public partial class RTTypeModel : ProtoBuf.Meta.TypeModel {
     /// Writes every list element as field 1 in its own length-prefixed sub-item, in list order. The
     /// reader appends them in that same order.
     /// </summary>
-    private static void Write(System.Collections.Generic.List<Battlehub.RTSaveLoad.PersistentObjects.PersistentEmissionModule> value, ProtoBuf.ProtoWriter source) {
+    private static void Write(System.Collections.Generic.List<Battlehub.RTSaveLoad.PersistentObjects.PersistentEmissionModule> value, ProtoBuf.ProtoWriter dest) {
         // The list must be non-null and exactly this List type; a derived list type throws.
         if (value.GetType() != typeof(System.Collections.Generic.List<Battlehub.RTSaveLoad.PersistentObjects.PersistentEmissionModule>)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(System.Collections.Generic.List<Battlehub.RTSaveLoad.PersistentObjects.PersistentEmissionModule>), value.GetType());
         foreach (var item in value) {
             if (item == null) continue;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, source);
-            var token = ProtoBuf.ProtoWriter.StartSubItem(item, source);
-            Write((Battlehub.RTSaveLoad.PersistentData)item, source);
-            ProtoBuf.ProtoWriter.EndSubItem(token, source);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
+            var token = ProtoBuf.ProtoWriter.StartSubItem(item, dest);
+            Write((Battlehub.RTSaveLoad.PersistentData)item, dest);
+            ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
     }
     /// <summary>
@@ -203,16 +203,16 @@ sealed public partial class RTTypeModel : ProtoBuf.Meta.TypeModel {
     /// Same layout as the emission module array writer. A null array writes nothing, and null
     /// elements are left out.
     /// </summary>
-    private static void Write(Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.PersistentObjects.PersistentParticleSystem[]> value, ProtoBuf.ProtoWriter source) {
+    private static void Write(Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.PersistentObjects.PersistentParticleSystem[]> value, ProtoBuf.ProtoWriter dest) {
         if (value.GetType() != typeof(Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.PersistentObjects.PersistentParticleSystem[]>)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.PersistentObjects.PersistentParticleSystem[]>), value.GetType());
         Battlehub.RTSaveLoad.PersistentObjects.PersistentParticleSystem[] typedValue = value.Value;
         if (typedValue == null) return;
         foreach (var item in typedValue) {
             if (item == null) continue;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, source);
-            var token = ProtoBuf.ProtoWriter.StartSubItem(item, source);
-            Write((Battlehub.RTSaveLoad.PersistentData)item, source);
-            ProtoBuf.ProtoWriter.EndSubItem(token, source);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
+            var token = ProtoBuf.ProtoWriter.StartSubItem(item, dest);
+            Write((Battlehub.RTSaveLoad.PersistentData)item, dest);
+            ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
     }
     /// <summary>
@@ -272,14 +272,14 @@ sealed public partial class RTTypeModel : ProtoBuf.Meta.TypeModel {
     /// <summary>
     /// Writes particle systems as repeated field 1 sub-items, in list order.
     /// </summary>
-    private static void Write(System.Collections.Generic.List<Battlehub.RTSaveLoad.PersistentObjects.PersistentParticleSystem> value, ProtoBuf.ProtoWriter source) {
+    private static void Write(System.Collections.Generic.List<Battlehub.RTSaveLoad.PersistentObjects.PersistentParticleSystem> value, ProtoBuf.ProtoWriter dest) {
         if (value.GetType() != typeof(System.Collections.Generic.List<Battlehub.RTSaveLoad.PersistentObjects.PersistentParticleSystem>)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(System.Collections.Generic.List<Battlehub.RTSaveLoad.PersistentObjects.PersistentParticleSystem>), value.GetType());
         foreach (var item in value) {
             if (item == null) continue;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, source);
-            var token = ProtoBuf.ProtoWriter.StartSubItem(item, source);
-            Write((Battlehub.RTSaveLoad.PersistentData)item, source);
-            ProtoBuf.ProtoWriter.EndSubItem(token, source);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
+            var token = ProtoBuf.ProtoWriter.StartSubItem(item, dest);
+            Write((Battlehub.RTSaveLoad.PersistentData)item, dest);
+            ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
     }
     /// <summary>
@@ -328,16 +328,16 @@ sealed public partial class RTTypeModel : ProtoBuf.Meta.TypeModel {
     /// Writes non-null trigger modules from the wrapped array as field 1 sub-items; a null array
     /// writes nothing.
     /// </summary>
-    private static void Write(Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.PersistentObjects.PersistentTriggerModule[]> value, ProtoBuf.ProtoWriter source) {
+    private static void Write(Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.PersistentObjects.PersistentTriggerModule[]> value, ProtoBuf.ProtoWriter dest) {
         if (value.GetType() != typeof(Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.PersistentObjects.PersistentTriggerModule[]>)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.PersistentObjects.PersistentTriggerModule[]>), value.GetType());
         Battlehub.RTSaveLoad.PersistentObjects.PersistentTriggerModule[] typedValue = value.Value;
         if (typedValue == null) return;
         foreach (var item in typedValue) {
             if (item == null) continue;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, source);
-            var token = ProtoBuf.ProtoWriter.StartSubItem(item, source);
-            Write((Battlehub.RTSaveLoad.PersistentData)item, source);
-            ProtoBuf.ProtoWriter.EndSubItem(token, source);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
+            var token = ProtoBuf.ProtoWriter.StartSubItem(item, dest);
+            Write((Battlehub.RTSaveLoad.PersistentData)item, dest);
+            ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
     }
     /// <summary>
@@ -397,14 +397,14 @@ sealed public partial class RTTypeModel : ProtoBuf.Meta.TypeModel {
     /// Writes trigger modules as field 1 sub-items. The list must be non-null and exactly this List
     /// type.
     /// </summary>
-    private static void Write(System.Collections.Generic.List<Battlehub.RTSaveLoad.PersistentObjects.PersistentTriggerModule> value, ProtoBuf.ProtoWriter source) {
+    private static void Write(System.Collections.Generic.List<Battlehub.RTSaveLoad.PersistentObjects.PersistentTriggerModule> value, ProtoBuf.ProtoWriter dest) {
         if (value.GetType() != typeof(System.Collections.Generic.List<Battlehub.RTSaveLoad.PersistentObjects.PersistentTriggerModule>)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(System.Collections.Generic.List<Battlehub.RTSaveLoad.PersistentObjects.PersistentTriggerModule>), value.GetType());
         foreach (var item in value) {
             if (item == null) continue;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, source);
-            var token = ProtoBuf.ProtoWriter.StartSubItem(item, source);
-            Write((Battlehub.RTSaveLoad.PersistentData)item, source);
-            ProtoBuf.ProtoWriter.EndSubItem(token, source);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
+            var token = ProtoBuf.ProtoWriter.StartSubItem(item, dest);
+            Write((Battlehub.RTSaveLoad.PersistentData)item, dest);
+            ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
     }
     /// <summary>
@@ -454,16 +454,16 @@ sealed public partial class RTTypeModel : ProtoBuf.Meta.TypeModel {
     /// Writes non-null cloth entries from the wrapped array as field 1 sub-items. Null entries are
     /// not preserved, so positions after them shift on reload.
     /// </summary>
-    private static void Write(Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.PersistentObjects.PersistentCloth[]> value, ProtoBuf.ProtoWriter source) {
+    private static void Write(Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.PersistentObjects.PersistentCloth[]> value, ProtoBuf.ProtoWriter dest) {
         if (value.GetType() != typeof(Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.PersistentObjects.PersistentCloth[]>)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.PersistentObjects.PersistentCloth[]>), value.GetType());
         Battlehub.RTSaveLoad.PersistentObjects.PersistentCloth[] typedValue = value.Value;
         if (typedValue == null) return;
         foreach (var item in typedValue) {
             if (item == null) continue;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, source);
-            var token = ProtoBuf.ProtoWriter.StartSubItem(item, source);
-            Write((Battlehub.RTSaveLoad.PersistentData)item, source);
-            ProtoBuf.ProtoWriter.EndSubItem(token, source);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
+            var token = ProtoBuf.ProtoWriter.StartSubItem(item, dest);
+            Write((Battlehub.RTSaveLoad.PersistentData)item, dest);
+            ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
     }
     /// <summary>
