@@ -7,29 +7,29 @@ public sealed partial class RTTypeModel : TypeModel {
 		// Only the exact type is accepted, and a derived type throws. A null value fails at
 		// GetType, so the caller must pass a non-null value.
 		if (value.GetType() != typeof(Battlehub.RTSaveLoad.UnityEngineNS.Color32Surrogate)) TypeModel.ThrowUnexpectedSubtype(typeof(Battlehub.RTSaveLoad.UnityEngineNS.Color32Surrogate), value.GetType());
-		byte _x = value.a;
+		byte val = value.a;
 		// Zero bytes are omitted. On read the member keeps whatever the new instance starts with,
 		// so only nonzero channels take up space.
-		if (_x != (byte)0) {
+		if (val != (byte)0) {
 			// Field numbers 1–4 map to a, b, g, r and form the stored format. Renumbering or
 			// reordering them breaks existing saved data.
 			ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-			ProtoWriter.WriteByte(_x, dest);
+			ProtoWriter.WriteByte(val, dest);
 		}
-		_x = value.b;
-		if (_x != (byte)0) {
+		val = value.b;
+		if (val != (byte)0) {
 			ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-			ProtoWriter.WriteByte(_x, dest);
+			ProtoWriter.WriteByte(val, dest);
 		}
-		_x = value.g;
-		if (_x != (byte)0) {
+		val = value.g;
+		if (val != (byte)0) {
 			ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-			ProtoWriter.WriteByte(_x, dest);
+			ProtoWriter.WriteByte(val, dest);
 		}
-		_x = value.r;
-		if (_x != (byte)0) {
+		val = value.r;
+		if (val != (byte)0) {
 			ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
-			ProtoWriter.WriteByte(_x, dest);
+			ProtoWriter.WriteByte(val, dest);
 		}
 	}
 	private static Battlehub.RTSaveLoad.UnityEngineNS.Color32Surrogate Read(Battlehub.RTSaveLoad.UnityEngineNS.Color32Surrogate value, ProtoReader source) {
@@ -71,9 +71,9 @@ public sealed partial class RTTypeModel : TypeModel {
 	}
 	private static void Write(Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.UnityEngineNS.Color32Surrogate[]> value, ProtoWriter dest) {
 		if (value.GetType() != typeof(Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.UnityEngineNS.Color32Surrogate[]>)) TypeModel.ThrowUnexpectedSubtype(typeof(Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.UnityEngineNS.Color32Surrogate[]>), value.GetType());
-		Battlehub.RTSaveLoad.UnityEngineNS.Color32Surrogate[] _x = value.Value;
-		if (_x == null) return;
-		foreach (Battlehub.RTSaveLoad.UnityEngineNS.Color32Surrogate subValue in _x)
+		Battlehub.RTSaveLoad.UnityEngineNS.Color32Surrogate[] val = value.Value;
+		if (val == null) return;
+		foreach (Battlehub.RTSaveLoad.UnityEngineNS.Color32Surrogate subValue in val)
 		{
 			// Null elements are not written, so a round trip drops them and shifts the later
 			// indices. For example, [A, null, B] reads back as [A, B].
@@ -174,9 +174,9 @@ public sealed partial class RTTypeModel : TypeModel {
 		if (value.GetType() != typeof(Battlehub.RTSaveLoad.PersistentDescriptor)) TypeModel.ThrowUnexpectedSubtype(typeof(Battlehub.RTSaveLoad.PersistentDescriptor), value.GetType());
 		// Children are written as field 1 and components as field 2. Each element recurses into
 		// this same method, so the whole hierarchy is written depth-first.
-		Battlehub.RTSaveLoad.PersistentDescriptor[] _x = value.Children;
-		if (_x != null) {
-			foreach (Battlehub.RTSaveLoad.PersistentDescriptor subValue in _x)
+		Battlehub.RTSaveLoad.PersistentDescriptor[] val = value.Children;
+		if (val != null) {
+			foreach (Battlehub.RTSaveLoad.PersistentDescriptor subValue in val)
 			{
 				// Null children are skipped, so the loaded Children array holds only the non-null
 				// entries, in their original order.
@@ -187,9 +187,9 @@ public sealed partial class RTTypeModel : TypeModel {
 				ProtoWriter.EndSubItem(token, dest);
 			}
 		}
-		_x = value.Components;
-		if (_x != null) {
-			foreach (Battlehub.RTSaveLoad.PersistentDescriptor subValue in _x)
+		val = value.Components;
+		if (val != null) {
+			foreach (Battlehub.RTSaveLoad.PersistentDescriptor subValue in val)
 			{
 				// Null components are skipped the same way as children.
 				if (subValue == null) continue;
@@ -283,11 +283,11 @@ public sealed partial class RTTypeModel : TypeModel {
 	}
 	private static void Write(Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.PersistentDescriptor[]> value, ProtoWriter dest) {
 		if (value.GetType() != typeof(Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.PersistentDescriptor[]>)) TypeModel.ThrowUnexpectedSubtype(typeof(Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.PersistentDescriptor[]>), value.GetType());
-		Battlehub.RTSaveLoad.PersistentDescriptor[] _x = value.Value;
+		Battlehub.RTSaveLoad.PersistentDescriptor[] val = value.Value;
 		// A null Value writes nothing. On load this reads back as a fresh wrapper whose Value was
 		// never assigned.
-		if (_x == null) return;
-		foreach (Battlehub.RTSaveLoad.PersistentDescriptor subValue in _x)
+		if (val == null) return;
+		foreach (Battlehub.RTSaveLoad.PersistentDescriptor subValue in val)
 		{
 			if (subValue == null) continue;
 			ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
@@ -368,10 +368,10 @@ public sealed partial class RTTypeModel : TypeModel {
 	}
 	private static void Write(Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.PersistentObjects.PersistentCollisionModule[]> value, ProtoWriter dest) {
 		if (value.GetType() != typeof(Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.PersistentObjects.PersistentCollisionModule[]>)) TypeModel.ThrowUnexpectedSubtype(typeof(Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.PersistentObjects.PersistentCollisionModule[]>), value.GetType());
-		Battlehub.RTSaveLoad.PersistentObjects.PersistentCollisionModule[] _x = value.Value;
+		Battlehub.RTSaveLoad.PersistentObjects.PersistentCollisionModule[] val = value.Value;
 		// A null array writes nothing, the same as for the descriptor wrapper.
-		if (_x == null) return;
-		foreach (Battlehub.RTSaveLoad.PersistentObjects.PersistentCollisionModule subValue in _x)
+		if (val == null) return;
+		foreach (Battlehub.RTSaveLoad.PersistentObjects.PersistentCollisionModule subValue in val)
 		{
 			if (subValue == null) continue;
 			ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);

@@ -117,7 +117,7 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel {
                 // Items are appended to whatever array Value already holds, not swapped in for it.
                 // Reading into a contract that already has a filled array therefore grows that
                 // array.
-                Battlehub.RTSaveLoad.UnityEngineNS.SoftJointLimitSurrogate[] arraySoFar030 = value.Value;
+                Battlehub.RTSaveLoad.UnityEngineNS.SoftJointLimitSurrogate[] arraySoFar = value.Value;
                 Battlehub.RTSaveLoad.UnityEngineNS.SoftJointLimitSurrogate[] fi;
                 int oldSize;
                 
@@ -141,11 +141,11 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel {
                 // length of the array already in Value, which is where the new items start. For
                 // example, 2 existing items plus 3 read ones give a 5-element array, with the new
                 // items at indexes 2 to 4.
-                oldSize = arraySoFar030 == null ? 0 : arraySoFar030.Length;
+                oldSize = arraySoFar == null ? 0 : arraySoFar.Length;
                 arrayField = oldSize;
                 fi = new Battlehub.RTSaveLoad.UnityEngineNS.SoftJointLimitSurrogate[oldSize + list.Count];
                 if (arrayField != 0) {
-                    System.Array.Copy(arraySoFar030, 0, fi, 0, arrayField);
+                    System.Array.Copy(arraySoFar, 0, fi, 0, arrayField);
                 }
                 list.CopyTo(fi, arrayField);
                 fi = fi;
@@ -177,21 +177,21 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel {
         }
         // List's enumerator throws InvalidOperationException if the list is changed during the
         // write. The finally disposes it even when an element write throws.
-        List<Battlehub.RTSaveLoad.UnityEngineNS.SoftJointLimitSurrogate>.Enumerator enumerator200 = value.GetEnumerator();
+        List<Battlehub.RTSaveLoad.UnityEngineNS.SoftJointLimitSurrogate>.Enumerator enumerator = value.GetEnumerator();
         try {
-            while (enumerator200.MoveNext()) {
-                Battlehub.RTSaveLoad.UnityEngineNS.SoftJointLimitSurrogate item201 = enumerator200.Current;
-                if (item201 == null) continue;
+            while (enumerator.MoveNext()) {
+                Battlehub.RTSaveLoad.UnityEngineNS.SoftJointLimitSurrogate item = enumerator.Current;
+                if (item == null) continue;
                 // Like the array writer, this loop skips nulls. Every other element gets a
                 // header and a sub-item.
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
-                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item201, writer);
-                Write(item201, writer);
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+                Write(item, writer);
                 ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         finally {
-            enumerator200.Dispose();
+            enumerator.Dispose();
         }
     }
     
@@ -336,7 +336,7 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel {
                     Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.UnityEngineNS.JointMotor2DSurrogate[]> si = value = new Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.UnityEngineNS.JointMotor2DSurrogate[]>();
                     ProtoBuf.ProtoReader.NoteObject(si, reader);
                 }
-                Battlehub.RTSaveLoad.UnityEngineNS.JointMotor2DSurrogate[] arraySoFar261 = value.Value;
+                Battlehub.RTSaveLoad.UnityEngineNS.JointMotor2DSurrogate[] arraySoFar = value.Value;
                 Battlehub.RTSaveLoad.UnityEngineNS.JointMotor2DSurrogate[] fi;
                 int oldSize;
                 
@@ -353,11 +353,11 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel {
                 } while (reader.TryReadFieldHeader(arrayField));
                 // arrayField now holds the old array length, not the field number. The new items
                 // are placed after the existing ones.
-                oldSize = arraySoFar261 == null ? 0 : arraySoFar261.Length;
+                oldSize = arraySoFar == null ? 0 : arraySoFar.Length;
                 arrayField = oldSize;
                 fi = new Battlehub.RTSaveLoad.UnityEngineNS.JointMotor2DSurrogate[oldSize + list.Count];
                 if (arrayField != 0) {
-                    System.Array.Copy(arraySoFar261, 0, fi, 0, arrayField);
+                    System.Array.Copy(arraySoFar, 0, fi, 0, arrayField);
                 }
                 list.CopyTo(fi, arrayField);
                 fi = fi;
@@ -383,19 +383,19 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel {
         if (((object)(value)).GetType() != typeof(List<Battlehub.RTSaveLoad.UnityEngineNS.JointMotor2DSurrogate>)) {
             TypeModel.ThrowUnexpectedSubtype(typeof(List<Battlehub.RTSaveLoad.UnityEngineNS.JointMotor2DSurrogate>), ((object)(value)).GetType());
         }
-        List<Battlehub.RTSaveLoad.UnityEngineNS.JointMotor2DSurrogate>.Enumerator enumerator200 = value.GetEnumerator();
+        List<Battlehub.RTSaveLoad.UnityEngineNS.JointMotor2DSurrogate>.Enumerator enumerator = value.GetEnumerator();
         try {
-            while (enumerator200.MoveNext()) {
-                Battlehub.RTSaveLoad.UnityEngineNS.JointMotor2DSurrogate item201 = enumerator200.Current;
-                if (item201 == null) continue;
+            while (enumerator.MoveNext()) {
+                Battlehub.RTSaveLoad.UnityEngineNS.JointMotor2DSurrogate item = enumerator.Current;
+                if (item == null) continue;
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
-                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item201, writer);
-                Write(item201, writer);
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+                Write(item, writer);
                 ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         finally {
-            enumerator200.Dispose();
+            enumerator.Dispose();
         }
     }
     
@@ -530,7 +530,7 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel {
                     Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.UnityEngineNS.JointAngleLimits2DSurrogate[]> si = value = new Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.UnityEngineNS.JointAngleLimits2DSurrogate[]>();
                     ProtoBuf.ProtoReader.NoteObject(si, reader);
                 }
-                Battlehub.RTSaveLoad.UnityEngineNS.JointAngleLimits2DSurrogate[] arraySoFar794 = value.Value;
+                Battlehub.RTSaveLoad.UnityEngineNS.JointAngleLimits2DSurrogate[] arraySoFar = value.Value;
                 Battlehub.RTSaveLoad.UnityEngineNS.JointAngleLimits2DSurrogate[] fi;
                 int oldSize;
                 
@@ -545,11 +545,11 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel {
                 } while (reader.TryReadFieldHeader(arrayField));
                 // arrayField now holds the old array length, not the field number. The new items
                 // are placed after the existing ones.
-                oldSize = arraySoFar794 == null ? 0 : arraySoFar794.Length;
+                oldSize = arraySoFar == null ? 0 : arraySoFar.Length;
                 arrayField = oldSize;
                 fi = new Battlehub.RTSaveLoad.UnityEngineNS.JointAngleLimits2DSurrogate[oldSize + list.Count];
                 if (arrayField != 0) {
-                    System.Array.Copy(arraySoFar794, 0, fi, 0, arrayField);
+                    System.Array.Copy(arraySoFar, 0, fi, 0, arrayField);
                 }
                 list.CopyTo(fi, arrayField);
                 fi = fi;
@@ -575,19 +575,19 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel {
         if (((object)(value)).GetType() != typeof(List<Battlehub.RTSaveLoad.UnityEngineNS.JointAngleLimits2DSurrogate>)) {
             TypeModel.ThrowUnexpectedSubtype(typeof(List<Battlehub.RTSaveLoad.UnityEngineNS.JointAngleLimits2DSurrogate>), ((object)(value)).GetType());
         }
-        List<Battlehub.RTSaveLoad.UnityEngineNS.JointAngleLimits2DSurrogate>.Enumerator enumerator200 = value.GetEnumerator();
+        List<Battlehub.RTSaveLoad.UnityEngineNS.JointAngleLimits2DSurrogate>.Enumerator enumerator = value.GetEnumerator();
         try {
-            while (enumerator200.MoveNext()) {
-                Battlehub.RTSaveLoad.UnityEngineNS.JointAngleLimits2DSurrogate item201 = enumerator200.Current;
-                if (item201 == null) continue;
+            while (enumerator.MoveNext()) {
+                Battlehub.RTSaveLoad.UnityEngineNS.JointAngleLimits2DSurrogate item = enumerator.Current;
+                if (item == null) continue;
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
-                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item201, writer);
-                Write(item201, writer);
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+                Write(item, writer);
                 ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         finally {
-            enumerator200.Dispose();
+            enumerator.Dispose();
         }
     }
 }

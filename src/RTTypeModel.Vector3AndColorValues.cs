@@ -15,28 +15,28 @@ public sealed partial class RTTypeModel : global::ProtoBuf.Meta.TypeModel
       global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.UnityEngineNS.CharacterInfoSurrogate[]>), value.GetType());
     global::Battlehub.RTSaveLoad.UnityEngineNS.CharacterInfoSurrogate[] value0 = value.Value;
     if (value0 != null)
-    foreach (global::Battlehub.RTSaveLoad.UnityEngineNS.CharacterInfoSurrogate _deep0 in value0)
+    foreach (global::Battlehub.RTSaveLoad.UnityEngineNS.CharacterInfoSurrogate item in value0)
     {
       // Null elements are dropped, not encoded. An array such as {a, null, b} reads back with
       // length 2, and the later items shift down one index.
-      if (_deep0 == null) continue;
+      if (item == null) continue;
       // Each element is written as a length-delimited sub-item under field 1. StartSubItem and
       // EndSubItem must stay paired around the element's own Write, or the length prefix and
       // nesting go wrong.
       ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
-      global::ProtoBuf.SubItemToken _token_deep0 = ProtoWriter.StartSubItem(_deep0, dest);
+      global::ProtoBuf.SubItemToken token = ProtoWriter.StartSubItem(item, dest);
       // This call resolves by overload to the writer for the element's surrogate type. It writes
       // only the element's own fields, inside the sub-item opened above.
-      Write(_deep0, dest);
-      ProtoWriter.EndSubItem(_token_deep0, dest);
+      Write(item, dest);
+      ProtoWriter.EndSubItem(token, dest);
     }
     ;
   }
   /// <summary>
-  /// staticValue may be null. It is created when the first field arrives, or at the end if the
+  /// value may be null. It is created when the first field arrives, or at the end if the
   /// input has no fields.
   /// </summary>
-  private static global::Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.UnityEngineNS.CharacterInfoSurrogate[]> Read(global::Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.UnityEngineNS.CharacterInfoSurrogate[]> staticValue, global::ProtoBuf.ProtoReader source)
+  private static global::Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.UnityEngineNS.CharacterInfoSurrogate[]> Read(global::Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.UnityEngineNS.CharacterInfoSurrogate[]> value, global::ProtoBuf.ProtoReader source)
   {
     int num;
     // ReadFieldHeader returns 0 at the end of the current sub-item or of the stream, and that ends
@@ -45,14 +45,14 @@ public sealed partial class RTTypeModel : global::ProtoBuf.Meta.TypeModel
       switch (num)
       {
         case 1:
-          if (staticValue == null)
+          if (value == null)
           {
-            staticValue = new global::Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.UnityEngineNS.CharacterInfoSurrogate[]>();
+            value = new global::Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.UnityEngineNS.CharacterInfoSurrogate[]>();
             // NoteObject is called straight after construction and before any field is filled. The
             // instance is registered with the reader while its contents are still being read.
-            ProtoReader.NoteObject(staticValue, source);
+            ProtoReader.NoteObject(value, source);
           }
-          global::Battlehub.RTSaveLoad.UnityEngineNS.CharacterInfoSurrogate[] value0 = staticValue.Value;
+          global::Battlehub.RTSaveLoad.UnityEngineNS.CharacterInfoSurrogate[] value0 = value.Value;
           global::Battlehub.RTSaveLoad.UnityEngineNS.CharacterInfoSurrogate[] value1;
           global::System.Collections.Generic.List<global::Battlehub.RTSaveLoad.UnityEngineNS.CharacterInfoSurrogate> value0_extra = new global::System.Collections.Generic.List<global::Battlehub.RTSaveLoad.UnityEngineNS.CharacterInfoSurrogate>();
           // TryReadFieldHeader takes in, in one pass, all consecutive items that carry this same
@@ -61,12 +61,12 @@ public sealed partial class RTTypeModel : global::ProtoBuf.Meta.TypeModel
           int field = source.FieldNumber;
           do
           {
-            global::ProtoBuf.SubItemToken _token_deep0 = ProtoReader.StartSubItem(source);
+            global::ProtoBuf.SubItemToken token = ProtoReader.StartSubItem(source);
             // Each element is decoded from null, so it is always a new instance. An empty sub-item
             // still gives a non-null element with default values.
-            global::Battlehub.RTSaveLoad.UnityEngineNS.CharacterInfoSurrogate _item = Read((global::Battlehub.RTSaveLoad.UnityEngineNS.CharacterInfoSurrogate)null, source);
-            ProtoReader.EndSubItem(_token_deep0, source);
-            value0_extra.Add(_item);
+            global::Battlehub.RTSaveLoad.UnityEngineNS.CharacterInfoSurrogate item = Read((global::Battlehub.RTSaveLoad.UnityEngineNS.CharacterInfoSurrogate)null, source);
+            ProtoReader.EndSubItem(token, source);
+            value0_extra.Add(item);
           } while (source.TryReadFieldHeader(field));
           // Decoded items are appended after any elements already in Value, not put in their
           // place. For example, an existing array of 2 plus 3 decoded items gives a new array of
@@ -80,27 +80,27 @@ public sealed partial class RTTypeModel : global::ProtoBuf.Meta.TypeModel
           if (field != 0) value0.CopyTo(value1, 0);
           // With an old length of 2, the decoded items land at indices 2 onward.
           value0_extra.CopyTo(value1, field);
-          staticValue.Value = value1;
+          value.Value = value1;
           break;
         // An unknown field still causes the instance to be created, then its data is skipped.
         // Input written with extra fields can therefore still be read.
         default:
-          if (staticValue == null)
+          if (value == null)
           {
-            staticValue = new global::Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.UnityEngineNS.CharacterInfoSurrogate[]>();
-            ProtoReader.NoteObject(staticValue, source);
+            value = new global::Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.UnityEngineNS.CharacterInfoSurrogate[]>();
+            ProtoReader.NoteObject(value, source);
           }
           source.SkipField();
           break;
       }
     ;
     // Input with no fields at all still returns a new instance, never null.
-    if (staticValue == null)
+    if (value == null)
     {
-      staticValue = new global::Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.UnityEngineNS.CharacterInfoSurrogate[]>();
-      ProtoReader.NoteObject(staticValue, source);
+      value = new global::Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.UnityEngineNS.CharacterInfoSurrogate[]>();
+      ProtoReader.NoteObject(value, source);
     }
-    return staticValue;
+    return value;
   }
   /// <summary>
   /// Writes every element as field 1, in list order. An empty list writes nothing and reads back as
@@ -110,13 +110,13 @@ public sealed partial class RTTypeModel : global::ProtoBuf.Meta.TypeModel
   {
     if (value.GetType() != typeof(System.Collections.Generic.List<Battlehub.RTSaveLoad.UnityEngineNS.CharacterInfoSurrogate>))
       global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(System.Collections.Generic.List<Battlehub.RTSaveLoad.UnityEngineNS.CharacterInfoSurrogate>), value.GetType());
-    foreach (global::Battlehub.RTSaveLoad.UnityEngineNS.CharacterInfoSurrogate _deep0 in value)
+    foreach (global::Battlehub.RTSaveLoad.UnityEngineNS.CharacterInfoSurrogate item in value)
     {
-      if (_deep0 == null) continue;
+      if (item == null) continue;
       ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
-      global::ProtoBuf.SubItemToken _token_deep0 = ProtoWriter.StartSubItem(_deep0, dest);
-      Write(_deep0, dest);
-      ProtoWriter.EndSubItem(_token_deep0, dest);
+      global::ProtoBuf.SubItemToken token = ProtoWriter.StartSubItem(item, dest);
+      Write(item, dest);
+      ProtoWriter.EndSubItem(token, dest);
     }
     ;
   }
@@ -124,17 +124,17 @@ public sealed partial class RTTypeModel : global::ProtoBuf.Meta.TypeModel
   /// Decoded items are added to the list passed in. Reading into a non-empty list keeps its old
   /// items in front, and the new ones follow in stream order.
   /// </summary>
-  private static global::System.Collections.Generic.List<Battlehub.RTSaveLoad.UnityEngineNS.CharacterInfoSurrogate> Read(global::System.Collections.Generic.List<Battlehub.RTSaveLoad.UnityEngineNS.CharacterInfoSurrogate> staticValue, global::ProtoBuf.ProtoReader source)
+  private static global::System.Collections.Generic.List<Battlehub.RTSaveLoad.UnityEngineNS.CharacterInfoSurrogate> Read(global::System.Collections.Generic.List<Battlehub.RTSaveLoad.UnityEngineNS.CharacterInfoSurrogate> value, global::ProtoBuf.ProtoReader source)
   {
     int num;
     while ((num = source.ReadFieldHeader()) > 0)
       switch (num)
       {
         case 1:
-          if (staticValue == null)
+          if (value == null)
           {
-            staticValue = new global::System.Collections.Generic.List<Battlehub.RTSaveLoad.UnityEngineNS.CharacterInfoSurrogate>();
-            ProtoReader.NoteObject(staticValue, source);
+            value = new global::System.Collections.Generic.List<Battlehub.RTSaveLoad.UnityEngineNS.CharacterInfoSurrogate>();
+            ProtoReader.NoteObject(value, source);
           }
           // field keeps the number of the header just read, so the loop below stops at the first
           // header with a different number.
@@ -143,28 +143,28 @@ public sealed partial class RTTypeModel : global::ProtoBuf.Meta.TypeModel
           {
             // Each StartSubItem token must be handed back to EndSubItem before the next item is
             // read. That keeps the reader positioned at the end of this element.
-            global::ProtoBuf.SubItemToken _token_deep0 = ProtoReader.StartSubItem(source);
-            global::Battlehub.RTSaveLoad.UnityEngineNS.CharacterInfoSurrogate _item = Read((global::Battlehub.RTSaveLoad.UnityEngineNS.CharacterInfoSurrogate)null, source);
-            ProtoReader.EndSubItem(_token_deep0, source);
-            staticValue.Add(_item);
+            global::ProtoBuf.SubItemToken token = ProtoReader.StartSubItem(source);
+            global::Battlehub.RTSaveLoad.UnityEngineNS.CharacterInfoSurrogate item = Read((global::Battlehub.RTSaveLoad.UnityEngineNS.CharacterInfoSurrogate)null, source);
+            ProtoReader.EndSubItem(token, source);
+            value.Add(item);
           } while (source.TryReadFieldHeader(field));
           break;
         default:
-          if (staticValue == null)
+          if (value == null)
           {
-            staticValue = new global::System.Collections.Generic.List<Battlehub.RTSaveLoad.UnityEngineNS.CharacterInfoSurrogate>();
-            ProtoReader.NoteObject(staticValue, source);
+            value = new global::System.Collections.Generic.List<Battlehub.RTSaveLoad.UnityEngineNS.CharacterInfoSurrogate>();
+            ProtoReader.NoteObject(value, source);
           }
           source.SkipField();
           break;
       }
     ;
-    if (staticValue == null)
+    if (value == null)
     {
-      staticValue = new global::System.Collections.Generic.List<Battlehub.RTSaveLoad.UnityEngineNS.CharacterInfoSurrogate>();
-      ProtoReader.NoteObject(staticValue, source);
+      value = new global::System.Collections.Generic.List<Battlehub.RTSaveLoad.UnityEngineNS.CharacterInfoSurrogate>();
+      ProtoReader.NoteObject(value, source);
     }
-    return staticValue;
+    return value;
   }
   /// <summary>
   /// Field numbers 1, 2 and 3 for x, y and z are part of the stored format. Changing them makes
@@ -204,58 +204,58 @@ public sealed partial class RTTypeModel : global::ProtoBuf.Meta.TypeModel
   /// default. On an instance passed in, a component that was zero when written keeps whatever value
   /// it already had.
   /// </summary>
-  private static global::Battlehub.RTSaveLoad.UnityEngineNS.Vector3Surrogate Read(global::Battlehub.RTSaveLoad.UnityEngineNS.Vector3Surrogate staticValue, global::ProtoBuf.ProtoReader source)
+  private static global::Battlehub.RTSaveLoad.UnityEngineNS.Vector3Surrogate Read(global::Battlehub.RTSaveLoad.UnityEngineNS.Vector3Surrogate value, global::ProtoBuf.ProtoReader source)
   {
     int num;
     while ((num = source.ReadFieldHeader()) > 0)
       switch (num)
       {
         case 1:
-          if (staticValue == null)
+          if (value == null)
           {
-            staticValue = new global::Battlehub.RTSaveLoad.UnityEngineNS.Vector3Surrogate();
-            ProtoReader.NoteObject(staticValue, source);
+            value = new global::Battlehub.RTSaveLoad.UnityEngineNS.Vector3Surrogate();
+            ProtoReader.NoteObject(value, source);
           }
           float value0;
           value0 = source.ReadSingle();
-          staticValue.x = value0;
+          value.x = value0;
           break;
         case 2:
-          if (staticValue == null)
+          if (value == null)
           {
-            staticValue = new global::Battlehub.RTSaveLoad.UnityEngineNS.Vector3Surrogate();
-            ProtoReader.NoteObject(staticValue, source);
+            value = new global::Battlehub.RTSaveLoad.UnityEngineNS.Vector3Surrogate();
+            ProtoReader.NoteObject(value, source);
           }
           float value1;
           value1 = source.ReadSingle();
-          staticValue.y = value1;
+          value.y = value1;
           break;
         case 3:
-          if (staticValue == null)
+          if (value == null)
           {
-            staticValue = new global::Battlehub.RTSaveLoad.UnityEngineNS.Vector3Surrogate();
-            ProtoReader.NoteObject(staticValue, source);
+            value = new global::Battlehub.RTSaveLoad.UnityEngineNS.Vector3Surrogate();
+            ProtoReader.NoteObject(value, source);
           }
           float value2;
           value2 = source.ReadSingle();
-          staticValue.z = value2;
+          value.z = value2;
           break;
         default:
-          if (staticValue == null)
+          if (value == null)
           {
-            staticValue = new global::Battlehub.RTSaveLoad.UnityEngineNS.Vector3Surrogate();
-            ProtoReader.NoteObject(staticValue, source);
+            value = new global::Battlehub.RTSaveLoad.UnityEngineNS.Vector3Surrogate();
+            ProtoReader.NoteObject(value, source);
           }
           source.SkipField();
           break;
       }
     ;
-    if (staticValue == null)
+    if (value == null)
     {
-      staticValue = new global::Battlehub.RTSaveLoad.UnityEngineNS.Vector3Surrogate();
-      ProtoReader.NoteObject(staticValue, source);
+      value = new global::Battlehub.RTSaveLoad.UnityEngineNS.Vector3Surrogate();
+      ProtoReader.NoteObject(value, source);
     }
-    return staticValue;
+    return value;
   }
   private static void Write(global::Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.UnityEngineNS.Vector3Surrogate[]> value, global::ProtoBuf.ProtoWriter dest)
   {
@@ -263,114 +263,114 @@ public sealed partial class RTTypeModel : global::ProtoBuf.Meta.TypeModel
       global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.UnityEngineNS.Vector3Surrogate[]>), value.GetType());
     global::Battlehub.RTSaveLoad.UnityEngineNS.Vector3Surrogate[] value0 = value.Value;
     if (value0 != null)
-    foreach (global::Battlehub.RTSaveLoad.UnityEngineNS.Vector3Surrogate _deep0 in value0)
+    foreach (global::Battlehub.RTSaveLoad.UnityEngineNS.Vector3Surrogate item in value0)
     {
-      if (_deep0 == null) continue;
+      if (item == null) continue;
       ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
-      global::ProtoBuf.SubItemToken _token_deep0 = ProtoWriter.StartSubItem(_deep0, dest);
-      Write(_deep0, dest);
-      ProtoWriter.EndSubItem(_token_deep0, dest);
+      global::ProtoBuf.SubItemToken token = ProtoWriter.StartSubItem(item, dest);
+      Write(item, dest);
+      ProtoWriter.EndSubItem(token, dest);
     }
     ;
   }
-  private static global::Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.UnityEngineNS.Vector3Surrogate[]> Read(global::Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.UnityEngineNS.Vector3Surrogate[]> staticValue, global::ProtoBuf.ProtoReader source)
+  private static global::Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.UnityEngineNS.Vector3Surrogate[]> Read(global::Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.UnityEngineNS.Vector3Surrogate[]> value, global::ProtoBuf.ProtoReader source)
   {
     int num;
     while ((num = source.ReadFieldHeader()) > 0)
       switch (num)
       {
         case 1:
-          if (staticValue == null)
+          if (value == null)
           {
-            staticValue = new global::Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.UnityEngineNS.Vector3Surrogate[]>();
-            ProtoReader.NoteObject(staticValue, source);
+            value = new global::Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.UnityEngineNS.Vector3Surrogate[]>();
+            ProtoReader.NoteObject(value, source);
           }
-          global::Battlehub.RTSaveLoad.UnityEngineNS.Vector3Surrogate[] value0 = staticValue.Value;
+          global::Battlehub.RTSaveLoad.UnityEngineNS.Vector3Surrogate[] value0 = value.Value;
           global::Battlehub.RTSaveLoad.UnityEngineNS.Vector3Surrogate[] value1;
           global::System.Collections.Generic.List<global::Battlehub.RTSaveLoad.UnityEngineNS.Vector3Surrogate> value0_extra = new global::System.Collections.Generic.List<global::Battlehub.RTSaveLoad.UnityEngineNS.Vector3Surrogate>();
           int field = source.FieldNumber;
           do
           {
-            global::ProtoBuf.SubItemToken _token_deep0 = ProtoReader.StartSubItem(source);
-            global::Battlehub.RTSaveLoad.UnityEngineNS.Vector3Surrogate _item = Read((global::Battlehub.RTSaveLoad.UnityEngineNS.Vector3Surrogate)null, source);
-            ProtoReader.EndSubItem(_token_deep0, source);
-            value0_extra.Add(_item);
+            global::ProtoBuf.SubItemToken token = ProtoReader.StartSubItem(source);
+            global::Battlehub.RTSaveLoad.UnityEngineNS.Vector3Surrogate item = Read((global::Battlehub.RTSaveLoad.UnityEngineNS.Vector3Surrogate)null, source);
+            ProtoReader.EndSubItem(token, source);
+            value0_extra.Add(item);
           } while (source.TryReadFieldHeader(field));
           int value0_oldLen = value0 == null ? 0 : value0.Length;
           field = value0_oldLen;
           value1 = new global::Battlehub.RTSaveLoad.UnityEngineNS.Vector3Surrogate[value0_oldLen + value0_extra.Count];
           if (field != 0) value0.CopyTo(value1, 0);
           value0_extra.CopyTo(value1, field);
-          staticValue.Value = value1;
+          value.Value = value1;
           break;
         default:
-          if (staticValue == null)
+          if (value == null)
           {
-            staticValue = new global::Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.UnityEngineNS.Vector3Surrogate[]>();
-            ProtoReader.NoteObject(staticValue, source);
+            value = new global::Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.UnityEngineNS.Vector3Surrogate[]>();
+            ProtoReader.NoteObject(value, source);
           }
           source.SkipField();
           break;
       }
     ;
-    if (staticValue == null)
+    if (value == null)
     {
-      staticValue = new global::Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.UnityEngineNS.Vector3Surrogate[]>();
-      ProtoReader.NoteObject(staticValue, source);
+      value = new global::Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.UnityEngineNS.Vector3Surrogate[]>();
+      ProtoReader.NoteObject(value, source);
     }
-    return staticValue;
+    return value;
   }
   private static void Write(global::System.Collections.Generic.List<Battlehub.RTSaveLoad.UnityEngineNS.Vector3Surrogate> value, global::ProtoBuf.ProtoWriter dest)
   {
     if (value.GetType() != typeof(System.Collections.Generic.List<Battlehub.RTSaveLoad.UnityEngineNS.Vector3Surrogate>))
       global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(System.Collections.Generic.List<Battlehub.RTSaveLoad.UnityEngineNS.Vector3Surrogate>), value.GetType());
-    foreach (global::Battlehub.RTSaveLoad.UnityEngineNS.Vector3Surrogate _deep0 in value)
+    foreach (global::Battlehub.RTSaveLoad.UnityEngineNS.Vector3Surrogate item in value)
     {
-      if (_deep0 == null) continue;
+      if (item == null) continue;
       ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
-      global::ProtoBuf.SubItemToken _token_deep0 = ProtoWriter.StartSubItem(_deep0, dest);
-      Write(_deep0, dest);
-      ProtoWriter.EndSubItem(_token_deep0, dest);
+      global::ProtoBuf.SubItemToken token = ProtoWriter.StartSubItem(item, dest);
+      Write(item, dest);
+      ProtoWriter.EndSubItem(token, dest);
     }
     ;
   }
-  private static global::System.Collections.Generic.List<Battlehub.RTSaveLoad.UnityEngineNS.Vector3Surrogate> Read(global::System.Collections.Generic.List<Battlehub.RTSaveLoad.UnityEngineNS.Vector3Surrogate> staticValue, global::ProtoBuf.ProtoReader source)
+  private static global::System.Collections.Generic.List<Battlehub.RTSaveLoad.UnityEngineNS.Vector3Surrogate> Read(global::System.Collections.Generic.List<Battlehub.RTSaveLoad.UnityEngineNS.Vector3Surrogate> value, global::ProtoBuf.ProtoReader source)
   {
     int num;
     while ((num = source.ReadFieldHeader()) > 0)
       switch (num)
       {
         case 1:
-          if (staticValue == null)
+          if (value == null)
           {
-            staticValue = new global::System.Collections.Generic.List<Battlehub.RTSaveLoad.UnityEngineNS.Vector3Surrogate>();
-            ProtoReader.NoteObject(staticValue, source);
+            value = new global::System.Collections.Generic.List<Battlehub.RTSaveLoad.UnityEngineNS.Vector3Surrogate>();
+            ProtoReader.NoteObject(value, source);
           }
           int field = source.FieldNumber;
           do
           {
-            global::ProtoBuf.SubItemToken _token_deep0 = ProtoReader.StartSubItem(source);
-            global::Battlehub.RTSaveLoad.UnityEngineNS.Vector3Surrogate _item = Read((global::Battlehub.RTSaveLoad.UnityEngineNS.Vector3Surrogate)null, source);
-            ProtoReader.EndSubItem(_token_deep0, source);
-            staticValue.Add(_item);
+            global::ProtoBuf.SubItemToken token = ProtoReader.StartSubItem(source);
+            global::Battlehub.RTSaveLoad.UnityEngineNS.Vector3Surrogate item = Read((global::Battlehub.RTSaveLoad.UnityEngineNS.Vector3Surrogate)null, source);
+            ProtoReader.EndSubItem(token, source);
+            value.Add(item);
           } while (source.TryReadFieldHeader(field));
           break;
         default:
-          if (staticValue == null)
+          if (value == null)
           {
-            staticValue = new global::System.Collections.Generic.List<Battlehub.RTSaveLoad.UnityEngineNS.Vector3Surrogate>();
-            ProtoReader.NoteObject(staticValue, source);
+            value = new global::System.Collections.Generic.List<Battlehub.RTSaveLoad.UnityEngineNS.Vector3Surrogate>();
+            ProtoReader.NoteObject(value, source);
           }
           source.SkipField();
           break;
       }
     ;
-    if (staticValue == null)
+    if (value == null)
     {
-      staticValue = new global::System.Collections.Generic.List<Battlehub.RTSaveLoad.UnityEngineNS.Vector3Surrogate>();
-      ProtoReader.NoteObject(staticValue, source);
+      value = new global::System.Collections.Generic.List<Battlehub.RTSaveLoad.UnityEngineNS.Vector3Surrogate>();
+      ProtoReader.NoteObject(value, source);
     }
-    return staticValue;
+    return value;
   }
   /// <summary>
   /// The field numbers follow a, b, g, r, not r, g, b, a. They are part of the stored format, so
@@ -415,68 +415,68 @@ public sealed partial class RTTypeModel : global::ProtoBuf.Meta.TypeModel
   /// Field 1 is alpha and field 4 is red, to match the writer. A channel missing from the input
   /// keeps its current value on an instance passed in.
   /// </summary>
-  private static global::Battlehub.RTSaveLoad.UnityEngineNS.ColorSurrogate Read(global::Battlehub.RTSaveLoad.UnityEngineNS.ColorSurrogate staticValue, global::ProtoBuf.ProtoReader source)
+  private static global::Battlehub.RTSaveLoad.UnityEngineNS.ColorSurrogate Read(global::Battlehub.RTSaveLoad.UnityEngineNS.ColorSurrogate value, global::ProtoBuf.ProtoReader source)
   {
     int num;
     while ((num = source.ReadFieldHeader()) > 0)
       switch (num)
       {
         case 1:
-          if (staticValue == null)
+          if (value == null)
           {
-            staticValue = new global::Battlehub.RTSaveLoad.UnityEngineNS.ColorSurrogate();
-            ProtoReader.NoteObject(staticValue, source);
+            value = new global::Battlehub.RTSaveLoad.UnityEngineNS.ColorSurrogate();
+            ProtoReader.NoteObject(value, source);
           }
           float value0;
           value0 = source.ReadSingle();
-          staticValue.a = value0;
+          value.a = value0;
           break;
         case 2:
-          if (staticValue == null)
+          if (value == null)
           {
-            staticValue = new global::Battlehub.RTSaveLoad.UnityEngineNS.ColorSurrogate();
-            ProtoReader.NoteObject(staticValue, source);
+            value = new global::Battlehub.RTSaveLoad.UnityEngineNS.ColorSurrogate();
+            ProtoReader.NoteObject(value, source);
           }
           float value1;
           value1 = source.ReadSingle();
-          staticValue.b = value1;
+          value.b = value1;
           break;
         case 3:
-          if (staticValue == null)
+          if (value == null)
           {
-            staticValue = new global::Battlehub.RTSaveLoad.UnityEngineNS.ColorSurrogate();
-            ProtoReader.NoteObject(staticValue, source);
+            value = new global::Battlehub.RTSaveLoad.UnityEngineNS.ColorSurrogate();
+            ProtoReader.NoteObject(value, source);
           }
           float value2;
           value2 = source.ReadSingle();
-          staticValue.g = value2;
+          value.g = value2;
           break;
         case 4:
-          if (staticValue == null)
+          if (value == null)
           {
-            staticValue = new global::Battlehub.RTSaveLoad.UnityEngineNS.ColorSurrogate();
-            ProtoReader.NoteObject(staticValue, source);
+            value = new global::Battlehub.RTSaveLoad.UnityEngineNS.ColorSurrogate();
+            ProtoReader.NoteObject(value, source);
           }
           float value3;
           value3 = source.ReadSingle();
-          staticValue.r = value3;
+          value.r = value3;
           break;
         default:
-          if (staticValue == null)
+          if (value == null)
           {
-            staticValue = new global::Battlehub.RTSaveLoad.UnityEngineNS.ColorSurrogate();
-            ProtoReader.NoteObject(staticValue, source);
+            value = new global::Battlehub.RTSaveLoad.UnityEngineNS.ColorSurrogate();
+            ProtoReader.NoteObject(value, source);
           }
           source.SkipField();
           break;
       }
     ;
-    if (staticValue == null)
+    if (value == null)
     {
-      staticValue = new global::Battlehub.RTSaveLoad.UnityEngineNS.ColorSurrogate();
-      ProtoReader.NoteObject(staticValue, source);
+      value = new global::Battlehub.RTSaveLoad.UnityEngineNS.ColorSurrogate();
+      ProtoReader.NoteObject(value, source);
     }
-    return staticValue;
+    return value;
   }
   private static void Write(global::Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.UnityEngineNS.ColorSurrogate[]> value, global::ProtoBuf.ProtoWriter dest)
   {
@@ -484,113 +484,113 @@ public sealed partial class RTTypeModel : global::ProtoBuf.Meta.TypeModel
       global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.UnityEngineNS.ColorSurrogate[]>), value.GetType());
     global::Battlehub.RTSaveLoad.UnityEngineNS.ColorSurrogate[] value0 = value.Value;
     if (value0 != null)
-    foreach (global::Battlehub.RTSaveLoad.UnityEngineNS.ColorSurrogate _deep0 in value0)
+    foreach (global::Battlehub.RTSaveLoad.UnityEngineNS.ColorSurrogate item in value0)
     {
-      if (_deep0 == null) continue;
+      if (item == null) continue;
       ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
-      global::ProtoBuf.SubItemToken _token_deep0 = ProtoWriter.StartSubItem(_deep0, dest);
-      Write(_deep0, dest);
-      ProtoWriter.EndSubItem(_token_deep0, dest);
+      global::ProtoBuf.SubItemToken token = ProtoWriter.StartSubItem(item, dest);
+      Write(item, dest);
+      ProtoWriter.EndSubItem(token, dest);
     }
     ;
   }
-  private static global::Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.UnityEngineNS.ColorSurrogate[]> Read(global::Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.UnityEngineNS.ColorSurrogate[]> staticValue, global::ProtoBuf.ProtoReader source)
+  private static global::Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.UnityEngineNS.ColorSurrogate[]> Read(global::Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.UnityEngineNS.ColorSurrogate[]> value, global::ProtoBuf.ProtoReader source)
   {
     int num;
     while ((num = source.ReadFieldHeader()) > 0)
       switch (num)
       {
         case 1:
-          if (staticValue == null)
+          if (value == null)
           {
-            staticValue = new global::Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.UnityEngineNS.ColorSurrogate[]>();
-            ProtoReader.NoteObject(staticValue, source);
+            value = new global::Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.UnityEngineNS.ColorSurrogate[]>();
+            ProtoReader.NoteObject(value, source);
           }
-          global::Battlehub.RTSaveLoad.UnityEngineNS.ColorSurrogate[] value0 = staticValue.Value;
+          global::Battlehub.RTSaveLoad.UnityEngineNS.ColorSurrogate[] value0 = value.Value;
           global::Battlehub.RTSaveLoad.UnityEngineNS.ColorSurrogate[] value1;
           global::System.Collections.Generic.List<global::Battlehub.RTSaveLoad.UnityEngineNS.ColorSurrogate> value0_extra = new global::System.Collections.Generic.List<global::Battlehub.RTSaveLoad.UnityEngineNS.ColorSurrogate>();
           int field = source.FieldNumber;
           do
           {
-            global::ProtoBuf.SubItemToken _token_deep0 = ProtoReader.StartSubItem(source);
-            global::Battlehub.RTSaveLoad.UnityEngineNS.ColorSurrogate _item = Read((global::Battlehub.RTSaveLoad.UnityEngineNS.ColorSurrogate)null, source);
-            ProtoReader.EndSubItem(_token_deep0, source);
-            value0_extra.Add(_item);
+            global::ProtoBuf.SubItemToken token = ProtoReader.StartSubItem(source);
+            global::Battlehub.RTSaveLoad.UnityEngineNS.ColorSurrogate item = Read((global::Battlehub.RTSaveLoad.UnityEngineNS.ColorSurrogate)null, source);
+            ProtoReader.EndSubItem(token, source);
+            value0_extra.Add(item);
           } while (source.TryReadFieldHeader(field));
           int value0_oldLen = value0 == null ? 0 : value0.Length;
           field = value0_oldLen;
           value1 = new global::Battlehub.RTSaveLoad.UnityEngineNS.ColorSurrogate[value0_oldLen + value0_extra.Count];
           if (field != 0) value0.CopyTo(value1, 0);
           value0_extra.CopyTo(value1, field);
-          staticValue.Value = value1;
+          value.Value = value1;
           break;
         default:
-          if (staticValue == null)
+          if (value == null)
           {
-            staticValue = new global::Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.UnityEngineNS.ColorSurrogate[]>();
-            ProtoReader.NoteObject(staticValue, source);
+            value = new global::Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.UnityEngineNS.ColorSurrogate[]>();
+            ProtoReader.NoteObject(value, source);
           }
           source.SkipField();
           break;
       }
     ;
-    if (staticValue == null)
+    if (value == null)
     {
-      staticValue = new global::Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.UnityEngineNS.ColorSurrogate[]>();
-      ProtoReader.NoteObject(staticValue, source);
+      value = new global::Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.UnityEngineNS.ColorSurrogate[]>();
+      ProtoReader.NoteObject(value, source);
     }
-    return staticValue;
+    return value;
   }
   private static void Write(global::System.Collections.Generic.List<Battlehub.RTSaveLoad.UnityEngineNS.ColorSurrogate> value, global::ProtoBuf.ProtoWriter dest)
   {
     if (value.GetType() != typeof(System.Collections.Generic.List<Battlehub.RTSaveLoad.UnityEngineNS.ColorSurrogate>))
       global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(System.Collections.Generic.List<Battlehub.RTSaveLoad.UnityEngineNS.ColorSurrogate>), value.GetType());
-    foreach (global::Battlehub.RTSaveLoad.UnityEngineNS.ColorSurrogate _deep0 in value)
+    foreach (global::Battlehub.RTSaveLoad.UnityEngineNS.ColorSurrogate item in value)
     {
-      if (_deep0 == null) continue;
+      if (item == null) continue;
       ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
-      global::ProtoBuf.SubItemToken _token_deep0 = ProtoWriter.StartSubItem(_deep0, dest);
-      Write(_deep0, dest);
-      ProtoWriter.EndSubItem(_token_deep0, dest);
+      global::ProtoBuf.SubItemToken token = ProtoWriter.StartSubItem(item, dest);
+      Write(item, dest);
+      ProtoWriter.EndSubItem(token, dest);
     }
     ;
   }
-  private static global::System.Collections.Generic.List<Battlehub.RTSaveLoad.UnityEngineNS.ColorSurrogate> Read(global::System.Collections.Generic.List<Battlehub.RTSaveLoad.UnityEngineNS.ColorSurrogate> staticValue, global::ProtoBuf.ProtoReader source)
+  private static global::System.Collections.Generic.List<Battlehub.RTSaveLoad.UnityEngineNS.ColorSurrogate> Read(global::System.Collections.Generic.List<Battlehub.RTSaveLoad.UnityEngineNS.ColorSurrogate> value, global::ProtoBuf.ProtoReader source)
   {
     int num;
     while ((num = source.ReadFieldHeader()) > 0)
       switch (num)
       {
         case 1:
-          if (staticValue == null)
+          if (value == null)
           {
-            staticValue = new global::System.Collections.Generic.List<Battlehub.RTSaveLoad.UnityEngineNS.ColorSurrogate>();
-            ProtoReader.NoteObject(staticValue, source);
+            value = new global::System.Collections.Generic.List<Battlehub.RTSaveLoad.UnityEngineNS.ColorSurrogate>();
+            ProtoReader.NoteObject(value, source);
           }
           int field = source.FieldNumber;
           do
           {
-            global::ProtoBuf.SubItemToken _token_deep0 = ProtoReader.StartSubItem(source);
-            global::Battlehub.RTSaveLoad.UnityEngineNS.ColorSurrogate _item = Read((global::Battlehub.RTSaveLoad.UnityEngineNS.ColorSurrogate)null, source);
-            ProtoReader.EndSubItem(_token_deep0, source);
-            staticValue.Add(_item);
+            global::ProtoBuf.SubItemToken token = ProtoReader.StartSubItem(source);
+            global::Battlehub.RTSaveLoad.UnityEngineNS.ColorSurrogate item = Read((global::Battlehub.RTSaveLoad.UnityEngineNS.ColorSurrogate)null, source);
+            ProtoReader.EndSubItem(token, source);
+            value.Add(item);
           } while (source.TryReadFieldHeader(field));
           break;
         default:
-          if (staticValue == null)
+          if (value == null)
           {
-            staticValue = new global::System.Collections.Generic.List<Battlehub.RTSaveLoad.UnityEngineNS.ColorSurrogate>();
-            ProtoReader.NoteObject(staticValue, source);
+            value = new global::System.Collections.Generic.List<Battlehub.RTSaveLoad.UnityEngineNS.ColorSurrogate>();
+            ProtoReader.NoteObject(value, source);
           }
           source.SkipField();
           break;
       }
     ;
-    if (staticValue == null)
+    if (value == null)
     {
-      staticValue = new global::System.Collections.Generic.List<Battlehub.RTSaveLoad.UnityEngineNS.ColorSurrogate>();
-      ProtoReader.NoteObject(staticValue, source);
+      value = new global::System.Collections.Generic.List<Battlehub.RTSaveLoad.UnityEngineNS.ColorSurrogate>();
+      ProtoReader.NoteObject(value, source);
     }
-    return staticValue;
+    return value;
   }
 }

@@ -40,12 +40,12 @@ public sealed partial class RTTypeModel : TypeModel
                         // Each element is a length-prefixed sub-message. The token from
                         // StartSubItem must go back to EndSubItem, or the reader stays positioned
                         // inside the element.
-                        ProtoBuf.SubItemToken _token_item = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                         // Elements are decoded through the PersistentData overload. The cast
                         // throws InvalidCastException if that overload returns an object that is
                         // not a PersistentWindZone.
                         global::Battlehub.RTSaveLoad.PersistentObjects.PersistentWindZone item = (global::Battlehub.RTSaveLoad.PersistentObjects.PersistentWindZone)Read((global::Battlehub.RTSaveLoad.PersistentData)null, reader);
-                        ProtoBuf.ProtoReader.EndSubItem(_token_item, reader);
+                        ProtoBuf.ProtoReader.EndSubItem(token, reader);
                         lst.Add(item);
                     } while (reader.TryReadFieldHeader(fieldNumber));
 
@@ -114,11 +114,11 @@ public sealed partial class RTTypeModel : TypeModel
             // The String wire type marks the element as length-delimited, which is the form the
             // matching Read expects for field 1.
             ProtoBuf.ProtoWriter.WriteFieldHeader(fieldNumber: (int)1, wireType: global::ProtoBuf.WireType.String, writer);
-            ProtoBuf.SubItemToken _token_item = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
             // Elements are written through the PersistentData overload, which matches the way Read
             // decodes them.
             Write((global::Battlehub.RTSaveLoad.PersistentData)item, writer);
-            ProtoBuf.ProtoWriter.EndSubItem(_token_item, writer);
+            ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
     }
 
@@ -150,9 +150,9 @@ public sealed partial class RTTypeModel : TypeModel
                     int fieldNumber = reader.FieldNumber;
                     do
                     {
-                        ProtoBuf.SubItemToken _token_item = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                         global::Battlehub.RTSaveLoad.PersistentObjects.PersistentWindZone item = (global::Battlehub.RTSaveLoad.PersistentObjects.PersistentWindZone)Read((global::Battlehub.RTSaveLoad.PersistentData)null, reader);
-                        ProtoBuf.ProtoReader.EndSubItem(_token_item, reader);
+                        ProtoBuf.ProtoReader.EndSubItem(token, reader);
                         // Items are added in stream order, so the list order matches the order in
                         // which they were written.
                         obj.Add(item);
@@ -205,9 +205,9 @@ public sealed partial class RTTypeModel : TypeModel
             }
 
             ProtoBuf.ProtoWriter.WriteFieldHeader(fieldNumber: (int)1, wireType: global::ProtoBuf.WireType.String, writer);
-            ProtoBuf.SubItemToken _token_item = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
             Write((global::Battlehub.RTSaveLoad.PersistentData)item, writer);
-            ProtoBuf.ProtoWriter.EndSubItem(_token_item, writer);
+            ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
     }
 
@@ -236,11 +236,11 @@ public sealed partial class RTTypeModel : TypeModel
                     int fieldNumber = reader.FieldNumber;
                     do
                     {
-                        ProtoBuf.SubItemToken _token_item = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                         // The cast throws InvalidCastException if the PersistentData overload
                         // returns a different persistent type.
                         global::Battlehub.RTSaveLoad.PersistentObjects.VR.WSA.PersistentWorldAnchor item = (global::Battlehub.RTSaveLoad.PersistentObjects.VR.WSA.PersistentWorldAnchor)Read((global::Battlehub.RTSaveLoad.PersistentData)null, reader);
-                        ProtoBuf.ProtoReader.EndSubItem(_token_item, reader);
+                        ProtoBuf.ProtoReader.EndSubItem(token, reader);
                         lst.Add(item);
                     } while (reader.TryReadFieldHeader(fieldNumber));
 
@@ -302,9 +302,9 @@ public sealed partial class RTTypeModel : TypeModel
         {
             if (item == null) continue;
             ProtoBuf.ProtoWriter.WriteFieldHeader(fieldNumber: (int)1, wireType: global::ProtoBuf.WireType.String, writer);
-            ProtoBuf.SubItemToken _token_item = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
             Write((global::Battlehub.RTSaveLoad.PersistentData)item, writer);
-            ProtoBuf.ProtoWriter.EndSubItem(_token_item, writer);
+            ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
     }
 
@@ -333,9 +333,9 @@ public sealed partial class RTTypeModel : TypeModel
                     int fieldNumber = reader.FieldNumber;
                     do
                     {
-                        ProtoBuf.SubItemToken _token_item = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                         global::Battlehub.RTSaveLoad.PersistentObjects.VR.WSA.PersistentWorldAnchor item = (global::Battlehub.RTSaveLoad.PersistentObjects.VR.WSA.PersistentWorldAnchor)Read((global::Battlehub.RTSaveLoad.PersistentData)null, reader);
-                        ProtoBuf.ProtoReader.EndSubItem(_token_item, reader);
+                        ProtoBuf.ProtoReader.EndSubItem(token, reader);
                         obj.Add(item);
                     } while (reader.TryReadFieldHeader(fieldNumber));
                 }
@@ -466,11 +466,11 @@ public sealed partial class RTTypeModel : TypeModel
             }
 
             ProtoBuf.ProtoWriter.WriteFieldHeader(fieldNumber: (int)1, wireType: global::ProtoBuf.WireType.String, writer);
-            ProtoBuf.SubItemToken _token_item = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
             // The surrogate type is written directly, with no PersistentData dispatch. Only the
             // exact type passes the check in that overload.
             Write(item, writer);
-            ProtoBuf.ProtoWriter.EndSubItem(_token_item, writer);
+            ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
     }
 
@@ -499,11 +499,11 @@ public sealed partial class RTTypeModel : TypeModel
                     int fieldNumber = reader.FieldNumber;
                     do
                     {
-                        ProtoBuf.SubItemToken _token_item = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                         // Each key is decoded into a fresh surrogate, so elements never share
                         // state with the old array.
                         global::Battlehub.RTSaveLoad.UnityEngineNS.GradientAlphaKeySurrogate item = Read((global::Battlehub.RTSaveLoad.UnityEngineNS.GradientAlphaKeySurrogate)null, reader);
-                        ProtoBuf.ProtoReader.EndSubItem(_token_item, reader);
+                        ProtoBuf.ProtoReader.EndSubItem(token, reader);
                         lst.Add(item);
                     } while (reader.TryReadFieldHeader(fieldNumber));
 
@@ -562,9 +562,9 @@ public sealed partial class RTTypeModel : TypeModel
         {
             if (item == null) continue;
             ProtoBuf.ProtoWriter.WriteFieldHeader(fieldNumber: (int)1, wireType: global::ProtoBuf.WireType.String, writer);
-            ProtoBuf.SubItemToken _token_item = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
             Write(item, writer);
-            ProtoBuf.ProtoWriter.EndSubItem(_token_item, writer);
+            ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
     }
 
@@ -593,9 +593,9 @@ public sealed partial class RTTypeModel : TypeModel
                     int fieldNumber = reader.FieldNumber;
                     do
                     {
-                        ProtoBuf.SubItemToken _token_item = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                         global::Battlehub.RTSaveLoad.UnityEngineNS.GradientAlphaKeySurrogate item = Read((global::Battlehub.RTSaveLoad.UnityEngineNS.GradientAlphaKeySurrogate)null, reader);
-                        ProtoBuf.ProtoReader.EndSubItem(_token_item, reader);
+                        ProtoBuf.ProtoReader.EndSubItem(token, reader);
                         // New keys go after any keys already in the list. The list is not cleared
                         // first.
                         obj.Add(item);
@@ -737,11 +737,11 @@ public sealed partial class RTTypeModel : TypeModel
             }
 
             ProtoBuf.ProtoWriter.WriteFieldHeader(fieldNumber: (int)1, wireType: global::ProtoBuf.WireType.String, writer);
-            ProtoBuf.SubItemToken _token_item = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
             // The key goes through the exact-type surrogate overload, which writes colour and
             // time.
             Write(item, writer);
-            ProtoBuf.ProtoWriter.EndSubItem(_token_item, writer);
+            ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
     }
 }
