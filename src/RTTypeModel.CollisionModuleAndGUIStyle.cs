@@ -402,9 +402,9 @@ public sealed partial class RTTypeModel : TypeModel { private static Battlehub.R
 {
     // Only the exact type is written. A subclass would lose any fields of its own, so it is
     // rejected instead.
-    if ((object)(((object)obj).GetType()) != (object)(typeof(Battlehub.RTSaveLoad.PersistentObjects.PersistentGUIStyleState)))
+    if (obj.GetType() != typeof(Battlehub.RTSaveLoad.PersistentObjects.PersistentGUIStyleState))
     {
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Battlehub.RTSaveLoad.PersistentObjects.PersistentGUIStyleState), ((object)(obj)).GetType());
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Battlehub.RTSaveLoad.PersistentObjects.PersistentGUIStyleState), obj.GetType());
     }
 
     long background = obj.background;
@@ -563,9 +563,9 @@ public sealed partial class RTTypeModel : TypeModel { private static Battlehub.R
 {
     // Writes a PersistentGUIStyle as fields 1 to 26. These numbers are the stored layout, so saved
     // data only loads back while they stay unchanged.
-    if ((object)(((object)obj).GetType()) != (object)(typeof(Battlehub.RTSaveLoad.PersistentObjects.PersistentGUIStyle)))
+    if (obj.GetType() != typeof(Battlehub.RTSaveLoad.PersistentObjects.PersistentGUIStyle))
     {
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Battlehub.RTSaveLoad.PersistentObjects.PersistentGUIStyle), ((object)(obj)).GetType());
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Battlehub.RTSaveLoad.PersistentObjects.PersistentGUIStyle), obj.GetType());
     }
 
     // Style states are written as shared references. One state object used by several slots is

@@ -75,8 +75,8 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel {
     private static void Write(Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.UnityEngineNS.SoftJointLimitSurrogate[]> value, ProtoBuf.ProtoWriter writer) {
         // Only this exact contract type is accepted. A null argument throws here because GetType
         // is called on it.
-        if (((object)(value)).GetType() != typeof(Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.UnityEngineNS.SoftJointLimitSurrogate[]>)) {
-            TypeModel.ThrowUnexpectedSubtype(typeof(Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.UnityEngineNS.SoftJointLimitSurrogate[]>), ((object)(value)).GetType());
+        if (value.GetType() != typeof(Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.UnityEngineNS.SoftJointLimitSurrogate[]>)) {
+            TypeModel.ThrowUnexpectedSubtype(typeof(Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.UnityEngineNS.SoftJointLimitSurrogate[]>), value.GetType());
         }
         Battlehub.RTSaveLoad.UnityEngineNS.SoftJointLimitSurrogate[] fi = value.Value;
         // A null array and an empty one both write no bytes. Reading either back leaves Value as
@@ -172,8 +172,8 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel {
     private static void Write(List<Battlehub.RTSaveLoad.UnityEngineNS.SoftJointLimitSurrogate> value, ProtoBuf.ProtoWriter writer) {
         // Only an exact List is accepted, and the list itself must not be null because GetType
         // runs on it first.
-        if (((object)(value)).GetType() != typeof(List<Battlehub.RTSaveLoad.UnityEngineNS.SoftJointLimitSurrogate>)) {
-            TypeModel.ThrowUnexpectedSubtype(typeof(List<Battlehub.RTSaveLoad.UnityEngineNS.SoftJointLimitSurrogate>), ((object)(value)).GetType());
+        if (value.GetType() != typeof(List<Battlehub.RTSaveLoad.UnityEngineNS.SoftJointLimitSurrogate>)) {
+            TypeModel.ThrowUnexpectedSubtype(typeof(List<Battlehub.RTSaveLoad.UnityEngineNS.SoftJointLimitSurrogate>), value.GetType());
         }
         // List's enumerator throws InvalidOperationException if the list is changed during the
         // write. The finally disposes it even when an element write throws.
@@ -240,8 +240,8 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel {
         // Only this exact type is accepted, and a derived instance is rejected because only this
         // type's members get written. The argument must not be null, since GetType runs on it
         // first.
-        if (((object)(value)).GetType() != typeof(Battlehub.RTSaveLoad.UnityEngineNS.JointMotor2DSurrogate)) {
-            TypeModel.ThrowUnexpectedSubtype(typeof(Battlehub.RTSaveLoad.UnityEngineNS.JointMotor2DSurrogate), ((object)(value)).GetType());
+        if (value.GetType() != typeof(Battlehub.RTSaveLoad.UnityEngineNS.JointMotor2DSurrogate)) {
+            TypeModel.ThrowUnexpectedSubtype(typeof(Battlehub.RTSaveLoad.UnityEngineNS.JointMotor2DSurrogate), value.GetType());
         }
         float num = value.maxMotorTorque;
         // Zero values are not written, so on read that member keeps whatever a new instance starts
@@ -303,8 +303,8 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel {
     }
     
     private static void Write(Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.UnityEngineNS.JointMotor2DSurrogate[]> value, ProtoBuf.ProtoWriter writer) {
-        if (((object)(value)).GetType() != typeof(Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.UnityEngineNS.JointMotor2DSurrogate[]>)) {
-            TypeModel.ThrowUnexpectedSubtype(typeof(Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.UnityEngineNS.JointMotor2DSurrogate[]>), ((object)(value)).GetType());
+        if (value.GetType() != typeof(Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.UnityEngineNS.JointMotor2DSurrogate[]>)) {
+            TypeModel.ThrowUnexpectedSubtype(typeof(Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.UnityEngineNS.JointMotor2DSurrogate[]>), value.GetType());
         }
         Battlehub.RTSaveLoad.UnityEngineNS.JointMotor2DSurrogate[] fi = value.Value;
         if (fi != null) {
@@ -380,8 +380,8 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel {
     }
     
     private static void Write(List<Battlehub.RTSaveLoad.UnityEngineNS.JointMotor2DSurrogate> value, ProtoBuf.ProtoWriter writer) {
-        if (((object)(value)).GetType() != typeof(List<Battlehub.RTSaveLoad.UnityEngineNS.JointMotor2DSurrogate>)) {
-            TypeModel.ThrowUnexpectedSubtype(typeof(List<Battlehub.RTSaveLoad.UnityEngineNS.JointMotor2DSurrogate>), ((object)(value)).GetType());
+        if (value.GetType() != typeof(List<Battlehub.RTSaveLoad.UnityEngineNS.JointMotor2DSurrogate>)) {
+            TypeModel.ThrowUnexpectedSubtype(typeof(List<Battlehub.RTSaveLoad.UnityEngineNS.JointMotor2DSurrogate>), value.GetType());
         }
         List<Battlehub.RTSaveLoad.UnityEngineNS.JointMotor2DSurrogate>.Enumerator enumerator = value.GetEnumerator();
         try {
@@ -439,8 +439,8 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel {
     }
     
     private static void Write(Battlehub.RTSaveLoad.UnityEngineNS.JointAngleLimits2DSurrogate value, ProtoBuf.ProtoWriter writer) {
-        if (((object)(value)).GetType() != typeof(Battlehub.RTSaveLoad.UnityEngineNS.JointAngleLimits2DSurrogate)) {
-            TypeModel.ThrowUnexpectedSubtype(typeof(Battlehub.RTSaveLoad.UnityEngineNS.JointAngleLimits2DSurrogate), ((object)(value)).GetType());
+        if (value.GetType() != typeof(Battlehub.RTSaveLoad.UnityEngineNS.JointAngleLimits2DSurrogate)) {
+            TypeModel.ThrowUnexpectedSubtype(typeof(Battlehub.RTSaveLoad.UnityEngineNS.JointAngleLimits2DSurrogate), value.GetType());
         }
         float num = value.max;
         // Zero is omitted here as well. A read then leaves the member at the new instance's
@@ -500,8 +500,8 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel {
     }
     
     private static void Write(Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.UnityEngineNS.JointAngleLimits2DSurrogate[]> value, ProtoBuf.ProtoWriter writer) {
-        if (((object)(value)).GetType() != typeof(Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.UnityEngineNS.JointAngleLimits2DSurrogate[]>)) {
-            TypeModel.ThrowUnexpectedSubtype(typeof(Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.UnityEngineNS.JointAngleLimits2DSurrogate[]>), ((object)(value)).GetType());
+        if (value.GetType() != typeof(Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.UnityEngineNS.JointAngleLimits2DSurrogate[]>)) {
+            TypeModel.ThrowUnexpectedSubtype(typeof(Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.UnityEngineNS.JointAngleLimits2DSurrogate[]>), value.GetType());
         }
         Battlehub.RTSaveLoad.UnityEngineNS.JointAngleLimits2DSurrogate[] fi = value.Value;
         if (fi != null) {
@@ -572,8 +572,8 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel {
     }
     
     private static void Write(List<Battlehub.RTSaveLoad.UnityEngineNS.JointAngleLimits2DSurrogate> value, ProtoBuf.ProtoWriter writer) {
-        if (((object)(value)).GetType() != typeof(List<Battlehub.RTSaveLoad.UnityEngineNS.JointAngleLimits2DSurrogate>)) {
-            TypeModel.ThrowUnexpectedSubtype(typeof(List<Battlehub.RTSaveLoad.UnityEngineNS.JointAngleLimits2DSurrogate>), ((object)(value)).GetType());
+        if (value.GetType() != typeof(List<Battlehub.RTSaveLoad.UnityEngineNS.JointAngleLimits2DSurrogate>)) {
+            TypeModel.ThrowUnexpectedSubtype(typeof(List<Battlehub.RTSaveLoad.UnityEngineNS.JointAngleLimits2DSurrogate>), value.GetType());
         }
         List<Battlehub.RTSaveLoad.UnityEngineNS.JointAngleLimits2DSurrogate>.Enumerator enumerator = value.GetEnumerator();
         try {

@@ -13,8 +13,8 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel
     {
         // Only the exact type is accepted. A derived instance throws instead of being written with
         // its extra data silently lost.
-        if(((object) obj).GetType() != typeof(JointMotorSurrogate)) {
-		    ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(JointMotorSurrogate), ((object) obj).GetType());
+        if(obj.GetType() != typeof(JointMotorSurrogate)) {
+		    ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(JointMotorSurrogate), obj.GetType());
 	    }
         float num = obj.force;
         // A value of 0 is never written, and neither is -0f, since it compares equal to 0f. On
@@ -103,8 +103,8 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel
 
     private static void Write(PrimitiveContract<JointMotorSurrogate[]> obj, ProtoBuf.ProtoWriter dest)
     {
-        if(((object) obj).GetType() != typeof(PrimitiveContract<JointMotorSurrogate[]>)) {
-		    ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PrimitiveContract<JointMotorSurrogate[]>), ((object) obj).GetType());
+        if(obj.GetType() != typeof(PrimitiveContract<JointMotorSurrogate[]>)) {
+		    ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PrimitiveContract<JointMotorSurrogate[]>), obj.GetType());
 		}
 		JointMotorSurrogate[] value = obj.Value;
 		// A null array writes nothing, and the reader then leaves Value as it was, so null and an
@@ -191,8 +191,8 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel
 
     private static void Write(List<JointMotorSurrogate> obj, ProtoBuf.ProtoWriter dest)
     {
-        if(((object) obj).GetType() != typeof(List<JointMotorSurrogate>)) {
-		    ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(List<JointMotorSurrogate>), ((object) obj).GetType());
+        if(obj.GetType() != typeof(List<JointMotorSurrogate>)) {
+		    ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(List<JointMotorSurrogate>), obj.GetType());
 		}
 		// Items are written in list order, and the reader adds them back in that same order.
 		foreach(JointMotorSurrogate item in obj) {
@@ -246,8 +246,8 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel
 
     private static void Write(JointLimitsSurrogate obj, ProtoBuf.ProtoWriter dest)
     {
-        if(((object) obj).GetType() != typeof(JointLimitsSurrogate)) {
-		    ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(JointLimitsSurrogate), ((object) obj).GetType());
+        if(obj.GetType() != typeof(JointLimitsSurrogate)) {
+		    ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(JointLimitsSurrogate), obj.GetType());
 		}
         float num = obj.bounceMinVelocity;
         // Fields 1 to 5 follow the same zero-skipping rule as the motor: a value of 0 is absent
@@ -350,8 +350,8 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel
 
     private static void Write(PrimitiveContract<JointLimitsSurrogate[]> obj, ProtoBuf.ProtoWriter dest)
     {
-        if(((object) obj).GetType() != typeof(PrimitiveContract<JointLimitsSurrogate[]>)) {
-		    ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PrimitiveContract<JointLimitsSurrogate[]>), ((object) obj).GetType());
+        if(obj.GetType() != typeof(PrimitiveContract<JointLimitsSurrogate[]>)) {
+		    ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PrimitiveContract<JointLimitsSurrogate[]>), obj.GetType());
 		}
 		// Null elements are skipped here as in the motor array, so the loaded length can be
 		// shorter than the saved array.
@@ -426,8 +426,8 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel
 
     private static void Write(List<JointLimitsSurrogate> obj, ProtoBuf.ProtoWriter dest)
     {
-        if(((object) obj).GetType() != typeof(List<JointLimitsSurrogate>)) {
-		    ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(List<JointLimitsSurrogate>), ((object) obj).GetType());
+        if(obj.GetType() != typeof(List<JointLimitsSurrogate>)) {
+		    ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(List<JointLimitsSurrogate>), obj.GetType());
 		}
 		foreach(JointLimitsSurrogate item in obj) {
 			if(item == null) continue;
@@ -478,8 +478,8 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel
 
     private static void Write(JointSpringSurrogate obj, ProtoBuf.ProtoWriter dest)
     {
-        if(((object) obj).GetType() != typeof(JointSpringSurrogate)) {
-		    ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(JointSpringSurrogate), ((object) obj).GetType());
+        if(obj.GetType() != typeof(JointSpringSurrogate)) {
+		    ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(JointSpringSurrogate), obj.GetType());
 		}
         float num = obj.damper;
         // Damper, spring and targetPosition use fields 1 to 3. These numbers must match the reader
@@ -554,8 +554,8 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel
 
     private static void Write(PrimitiveContract<JointSpringSurrogate[]> obj, ProtoBuf.ProtoWriter dest)
     {
-        if(((object) obj).GetType() != typeof(PrimitiveContract<JointSpringSurrogate[]>)) {
-		    ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PrimitiveContract<JointSpringSurrogate[]>), ((object) obj).GetType());
+        if(obj.GetType() != typeof(PrimitiveContract<JointSpringSurrogate[]>)) {
+		    ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PrimitiveContract<JointSpringSurrogate[]>), obj.GetType());
 		}
 		JointSpringSurrogate[] value = obj.Value;
 		if(value == null) {

@@ -28,9 +28,9 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel {
 				// Passing the current limit lets the reader fill it in place. With AsReference, a
 				// curve shared by several fields is stored once and comes back as one shared
 				// instance. The key 258 must match the one passed to WriteNetObject.
-				global::Battlehub.RTSaveLoad.PersistentObjects.PersistentMinMaxCurve tmp = ((global::Battlehub.RTSaveLoad.PersistentObjects.PersistentMinMaxCurve)(object)BclHelpers.ReadNetObject(((object)(obj.limit)), source, 258, typeof(global::Battlehub.RTSaveLoad.PersistentObjects.PersistentMinMaxCurve), BclHelpers.NetObjectOptions.UseConstructor | BclHelpers.NetObjectOptions.AsReference));
+				global::Battlehub.RTSaveLoad.PersistentObjects.PersistentMinMaxCurve tmp = ((global::Battlehub.RTSaveLoad.PersistentObjects.PersistentMinMaxCurve)BclHelpers.ReadNetObject(obj.limit, source, 258, typeof(global::Battlehub.RTSaveLoad.PersistentObjects.PersistentMinMaxCurve), BclHelpers.NetObjectOptions.UseConstructor | BclHelpers.NetObjectOptions.AsReference));
 				// A null result leaves the existing curve in place rather than clearing it.
-				if (((object)(tmp)) != null)
+				if (tmp != null)
 					obj.limit = tmp;
 			} else if (num == 4) {
 				if (((global::System.Object)(obj)) == null)
@@ -39,8 +39,8 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel {
 			} else if (num == 5) {
 				if (((global::System.Object)(obj)) == null)
 					ProtoReader.NoteObject(obj = new global::Battlehub.RTSaveLoad.PersistentObjects.PersistentLimitVelocityOverLifetimeModule(), source);
-				global::Battlehub.RTSaveLoad.PersistentObjects.PersistentMinMaxCurve tmp = ((global::Battlehub.RTSaveLoad.PersistentObjects.PersistentMinMaxCurve)(object)BclHelpers.ReadNetObject(((object)(obj.limitX)), source, 258, typeof(global::Battlehub.RTSaveLoad.PersistentObjects.PersistentMinMaxCurve), BclHelpers.NetObjectOptions.UseConstructor | BclHelpers.NetObjectOptions.AsReference));
-				if (((object)(tmp)) != null)
+				global::Battlehub.RTSaveLoad.PersistentObjects.PersistentMinMaxCurve tmp = ((global::Battlehub.RTSaveLoad.PersistentObjects.PersistentMinMaxCurve)BclHelpers.ReadNetObject(obj.limitX, source, 258, typeof(global::Battlehub.RTSaveLoad.PersistentObjects.PersistentMinMaxCurve), BclHelpers.NetObjectOptions.UseConstructor | BclHelpers.NetObjectOptions.AsReference));
+				if (tmp != null)
 					obj.limitX = tmp;
 			} else if (num == 6) {
 				if (((global::System.Object)(obj)) == null)
@@ -49,8 +49,8 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel {
 			} else if (num == 7) {
 				if (((global::System.Object)(obj)) == null)
 					ProtoReader.NoteObject(obj = new global::Battlehub.RTSaveLoad.PersistentObjects.PersistentLimitVelocityOverLifetimeModule(), source);
-				global::Battlehub.RTSaveLoad.PersistentObjects.PersistentMinMaxCurve tmp = ((global::Battlehub.RTSaveLoad.PersistentObjects.PersistentMinMaxCurve)(object)BclHelpers.ReadNetObject(((object)(obj.limitY)), source, 258, typeof(global::Battlehub.RTSaveLoad.PersistentObjects.PersistentMinMaxCurve), BclHelpers.NetObjectOptions.UseConstructor | BclHelpers.NetObjectOptions.AsReference));
-				if (((object)(tmp)) != null)
+				global::Battlehub.RTSaveLoad.PersistentObjects.PersistentMinMaxCurve tmp = ((global::Battlehub.RTSaveLoad.PersistentObjects.PersistentMinMaxCurve)BclHelpers.ReadNetObject(obj.limitY, source, 258, typeof(global::Battlehub.RTSaveLoad.PersistentObjects.PersistentMinMaxCurve), BclHelpers.NetObjectOptions.UseConstructor | BclHelpers.NetObjectOptions.AsReference));
+				if (tmp != null)
 					obj.limitY = tmp;
 			} else if (num == 8) {
 				if (((global::System.Object)(obj)) == null)
@@ -59,8 +59,8 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel {
 			} else if (num == 9) {
 				if (((global::System.Object)(obj)) == null)
 					ProtoReader.NoteObject(obj = new global::Battlehub.RTSaveLoad.PersistentObjects.PersistentLimitVelocityOverLifetimeModule(), source);
-				global::Battlehub.RTSaveLoad.PersistentObjects.PersistentMinMaxCurve tmp = ((global::Battlehub.RTSaveLoad.PersistentObjects.PersistentMinMaxCurve)(object)BclHelpers.ReadNetObject(((object)(obj.limitZ)), source, 258, typeof(global::Battlehub.RTSaveLoad.PersistentObjects.PersistentMinMaxCurve), BclHelpers.NetObjectOptions.UseConstructor | BclHelpers.NetObjectOptions.AsReference));
-				if (((object)(tmp)) != null)
+				global::Battlehub.RTSaveLoad.PersistentObjects.PersistentMinMaxCurve tmp = ((global::Battlehub.RTSaveLoad.PersistentObjects.PersistentMinMaxCurve)BclHelpers.ReadNetObject(obj.limitZ, source, 258, typeof(global::Battlehub.RTSaveLoad.PersistentObjects.PersistentMinMaxCurve), BclHelpers.NetObjectOptions.UseConstructor | BclHelpers.NetObjectOptions.AsReference));
+				if (tmp != null)
 					obj.limitZ = tmp;
 			} else if (num == 10) {
 				if (((global::System.Object)(obj)) == null)
@@ -100,7 +100,7 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel {
 	private static void Write(global::Battlehub.RTSaveLoad.PersistentObjects.PersistentLightsModule obj, ProtoWriter writer) {
 		// Only the exact type is accepted. A subclass throws here, because this writer knows none
 		// of the fields a subclass adds.
-		if(((object)((object)obj).GetType()) != ((object)typeof(global::Battlehub.RTSaveLoad.PersistentObjects.PersistentLightsModule))) ThrowUnexpectedSubtype(typeof(global::Battlehub.RTSaveLoad.PersistentObjects.PersistentLightsModule), ((object)obj).GetType());
+		if(obj.GetType() != typeof(global::Battlehub.RTSaveLoad.PersistentObjects.PersistentLightsModule)) ThrowUnexpectedSubtype(typeof(global::Battlehub.RTSaveLoad.PersistentObjects.PersistentLightsModule), obj.GetType());
 		bool tmp1 = ((global::Battlehub.RTSaveLoad.PersistentObjects.PersistentLightsModule)obj).alphaAffectsIntensity;
 		if(tmp1) {
 			// Field numbers must match the branches in Read for this type. Renumbering makes
@@ -114,12 +114,12 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel {
 			ProtoWriter.WriteBoolean(tmp2, writer);
 		}
 		global::Battlehub.RTSaveLoad.PersistentObjects.PersistentMinMaxCurve tmp3 = ((global::Battlehub.RTSaveLoad.PersistentObjects.PersistentLightsModule)obj).intensity;
-		if(((object)(tmp3)) != null) {
+		if(tmp3 != null) {
 			ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
 			// With AsReference, a curve already written earlier in the stream is emitted as a
 			// reference to that copy instead of a second full copy. Curves shared between modules
 			// therefore cost their bytes once.
-			BclHelpers.WriteNetObject((object)(tmp3), writer, 258, BclHelpers.NetObjectOptions.UseConstructor | BclHelpers.NetObjectOptions.AsReference);
+			BclHelpers.WriteNetObject(tmp3, writer, 258, BclHelpers.NetObjectOptions.UseConstructor | BclHelpers.NetObjectOptions.AsReference);
 		}
 		float tmp4 = ((global::Battlehub.RTSaveLoad.PersistentObjects.PersistentLightsModule)obj).intensityMultiplier;
 		// -0f compares equal to 0 and is skipped, so it reads back as the constructed value. NaN
@@ -143,9 +143,9 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel {
 			ProtoWriter.WriteInt32(tmp6, writer);
 		}
 		global::Battlehub.RTSaveLoad.PersistentObjects.PersistentMinMaxCurve tmp7 = ((global::Battlehub.RTSaveLoad.PersistentObjects.PersistentLightsModule)obj).range;
-		if(((object)(tmp7)) != null) {
+		if(tmp7 != null) {
 			ProtoWriter.WriteFieldHeader(7, WireType.String, writer);
-			BclHelpers.WriteNetObject((object)(tmp7), writer, 258, BclHelpers.NetObjectOptions.UseConstructor | BclHelpers.NetObjectOptions.AsReference);
+			BclHelpers.WriteNetObject(tmp7, writer, 258, BclHelpers.NetObjectOptions.UseConstructor | BclHelpers.NetObjectOptions.AsReference);
 		}
 		float tmp8 = ((global::Battlehub.RTSaveLoad.PersistentObjects.PersistentLightsModule)obj).rangeMultiplier;
 		if(tmp8 != (float)0) {
@@ -194,8 +194,8 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel {
 					ProtoReader.NoteObject(obj = new global::Battlehub.RTSaveLoad.PersistentObjects.PersistentLightsModule(), source);
 				// Same shared-curve rule as the other curve fields: the key 258 and the options
 				// must match the writer, or references will not resolve.
-				global::Battlehub.RTSaveLoad.PersistentObjects.PersistentMinMaxCurve tmp = ((global::Battlehub.RTSaveLoad.PersistentObjects.PersistentMinMaxCurve)(object)BclHelpers.ReadNetObject(((object)(obj.intensity)), source, 258, typeof(global::Battlehub.RTSaveLoad.PersistentObjects.PersistentMinMaxCurve), BclHelpers.NetObjectOptions.UseConstructor | BclHelpers.NetObjectOptions.AsReference));
-				if (((object)(tmp)) != null)
+				global::Battlehub.RTSaveLoad.PersistentObjects.PersistentMinMaxCurve tmp = ((global::Battlehub.RTSaveLoad.PersistentObjects.PersistentMinMaxCurve)BclHelpers.ReadNetObject(obj.intensity, source, 258, typeof(global::Battlehub.RTSaveLoad.PersistentObjects.PersistentMinMaxCurve), BclHelpers.NetObjectOptions.UseConstructor | BclHelpers.NetObjectOptions.AsReference));
+				if (tmp != null)
 					obj.intensity = tmp;
 			} else if (num == 4) {
 				if (((global::System.Object)(obj)) == null)
@@ -212,8 +212,8 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel {
 			} else if (num == 7) {
 				if (((global::System.Object)(obj)) == null)
 					ProtoReader.NoteObject(obj = new global::Battlehub.RTSaveLoad.PersistentObjects.PersistentLightsModule(), source);
-				global::Battlehub.RTSaveLoad.PersistentObjects.PersistentMinMaxCurve tmp = ((global::Battlehub.RTSaveLoad.PersistentObjects.PersistentMinMaxCurve)(object)BclHelpers.ReadNetObject(((object)(obj.range)), source, 258, typeof(global::Battlehub.RTSaveLoad.PersistentObjects.PersistentMinMaxCurve), BclHelpers.NetObjectOptions.UseConstructor | BclHelpers.NetObjectOptions.AsReference));
-				if (((object)(tmp)) != null)
+				global::Battlehub.RTSaveLoad.PersistentObjects.PersistentMinMaxCurve tmp = ((global::Battlehub.RTSaveLoad.PersistentObjects.PersistentMinMaxCurve)BclHelpers.ReadNetObject(obj.range, source, 258, typeof(global::Battlehub.RTSaveLoad.PersistentObjects.PersistentMinMaxCurve), BclHelpers.NetObjectOptions.UseConstructor | BclHelpers.NetObjectOptions.AsReference));
+				if (tmp != null)
 					obj.range = tmp;
 			} else if (num == 8) {
 				if (((global::System.Object)(obj)) == null)
@@ -252,7 +252,7 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel {
 	/// Read turns into a new instance with constructor values.
 	/// </summary>
 	private static void Write(global::Battlehub.RTSaveLoad.PersistentObjects.PersistentKeyframe obj, ProtoWriter writer) {
-		if(((object)((object)obj).GetType()) != ((object)typeof(global::Battlehub.RTSaveLoad.PersistentObjects.PersistentKeyframe))) ThrowUnexpectedSubtype(typeof(global::Battlehub.RTSaveLoad.PersistentObjects.PersistentKeyframe), ((object)obj).GetType());
+		if(obj.GetType() != typeof(global::Battlehub.RTSaveLoad.PersistentObjects.PersistentKeyframe)) ThrowUnexpectedSubtype(typeof(global::Battlehub.RTSaveLoad.PersistentObjects.PersistentKeyframe), obj.GetType());
 		float tmp1 = ((global::Battlehub.RTSaveLoad.PersistentObjects.PersistentKeyframe)obj).inTangent;
 		if(tmp1 != (float)0) {
 			ProtoWriter.WriteFieldHeader(1, WireType.Fixed32, writer);
@@ -325,11 +325,11 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel {
 	/// emitted once.
 	/// </summary>
 	private static void Write(global::Battlehub.RTSaveLoad.PersistentObjects.PersistentInheritVelocityModule obj, ProtoWriter writer) {
-		if(((object)((object)obj).GetType()) != ((object)typeof(global::Battlehub.RTSaveLoad.PersistentObjects.PersistentInheritVelocityModule))) ThrowUnexpectedSubtype(typeof(global::Battlehub.RTSaveLoad.PersistentObjects.PersistentInheritVelocityModule), ((object)obj).GetType());
+		if(obj.GetType() != typeof(global::Battlehub.RTSaveLoad.PersistentObjects.PersistentInheritVelocityModule)) ThrowUnexpectedSubtype(typeof(global::Battlehub.RTSaveLoad.PersistentObjects.PersistentInheritVelocityModule), obj.GetType());
 		global::Battlehub.RTSaveLoad.PersistentObjects.PersistentMinMaxCurve tmp1 = ((global::Battlehub.RTSaveLoad.PersistentObjects.PersistentInheritVelocityModule)obj).curve;
-		if(((object)(tmp1)) != null) {
+		if(tmp1 != null) {
 			ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-			BclHelpers.WriteNetObject((object)(tmp1), writer, 258, BclHelpers.NetObjectOptions.UseConstructor | BclHelpers.NetObjectOptions.AsReference);
+			BclHelpers.WriteNetObject(tmp1, writer, 258, BclHelpers.NetObjectOptions.UseConstructor | BclHelpers.NetObjectOptions.AsReference);
 		}
 		float tmp2 = ((global::Battlehub.RTSaveLoad.PersistentObjects.PersistentInheritVelocityModule)obj).curveMultiplier;
 		if(tmp2 != (float)0) {
@@ -359,8 +359,8 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel {
 			if (num == 1) {
 				if (((global::System.Object)(obj)) == null)
 					ProtoReader.NoteObject(obj = new global::Battlehub.RTSaveLoad.PersistentObjects.PersistentInheritVelocityModule(), source);
-				global::Battlehub.RTSaveLoad.PersistentObjects.PersistentMinMaxCurve tmp = ((global::Battlehub.RTSaveLoad.PersistentObjects.PersistentMinMaxCurve)(object)BclHelpers.ReadNetObject(((object)(obj.curve)), source, 258, typeof(global::Battlehub.RTSaveLoad.PersistentObjects.PersistentMinMaxCurve), BclHelpers.NetObjectOptions.UseConstructor | BclHelpers.NetObjectOptions.AsReference));
-				if (((object)(tmp)) != null)
+				global::Battlehub.RTSaveLoad.PersistentObjects.PersistentMinMaxCurve tmp = ((global::Battlehub.RTSaveLoad.PersistentObjects.PersistentMinMaxCurve)BclHelpers.ReadNetObject(obj.curve, source, 258, typeof(global::Battlehub.RTSaveLoad.PersistentObjects.PersistentMinMaxCurve), BclHelpers.NetObjectOptions.UseConstructor | BclHelpers.NetObjectOptions.AsReference));
+				if (tmp != null)
 					obj.curve = tmp;
 			} else if (num == 2) {
 				if (((global::System.Object)(obj)) == null)
@@ -391,7 +391,7 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel {
 	/// 0 is left out.
 	/// </summary>
 	private static void Write(global::Battlehub.RTSaveLoad.PersistentObjects.PersistentGradient obj, ProtoWriter writer) {
-		if(((object)((object)obj).GetType()) != ((object)typeof(global::Battlehub.RTSaveLoad.PersistentObjects.PersistentGradient))) ThrowUnexpectedSubtype(typeof(global::Battlehub.RTSaveLoad.PersistentObjects.PersistentGradient), ((object)obj).GetType());
+		if(obj.GetType() != typeof(global::Battlehub.RTSaveLoad.PersistentObjects.PersistentGradient)) ThrowUnexpectedSubtype(typeof(global::Battlehub.RTSaveLoad.PersistentObjects.PersistentGradient), obj.GetType());
 		global::UnityEngine.GradientAlphaKey[] tmp1 = ((global::Battlehub.RTSaveLoad.PersistentObjects.PersistentGradient)obj).alphaKeys;
 		// A null array and an empty one both write nothing, so the two cannot be told apart after
 		// a round trip.

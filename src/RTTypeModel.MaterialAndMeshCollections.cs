@@ -29,7 +29,7 @@ public sealed partial class RTTypeModel : TypeModel {
         var token = ProtoBuf.ProtoReader.StartSubItem(source);
         // The concrete record type comes from the shared PersistentData reader. The cast throws
         // InvalidCastException if that reader returns any other type.
-        global::Battlehub.RTSaveLoad.PersistentObjects.PersistentCloth item = (global::Battlehub.RTSaveLoad.PersistentObjects.PersistentCloth)(object)Read((global::Battlehub.RTSaveLoad.PersistentData)null, source);
+        global::Battlehub.RTSaveLoad.PersistentObjects.PersistentCloth item = (global::Battlehub.RTSaveLoad.PersistentObjects.PersistentCloth)Read((global::Battlehub.RTSaveLoad.PersistentData)null, source);
         ProtoBuf.ProtoReader.EndSubItem(token, source);
         obj2.Add((global::Battlehub.RTSaveLoad.PersistentObjects.PersistentCloth)item);
       } while(source.TryReadFieldHeader(field));
@@ -43,7 +43,7 @@ public sealed partial class RTTypeModel : TypeModel {
   /// exactly this list type. A derived list type throws, since the reader only ever rebuilds the
   /// base type.
   /// </summary>
-  private static void Write(List<global::Battlehub.RTSaveLoad.PersistentObjects.PersistentCloth> obj, ProtoBuf.ProtoWriter dest) { if(((object)obj).GetType() != typeof(List<global::Battlehub.RTSaveLoad.PersistentObjects.PersistentCloth>)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(List<global::Battlehub.RTSaveLoad.PersistentObjects.PersistentCloth>), ((object)obj).GetType());
+  private static void Write(List<global::Battlehub.RTSaveLoad.PersistentObjects.PersistentCloth> obj, ProtoBuf.ProtoWriter dest) { if(obj.GetType() != typeof(List<global::Battlehub.RTSaveLoad.PersistentObjects.PersistentCloth>)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(List<global::Battlehub.RTSaveLoad.PersistentObjects.PersistentCloth>), obj.GetType());
     foreach(var item in ((List<global::Battlehub.RTSaveLoad.PersistentObjects.PersistentCloth>)obj)) {
       if(item == null) continue;
       // Each element, in list order, becomes its own field-1 length-delimited sub-message, which
@@ -75,7 +75,7 @@ public sealed partial class RTTypeModel : TypeModel {
       do {
         List<global::Battlehub.RTSaveLoad.PersistentObjects.PersistentMaterial> obj2 = added;
         var token = ProtoBuf.ProtoReader.StartSubItem(source);
-        global::Battlehub.RTSaveLoad.PersistentObjects.PersistentMaterial item = (global::Battlehub.RTSaveLoad.PersistentObjects.PersistentMaterial)(object)Read((global::Battlehub.RTSaveLoad.PersistentData)null, source);
+        global::Battlehub.RTSaveLoad.PersistentObjects.PersistentMaterial item = (global::Battlehub.RTSaveLoad.PersistentObjects.PersistentMaterial)Read((global::Battlehub.RTSaveLoad.PersistentData)null, source);
         ProtoBuf.ProtoReader.EndSubItem(token, source);
         obj2.Add((global::Battlehub.RTSaveLoad.PersistentObjects.PersistentMaterial)item);
       } while(source.TryReadFieldHeader(field0));
@@ -95,7 +95,7 @@ public sealed partial class RTTypeModel : TypeModel {
   /// Writes the array's elements as repeated field 1. A null Value writes nothing, and the reader
   /// then leaves Value unassigned.
   /// </summary>
-  private static void Write(global::Battlehub.RTSaveLoad.PrimitiveContract< global::Battlehub.RTSaveLoad.PersistentObjects.PersistentMaterial[] > obj, ProtoBuf.ProtoWriter dest) { if(((object)obj).GetType() != typeof(global::Battlehub.RTSaveLoad.PrimitiveContract< global::Battlehub.RTSaveLoad.PersistentObjects.PersistentMaterial[] >)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Battlehub.RTSaveLoad.PrimitiveContract< global::Battlehub.RTSaveLoad.PersistentObjects.PersistentMaterial[] >), ((object)obj).GetType());
+  private static void Write(global::Battlehub.RTSaveLoad.PrimitiveContract< global::Battlehub.RTSaveLoad.PersistentObjects.PersistentMaterial[] > obj, ProtoBuf.ProtoWriter dest) { if(obj.GetType() != typeof(global::Battlehub.RTSaveLoad.PrimitiveContract< global::Battlehub.RTSaveLoad.PersistentObjects.PersistentMaterial[] >)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Battlehub.RTSaveLoad.PrimitiveContract< global::Battlehub.RTSaveLoad.PersistentObjects.PersistentMaterial[] >), obj.GetType());
     global::Battlehub.RTSaveLoad.PersistentObjects.PersistentMaterial[] value = ((global::Battlehub.RTSaveLoad.PrimitiveContract< global::Battlehub.RTSaveLoad.PersistentObjects.PersistentMaterial[] >)obj).Value;
     if(value == null) return;
     foreach(var item in value) {
@@ -124,7 +124,7 @@ public sealed partial class RTTypeModel : TypeModel {
       do {
         List<global::Battlehub.RTSaveLoad.PersistentObjects.PersistentMaterial> obj2 = obj;
         var token = ProtoBuf.ProtoReader.StartSubItem(source);
-        global::Battlehub.RTSaveLoad.PersistentObjects.PersistentMaterial item = (global::Battlehub.RTSaveLoad.PersistentObjects.PersistentMaterial)(object)Read((global::Battlehub.RTSaveLoad.PersistentData)null, source);
+        global::Battlehub.RTSaveLoad.PersistentObjects.PersistentMaterial item = (global::Battlehub.RTSaveLoad.PersistentObjects.PersistentMaterial)Read((global::Battlehub.RTSaveLoad.PersistentData)null, source);
         ProtoBuf.ProtoReader.EndSubItem(token, source);
         obj2.Add((global::Battlehub.RTSaveLoad.PersistentObjects.PersistentMaterial)item);
       } while(source.TryReadFieldHeader(field));
@@ -135,7 +135,7 @@ public sealed partial class RTTypeModel : TypeModel {
   /// <summary>
   /// Same as the cloth list writer. The exact-type check and the element order rule apply.
   /// </summary>
-  private static void Write(List<global::Battlehub.RTSaveLoad.PersistentObjects.PersistentMaterial> obj, ProtoBuf.ProtoWriter dest) { if(((object)obj).GetType() != typeof(List<global::Battlehub.RTSaveLoad.PersistentObjects.PersistentMaterial>)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(List<global::Battlehub.RTSaveLoad.PersistentObjects.PersistentMaterial>), ((object)obj).GetType());
+  private static void Write(List<global::Battlehub.RTSaveLoad.PersistentObjects.PersistentMaterial> obj, ProtoBuf.ProtoWriter dest) { if(obj.GetType() != typeof(List<global::Battlehub.RTSaveLoad.PersistentObjects.PersistentMaterial>)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(List<global::Battlehub.RTSaveLoad.PersistentObjects.PersistentMaterial>), obj.GetType());
     foreach(var item in ((List<global::Battlehub.RTSaveLoad.PersistentObjects.PersistentMaterial>)obj)) {
       if(item == null) continue;
       ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
@@ -162,7 +162,7 @@ public sealed partial class RTTypeModel : TypeModel {
       do {
         List<global::Battlehub.RTSaveLoad.PersistentObjects.PersistentMesh> obj2 = added;
         var token = ProtoBuf.ProtoReader.StartSubItem(source);
-        global::Battlehub.RTSaveLoad.PersistentObjects.PersistentMesh item = (global::Battlehub.RTSaveLoad.PersistentObjects.PersistentMesh)(object)Read((global::Battlehub.RTSaveLoad.PersistentData)null, source);
+        global::Battlehub.RTSaveLoad.PersistentObjects.PersistentMesh item = (global::Battlehub.RTSaveLoad.PersistentObjects.PersistentMesh)Read((global::Battlehub.RTSaveLoad.PersistentData)null, source);
         ProtoBuf.ProtoReader.EndSubItem(token, source);
         obj2.Add((global::Battlehub.RTSaveLoad.PersistentObjects.PersistentMesh)item);
       } while(source.TryReadFieldHeader(field0));
@@ -179,7 +179,7 @@ public sealed partial class RTTypeModel : TypeModel {
   /// Mesh array writer. A null Value writes nothing, and null elements are dropped, shifting later
   /// indices.
   /// </summary>
-  private static void Write(global::Battlehub.RTSaveLoad.PrimitiveContract< global::Battlehub.RTSaveLoad.PersistentObjects.PersistentMesh[] > obj, ProtoBuf.ProtoWriter dest) { if(((object)obj).GetType() != typeof(global::Battlehub.RTSaveLoad.PrimitiveContract< global::Battlehub.RTSaveLoad.PersistentObjects.PersistentMesh[] >)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Battlehub.RTSaveLoad.PrimitiveContract< global::Battlehub.RTSaveLoad.PersistentObjects.PersistentMesh[] >), ((object)obj).GetType());
+  private static void Write(global::Battlehub.RTSaveLoad.PrimitiveContract< global::Battlehub.RTSaveLoad.PersistentObjects.PersistentMesh[] > obj, ProtoBuf.ProtoWriter dest) { if(obj.GetType() != typeof(global::Battlehub.RTSaveLoad.PrimitiveContract< global::Battlehub.RTSaveLoad.PersistentObjects.PersistentMesh[] >)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Battlehub.RTSaveLoad.PrimitiveContract< global::Battlehub.RTSaveLoad.PersistentObjects.PersistentMesh[] >), obj.GetType());
     global::Battlehub.RTSaveLoad.PersistentObjects.PersistentMesh[] value = ((global::Battlehub.RTSaveLoad.PrimitiveContract< global::Battlehub.RTSaveLoad.PersistentObjects.PersistentMesh[] >)obj).Value;
     if(value == null) return;
     foreach(var item in value) {
@@ -206,7 +206,7 @@ public sealed partial class RTTypeModel : TypeModel {
       do {
         List<global::Battlehub.RTSaveLoad.PersistentObjects.PersistentMesh> obj2 = obj;
         var token = ProtoBuf.ProtoReader.StartSubItem(source);
-        global::Battlehub.RTSaveLoad.PersistentObjects.PersistentMesh item = (global::Battlehub.RTSaveLoad.PersistentObjects.PersistentMesh)(object)Read((global::Battlehub.RTSaveLoad.PersistentData)null, source);
+        global::Battlehub.RTSaveLoad.PersistentObjects.PersistentMesh item = (global::Battlehub.RTSaveLoad.PersistentObjects.PersistentMesh)Read((global::Battlehub.RTSaveLoad.PersistentData)null, source);
         ProtoBuf.ProtoReader.EndSubItem(token, source);
         obj2.Add((global::Battlehub.RTSaveLoad.PersistentObjects.PersistentMesh)item);
       } while(source.TryReadFieldHeader(field));
@@ -217,7 +217,7 @@ public sealed partial class RTTypeModel : TypeModel {
   /// <summary>
   /// Mesh list writer with the same exact-type precondition.
   /// </summary>
-  private static void Write(List<global::Battlehub.RTSaveLoad.PersistentObjects.PersistentMesh> obj, ProtoBuf.ProtoWriter dest) { if(((object)obj).GetType() != typeof(List<global::Battlehub.RTSaveLoad.PersistentObjects.PersistentMesh>)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(List<global::Battlehub.RTSaveLoad.PersistentObjects.PersistentMesh>), ((object)obj).GetType());
+  private static void Write(List<global::Battlehub.RTSaveLoad.PersistentObjects.PersistentMesh> obj, ProtoBuf.ProtoWriter dest) { if(obj.GetType() != typeof(List<global::Battlehub.RTSaveLoad.PersistentObjects.PersistentMesh>)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(List<global::Battlehub.RTSaveLoad.PersistentObjects.PersistentMesh>), obj.GetType());
     foreach(var item in ((List<global::Battlehub.RTSaveLoad.PersistentObjects.PersistentMesh>)obj)) {
       if(item == null) continue;
       ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
@@ -244,7 +244,7 @@ public sealed partial class RTTypeModel : TypeModel {
       do {
         List<global::Battlehub.RTSaveLoad.PersistentObjects.PersistentObject> obj2 = added;
         var token = ProtoBuf.ProtoReader.StartSubItem(source);
-        global::Battlehub.RTSaveLoad.PersistentObjects.PersistentObject item = (global::Battlehub.RTSaveLoad.PersistentObjects.PersistentObject)(object)Read((global::Battlehub.RTSaveLoad.PersistentData)null, source);
+        global::Battlehub.RTSaveLoad.PersistentObjects.PersistentObject item = (global::Battlehub.RTSaveLoad.PersistentObjects.PersistentObject)Read((global::Battlehub.RTSaveLoad.PersistentData)null, source);
         ProtoBuf.ProtoReader.EndSubItem(token, source);
         obj2.Add((global::Battlehub.RTSaveLoad.PersistentObjects.PersistentObject)item);
       } while(source.TryReadFieldHeader(field0));
@@ -260,7 +260,7 @@ public sealed partial class RTTypeModel : TypeModel {
   /// <summary>
   /// Object array writer. Null elements are omitted rather than encoded as gaps.
   /// </summary>
-  private static void Write(global::Battlehub.RTSaveLoad.PrimitiveContract< global::Battlehub.RTSaveLoad.PersistentObjects.PersistentObject[] > obj, ProtoBuf.ProtoWriter dest) { if(((object)obj).GetType() != typeof(global::Battlehub.RTSaveLoad.PrimitiveContract< global::Battlehub.RTSaveLoad.PersistentObjects.PersistentObject[] >)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Battlehub.RTSaveLoad.PrimitiveContract< global::Battlehub.RTSaveLoad.PersistentObjects.PersistentObject[] >), ((object)obj).GetType());
+  private static void Write(global::Battlehub.RTSaveLoad.PrimitiveContract< global::Battlehub.RTSaveLoad.PersistentObjects.PersistentObject[] > obj, ProtoBuf.ProtoWriter dest) { if(obj.GetType() != typeof(global::Battlehub.RTSaveLoad.PrimitiveContract< global::Battlehub.RTSaveLoad.PersistentObjects.PersistentObject[] >)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Battlehub.RTSaveLoad.PrimitiveContract< global::Battlehub.RTSaveLoad.PersistentObjects.PersistentObject[] >), obj.GetType());
     global::Battlehub.RTSaveLoad.PersistentObjects.PersistentObject[] value = ((global::Battlehub.RTSaveLoad.PrimitiveContract< global::Battlehub.RTSaveLoad.PersistentObjects.PersistentObject[] >)obj).Value;
     if(value == null) return;
     foreach(var item in value) {
@@ -287,7 +287,7 @@ public sealed partial class RTTypeModel : TypeModel {
       do {
         List<global::Battlehub.RTSaveLoad.PersistentObjects.PersistentObject> obj2 = obj;
         var token = ProtoBuf.ProtoReader.StartSubItem(source);
-        global::Battlehub.RTSaveLoad.PersistentObjects.PersistentObject item = (global::Battlehub.RTSaveLoad.PersistentObjects.PersistentObject)(object)Read((global::Battlehub.RTSaveLoad.PersistentData)null, source);
+        global::Battlehub.RTSaveLoad.PersistentObjects.PersistentObject item = (global::Battlehub.RTSaveLoad.PersistentObjects.PersistentObject)Read((global::Battlehub.RTSaveLoad.PersistentData)null, source);
         ProtoBuf.ProtoReader.EndSubItem(token, source);
         obj2.Add((global::Battlehub.RTSaveLoad.PersistentObjects.PersistentObject)item);
       } while(source.TryReadFieldHeader(field));
@@ -298,7 +298,7 @@ public sealed partial class RTTypeModel : TypeModel {
   /// <summary>
   /// Object list writer, following the same rules as the cloth list writer.
   /// </summary>
-  private static void Write(List<global::Battlehub.RTSaveLoad.PersistentObjects.PersistentObject> obj, ProtoBuf.ProtoWriter dest) { if(((object)obj).GetType() != typeof(List<global::Battlehub.RTSaveLoad.PersistentObjects.PersistentObject>)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(List<global::Battlehub.RTSaveLoad.PersistentObjects.PersistentObject>), ((object)obj).GetType());
+  private static void Write(List<global::Battlehub.RTSaveLoad.PersistentObjects.PersistentObject> obj, ProtoBuf.ProtoWriter dest) { if(obj.GetType() != typeof(List<global::Battlehub.RTSaveLoad.PersistentObjects.PersistentObject>)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(List<global::Battlehub.RTSaveLoad.PersistentObjects.PersistentObject>), obj.GetType());
     foreach(var item in ((List<global::Battlehub.RTSaveLoad.PersistentObjects.PersistentObject>)obj)) {
       if(item == null) continue;
       ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
@@ -313,7 +313,7 @@ public sealed partial class RTTypeModel : TypeModel {
   /// The field numbers and wire types are the stored format; changing them stops existing saves
   /// from reading correctly.
   /// </summary>
-  private static void Write(global::Battlehub.RTSaveLoad.PersistentArgumentCache obj, ProtoBuf.ProtoWriter dest) { if(((object)obj).GetType() != typeof(global::Battlehub.RTSaveLoad.PersistentArgumentCache)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Battlehub.RTSaveLoad.PersistentArgumentCache), ((object)obj).GetType());
+  private static void Write(global::Battlehub.RTSaveLoad.PersistentArgumentCache obj, ProtoBuf.ProtoWriter dest) { if(obj.GetType() != typeof(global::Battlehub.RTSaveLoad.PersistentArgumentCache)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Battlehub.RTSaveLoad.PersistentArgumentCache), obj.GetType());
     bool m_BoolArgument = ((global::Battlehub.RTSaveLoad.PersistentArgumentCache)obj).m_BoolArgument;
     if(m_BoolArgument == true) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest); ProtoBuf.ProtoWriter.WriteBoolean(m_BoolArgument, dest); }
     float m_FloatArgument = ((global::Battlehub.RTSaveLoad.PersistentArgumentCache)obj).m_FloatArgument;

@@ -12,7 +12,7 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel {
 	private static void Write(Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.UnityEngineNS.Vector4Surrogate[]> contract, ProtoBuf.ProtoWriter writer) {
 		// The runtime type must match exactly, and a derived type throws, because only this type's
 		// fields would be written. contract must not be null, since GetType is called on it.
-		if (((object)contract).GetType() != typeof(Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.UnityEngineNS.Vector4Surrogate[]>)) ThrowUnexpectedSubtype(typeof(Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.UnityEngineNS.Vector4Surrogate[]>), ((object)contract).GetType());
+		if (contract.GetType() != typeof(Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.UnityEngineNS.Vector4Surrogate[]>)) ThrowUnexpectedSubtype(typeof(Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.UnityEngineNS.Vector4Surrogate[]>), contract.GetType());
 		Battlehub.RTSaveLoad.UnityEngineNS.Vector4Surrogate[] values;
 		// A null array and an empty array both write nothing. Either one reads back as a contract
 		// whose Value was never assigned.
@@ -65,7 +65,7 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel {
 	private static void Write(List<Battlehub.RTSaveLoad.UnityEngineNS.Vector4Surrogate> list, ProtoBuf.ProtoWriter writer) {
 		// The type must match List exactly, and list must not be null, since GetType is called on
 		// it.
-		if (((object)list).GetType() != typeof(List<Battlehub.RTSaveLoad.UnityEngineNS.Vector4Surrogate>)) ThrowUnexpectedSubtype(typeof(List<Battlehub.RTSaveLoad.UnityEngineNS.Vector4Surrogate>), ((object)list).GetType());
+		if (list.GetType() != typeof(List<Battlehub.RTSaveLoad.UnityEngineNS.Vector4Surrogate>)) ThrowUnexpectedSubtype(typeof(List<Battlehub.RTSaveLoad.UnityEngineNS.Vector4Surrogate>), list.GetType());
 		foreach(Battlehub.RTSaveLoad.UnityEngineNS.Vector4Surrogate item in list) {
 			if (item == null) continue;
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
@@ -96,7 +96,7 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel {
 	private static void Write(Battlehub.RTSaveLoad.UnityEngineNS.NetworkViewIDSurrogate surrogate, ProtoBuf.ProtoWriter writer) {
 		// No fields are written, so every NetworkViewIDSurrogate becomes an empty sub-message and
 		// reads back as a newly constructed instance.
-		if (((object)surrogate).GetType() != typeof(Battlehub.RTSaveLoad.UnityEngineNS.NetworkViewIDSurrogate)) ThrowUnexpectedSubtype(typeof(Battlehub.RTSaveLoad.UnityEngineNS.NetworkViewIDSurrogate), ((object)surrogate).GetType());
+		if (surrogate.GetType() != typeof(Battlehub.RTSaveLoad.UnityEngineNS.NetworkViewIDSurrogate)) ThrowUnexpectedSubtype(typeof(Battlehub.RTSaveLoad.UnityEngineNS.NetworkViewIDSurrogate), surrogate.GetType());
 	}
 	/// <summary>
 	/// Every field is skipped. The result is the instance passed in, or a new one when it is null,
@@ -116,7 +116,7 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel {
 	/// dropped.
 	/// </summary>
 	private static void Write(Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.UnityEngineNS.NetworkViewIDSurrogate[]> contract, ProtoBuf.ProtoWriter writer) {
-		if (((object)contract).GetType() != typeof(Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.UnityEngineNS.NetworkViewIDSurrogate[]>)) ThrowUnexpectedSubtype(typeof(Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.UnityEngineNS.NetworkViewIDSurrogate[]>), ((object)contract).GetType());
+		if (contract.GetType() != typeof(Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.UnityEngineNS.NetworkViewIDSurrogate[]>)) ThrowUnexpectedSubtype(typeof(Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.UnityEngineNS.NetworkViewIDSurrogate[]>), contract.GetType());
 		Battlehub.RTSaveLoad.UnityEngineNS.NetworkViewIDSurrogate[] values;
 		if ((values = contract.Value) != null) {
 			for (int i = 0; i < values.Length; i++) { Battlehub.RTSaveLoad.UnityEngineNS.NetworkViewIDSurrogate item;
@@ -155,7 +155,7 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel {
 	/// List exactly.
 	/// </summary>
 	private static void Write(List<Battlehub.RTSaveLoad.UnityEngineNS.NetworkViewIDSurrogate> list, ProtoBuf.ProtoWriter writer) {
-		if (((object)list).GetType() != typeof(List<Battlehub.RTSaveLoad.UnityEngineNS.NetworkViewIDSurrogate>)) ThrowUnexpectedSubtype(typeof(List<Battlehub.RTSaveLoad.UnityEngineNS.NetworkViewIDSurrogate>), ((object)list).GetType());
+		if (list.GetType() != typeof(List<Battlehub.RTSaveLoad.UnityEngineNS.NetworkViewIDSurrogate>)) ThrowUnexpectedSubtype(typeof(List<Battlehub.RTSaveLoad.UnityEngineNS.NetworkViewIDSurrogate>), list.GetType());
 		foreach(Battlehub.RTSaveLoad.UnityEngineNS.NetworkViewIDSurrogate item in list) {
 			if (item == null) continue;
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
@@ -185,7 +185,7 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel {
 	/// reads back as a newly constructed instance.
 	/// </summary>
 	private static void Write(Battlehub.RTSaveLoad.UnityEngineNS.NetworkPlayerSurrogate surrogate, ProtoBuf.ProtoWriter writer) {
-		if (((object)surrogate).GetType() != typeof(Battlehub.RTSaveLoad.UnityEngineNS.NetworkPlayerSurrogate)) ThrowUnexpectedSubtype(typeof(Battlehub.RTSaveLoad.UnityEngineNS.NetworkPlayerSurrogate), ((object)surrogate).GetType());
+		if (surrogate.GetType() != typeof(Battlehub.RTSaveLoad.UnityEngineNS.NetworkPlayerSurrogate)) ThrowUnexpectedSubtype(typeof(Battlehub.RTSaveLoad.UnityEngineNS.NetworkPlayerSurrogate), surrogate.GetType());
 	}
 	/// <summary>
 	/// Every field is skipped. The result is the instance passed in, or a new one when it is null,
@@ -204,7 +204,7 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel {
 	/// Same layout as the other array forms: repeated field 1, with null elements dropped.
 	/// </summary>
 	private static void Write(Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.UnityEngineNS.NetworkPlayerSurrogate[]> contract, ProtoBuf.ProtoWriter writer) {
-		if (((object)contract).GetType() != typeof(Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.UnityEngineNS.NetworkPlayerSurrogate[]>)) ThrowUnexpectedSubtype(typeof(Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.UnityEngineNS.NetworkPlayerSurrogate[]>), ((object)contract).GetType());
+		if (contract.GetType() != typeof(Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.UnityEngineNS.NetworkPlayerSurrogate[]>)) ThrowUnexpectedSubtype(typeof(Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.UnityEngineNS.NetworkPlayerSurrogate[]>), contract.GetType());
 		Battlehub.RTSaveLoad.UnityEngineNS.NetworkPlayerSurrogate[] values;
 		if ((values = contract.Value) != null) {
 			for (int i = 0; i < values.Length; i++) { Battlehub.RTSaveLoad.UnityEngineNS.NetworkPlayerSurrogate item;
@@ -241,7 +241,7 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel {
 	/// List exactly.
 	/// </summary>
 	private static void Write(List<Battlehub.RTSaveLoad.UnityEngineNS.NetworkPlayerSurrogate> list, ProtoBuf.ProtoWriter writer) {
-		if (((object)list).GetType() != typeof(List<Battlehub.RTSaveLoad.UnityEngineNS.NetworkPlayerSurrogate>)) ThrowUnexpectedSubtype(typeof(List<Battlehub.RTSaveLoad.UnityEngineNS.NetworkPlayerSurrogate>), ((object)list).GetType());
+		if (list.GetType() != typeof(List<Battlehub.RTSaveLoad.UnityEngineNS.NetworkPlayerSurrogate>)) ThrowUnexpectedSubtype(typeof(List<Battlehub.RTSaveLoad.UnityEngineNS.NetworkPlayerSurrogate>), list.GetType());
 		foreach(Battlehub.RTSaveLoad.UnityEngineNS.NetworkPlayerSurrogate item in list) {
 			if (item == null) continue;
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
@@ -271,7 +271,7 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel {
 	/// exactly.
 	/// </summary>
 	private static void Write(Battlehub.RTSaveLoad.UnityEngineNS.Vector2Surrogate vector, ProtoBuf.ProtoWriter writer) {
-		if (((object)vector).GetType() != typeof(Battlehub.RTSaveLoad.UnityEngineNS.Vector2Surrogate)) ThrowUnexpectedSubtype(typeof(Battlehub.RTSaveLoad.UnityEngineNS.Vector2Surrogate), ((object)vector).GetType());
+		if (vector.GetType() != typeof(Battlehub.RTSaveLoad.UnityEngineNS.Vector2Surrogate)) ThrowUnexpectedSubtype(typeof(Battlehub.RTSaveLoad.UnityEngineNS.Vector2Surrogate), vector.GetType());
 		float x;
 		// Zero components are left out. Because -0f compares equal to 0, it is left out too, while
 		// NaN is written. On read, a missing component keeps whatever the target instance already

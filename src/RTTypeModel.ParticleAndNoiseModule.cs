@@ -20,7 +20,7 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel
                 {
                     // Every case creates the target lazily in the same way, so the first field
                     // seen builds it, whichever field that is.
-                    if ((object)(obj) == null)
+                    if (obj == null)
                     {
                         var _tmpRef = new global::Battlehub.RTSaveLoad.PersistentObjects.PersistentRotationBySpeedModule();
                         // NoteObject registers the new instance with the reader before any of its
@@ -39,7 +39,7 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel
                 }
                 case 2:
                 {
-                    if ((object)(obj) == null)
+                    if (obj == null)
                     {
                         var _tmpRef1 = new global::Battlehub.RTSaveLoad.PersistentObjects.PersistentRotationBySpeedModule();
                         ProtoBuf.ProtoReader.NoteObject(_tmpRef1, source);
@@ -62,7 +62,7 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel
                 }
                 case 3:
                 {
-                    if ((object)(obj) == null)
+                    if (obj == null)
                     {
                         var _tmpRef2 = new global::Battlehub.RTSaveLoad.PersistentObjects.PersistentRotationBySpeedModule();
                         ProtoBuf.ProtoReader.NoteObject(_tmpRef2, source);
@@ -74,7 +74,7 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel
                 }
                 case 4:
                 {
-                    if ((object)(obj) == null)
+                    if (obj == null)
                     {
                         var _tmpRef3 = new global::Battlehub.RTSaveLoad.PersistentObjects.PersistentRotationBySpeedModule();
                         ProtoBuf.ProtoReader.NoteObject(_tmpRef3, source);
@@ -88,7 +88,7 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel
                     global::Battlehub.RTSaveLoad.PersistentObjects.PersistentMinMaxCurve pData2 = (global::Battlehub.RTSaveLoad.PersistentObjects.PersistentMinMaxCurve)ProtoBuf.BclHelpers.ReadNetObject(obj.x, source, 258, typeof(global::Battlehub.RTSaveLoad.PersistentObjects.PersistentMinMaxCurve), ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
                     // A null result leaves the existing curve in place, so a null return never
                     // wipes obj.x.
-                    if ((object)pData2 != null)
+                    if (pData2 != null)
                     {
                         obj.x = pData2;
                     }
@@ -96,7 +96,7 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel
                 }
                 case 5:
                 {
-                    if ((object)(obj) == null)
+                    if (obj == null)
                     {
                         var _tmpRef4 = new global::Battlehub.RTSaveLoad.PersistentObjects.PersistentRotationBySpeedModule();
                         ProtoBuf.ProtoReader.NoteObject(_tmpRef4, source);
@@ -110,14 +110,14 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel
                 }
                 case 6:
                 {
-                    if ((object)(obj) == null)
+                    if (obj == null)
                     {
                         var _tmpRef5 = new global::Battlehub.RTSaveLoad.PersistentObjects.PersistentRotationBySpeedModule();
                         ProtoBuf.ProtoReader.NoteObject(_tmpRef5, source);
                         obj = _tmpRef5;
                     }
                     global::Battlehub.RTSaveLoad.PersistentObjects.PersistentMinMaxCurve pData4 = (global::Battlehub.RTSaveLoad.PersistentObjects.PersistentMinMaxCurve)ProtoBuf.BclHelpers.ReadNetObject(obj.y, source, 258, typeof(global::Battlehub.RTSaveLoad.PersistentObjects.PersistentMinMaxCurve), ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
-                    if ((object)pData4 != null)
+                    if (pData4 != null)
                     {
                         obj.y = pData4;
                     }
@@ -125,7 +125,7 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel
                 }
                 case 7:
                 {
-                    if ((object)(obj) == null)
+                    if (obj == null)
                     {
                         var _tmpRef6 = new global::Battlehub.RTSaveLoad.PersistentObjects.PersistentRotationBySpeedModule();
                         ProtoBuf.ProtoReader.NoteObject(_tmpRef6, source);
@@ -137,14 +137,14 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel
                 }
                 case 8:
                 {
-                    if ((object)(obj) == null)
+                    if (obj == null)
                     {
                         var _tmpRef7 = new global::Battlehub.RTSaveLoad.PersistentObjects.PersistentRotationBySpeedModule();
                         ProtoBuf.ProtoReader.NoteObject(_tmpRef7, source);
                         obj = _tmpRef7;
                     }
                     global::Battlehub.RTSaveLoad.PersistentObjects.PersistentMinMaxCurve pData6 = (global::Battlehub.RTSaveLoad.PersistentObjects.PersistentMinMaxCurve)ProtoBuf.BclHelpers.ReadNetObject(obj.z, source, 258, typeof(global::Battlehub.RTSaveLoad.PersistentObjects.PersistentMinMaxCurve), ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
-                    if ((object)pData6 != null)
+                    if (pData6 != null)
                     {
                         obj.z = pData6;
                     }
@@ -152,7 +152,7 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel
                 }
                 case 9:
                 {
-                    if ((object)(obj) == null)
+                    if (obj == null)
                     {
                         var _tmpRef8 = new global::Battlehub.RTSaveLoad.PersistentObjects.PersistentRotationBySpeedModule();
                         ProtoBuf.ProtoReader.NoteObject(_tmpRef8, source);
@@ -168,7 +168,7 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel
                 {
                     // The target is created even here. A message that holds only unknown fields
                     // still yields an object.
-                    if ((object)(obj) == null)
+                    if (obj == null)
                     {
                         var _tmpRef9 = new global::Battlehub.RTSaveLoad.PersistentObjects.PersistentRotationBySpeedModule();
                         ProtoBuf.ProtoReader.NoteObject(_tmpRef9, source);
@@ -183,7 +183,7 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel
         }
         // Reached when the message had no fields at all, for example an empty sub-item. An empty
         // default instance is still created and registered, so callers never get null.
-        if ((object)(obj) == null)
+        if (obj == null)
         {
             var _tmpRef10 = new global::Battlehub.RTSaveLoad.PersistentObjects.PersistentRotationBySpeedModule();
             ProtoBuf.ProtoReader.NoteObject(_tmpRef10, source);
@@ -199,9 +199,9 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel
     {
         // Only the exact type is accepted. A subclass would carry members this writer knows
         // nothing of, so it throws instead of writing a partial object.
-        if ((object)((object)obj).GetType() != (object)typeof(global::Battlehub.RTSaveLoad.PersistentObjects.PersistentParticle))
+        if (obj.GetType() != typeof(global::Battlehub.RTSaveLoad.PersistentObjects.PersistentParticle))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Battlehub.RTSaveLoad.PersistentObjects.PersistentParticle), ((object)obj).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Battlehub.RTSaveLoad.PersistentObjects.PersistentParticle), obj.GetType());
         }
         float pData = obj.angularVelocity;
         // A zero float is not written. On read, the member then keeps whatever value the target
@@ -301,7 +301,7 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel
             {
                 case 1:
                 {
-                    if ((object)(obj) == null)
+                    if (obj == null)
                     {
                         var _tmpRef = new global::Battlehub.RTSaveLoad.PersistentObjects.PersistentParticle();
                         ProtoBuf.ProtoReader.NoteObject(_tmpRef, source);
@@ -313,7 +313,7 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel
                 }
                 case 2:
                 {
-                    if ((object)(obj) == null)
+                    if (obj == null)
                     {
                         var _tmpRef1 = new global::Battlehub.RTSaveLoad.PersistentObjects.PersistentParticle();
                         ProtoBuf.ProtoReader.NoteObject(_tmpRef1, source);
@@ -332,7 +332,7 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel
                 }
                 case 3:
                 {
-                    if ((object)(obj) == null)
+                    if (obj == null)
                     {
                         var _tmpRef2 = new global::Battlehub.RTSaveLoad.PersistentObjects.PersistentParticle();
                         ProtoBuf.ProtoReader.NoteObject(_tmpRef2, source);
@@ -348,7 +348,7 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel
                 }
                 case 4:
                 {
-                    if ((object)(obj) == null)
+                    if (obj == null)
                     {
                         var _tmpRef3 = new global::Battlehub.RTSaveLoad.PersistentObjects.PersistentParticle();
                         ProtoBuf.ProtoReader.NoteObject(_tmpRef3, source);
@@ -364,7 +364,7 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel
                 }
                 case 5:
                 {
-                    if ((object)(obj) == null)
+                    if (obj == null)
                     {
                         var _tmpRef4 = new global::Battlehub.RTSaveLoad.PersistentObjects.PersistentParticle();
                         ProtoBuf.ProtoReader.NoteObject(_tmpRef4, source);
@@ -378,7 +378,7 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel
                 }
                 case 6:
                 {
-                    if ((object)(obj) == null)
+                    if (obj == null)
                     {
                         var _tmpRef5 = new global::Battlehub.RTSaveLoad.PersistentObjects.PersistentParticle();
                         ProtoBuf.ProtoReader.NoteObject(_tmpRef5, source);
@@ -390,7 +390,7 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel
                 }
                 case 7:
                 {
-                    if ((object)(obj) == null)
+                    if (obj == null)
                     {
                         var _tmpRef6 = new global::Battlehub.RTSaveLoad.PersistentObjects.PersistentParticle();
                         ProtoBuf.ProtoReader.NoteObject(_tmpRef6, source);
@@ -402,7 +402,7 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel
                 }
                 case 8:
                 {
-                    if ((object)(obj) == null)
+                    if (obj == null)
                     {
                         var _tmpRef7 = new global::Battlehub.RTSaveLoad.PersistentObjects.PersistentParticle();
                         ProtoBuf.ProtoReader.NoteObject(_tmpRef7, source);
@@ -418,7 +418,7 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel
                 }
                 case 9:
                 {
-                    if ((object)(obj) == null)
+                    if (obj == null)
                     {
                         var _tmpRef8 = new global::Battlehub.RTSaveLoad.PersistentObjects.PersistentParticle();
                         ProtoBuf.ProtoReader.NoteObject(_tmpRef8, source);
@@ -434,7 +434,7 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel
                 }
                 case 10:
                 {
-                    if ((object)(obj) == null)
+                    if (obj == null)
                     {
                         var _tmpRef9 = new global::Battlehub.RTSaveLoad.PersistentObjects.PersistentParticle();
                         ProtoBuf.ProtoReader.NoteObject(_tmpRef9, source);
@@ -446,7 +446,7 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel
                 }
                 case 11:
                 {
-                    if ((object)(obj) == null)
+                    if (obj == null)
                     {
                         var _tmpRef10 = new global::Battlehub.RTSaveLoad.PersistentObjects.PersistentParticle();
                         ProtoBuf.ProtoReader.NoteObject(_tmpRef10, source);
@@ -458,7 +458,7 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel
                 }
                 case 12:
                 {
-                    if ((object)(obj) == null)
+                    if (obj == null)
                     {
                         var _tmpRef11 = new global::Battlehub.RTSaveLoad.PersistentObjects.PersistentParticle();
                         ProtoBuf.ProtoReader.NoteObject(_tmpRef11, source);
@@ -474,7 +474,7 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel
                 }
                 case 13:
                 {
-                    if ((object)(obj) == null)
+                    if (obj == null)
                     {
                         var _tmpRef12 = new global::Battlehub.RTSaveLoad.PersistentObjects.PersistentParticle();
                         ProtoBuf.ProtoReader.NoteObject(_tmpRef12, source);
@@ -490,7 +490,7 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel
                 }
                 default:
                 {
-                    if ((object)(obj) == null)
+                    if (obj == null)
                     {
                         var _tmpRef13 = new global::Battlehub.RTSaveLoad.PersistentObjects.PersistentParticle();
                         ProtoBuf.ProtoReader.NoteObject(_tmpRef13, source);
@@ -501,7 +501,7 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel
                 }
             }
         }
-        if ((object)(obj) == null)
+        if (obj == null)
         {
             var _tmpRef14 = new global::Battlehub.RTSaveLoad.PersistentObjects.PersistentParticle();
             ProtoBuf.ProtoReader.NoteObject(_tmpRef14, source);
@@ -517,9 +517,9 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel
     {
         // The exact-type rule is the same as for the particle writer. A derived type throws before
         // any bytes are written.
-        if ((object)((object)obj).GetType() != (object)typeof(global::Battlehub.RTSaveLoad.PersistentObjects.PersistentNoiseModule))
+        if (obj.GetType() != typeof(global::Battlehub.RTSaveLoad.PersistentObjects.PersistentNoiseModule))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Battlehub.RTSaveLoad.PersistentObjects.PersistentNoiseModule), ((object)obj).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Battlehub.RTSaveLoad.PersistentObjects.PersistentNoiseModule), obj.GetType());
         }
         // A boolean is written only when it is true. A stored false is indistinguishable from an
         // absent field, so on load it keeps the target's existing value.
@@ -571,7 +571,7 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel
         // A null curve writes nothing at all, not even a header. The reader then leaves its own
         // curve as it is.
         global::Battlehub.RTSaveLoad.PersistentObjects.PersistentMinMaxCurve pData = obj.remap;
-        if ((object)(pData) != null)
+        if (pData != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.String, dest);
             // With AsReference, a curve instance that was already written, for example the same
@@ -595,7 +595,7 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel
         // Each curve is followed by its multiplier in the next number. The numbers identify the
         // data in stored files and must not be renumbered.
         global::Battlehub.RTSaveLoad.PersistentObjects.PersistentMinMaxCurve pData1 = obj.remapX;
-        if ((object)(pData1) != null)
+        if (pData1 != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.String, dest);
             ProtoBuf.BclHelpers.WriteNetObject(pData1, dest, 258, ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
@@ -607,7 +607,7 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteSingle(remapXMultiplier, dest);
         }
         global::Battlehub.RTSaveLoad.PersistentObjects.PersistentMinMaxCurve pData2 = obj.remapY;
-        if ((object)(pData2) != null)
+        if (pData2 != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.String, dest);
             ProtoBuf.BclHelpers.WriteNetObject(pData2, dest, 258, ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
@@ -619,7 +619,7 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteSingle(remapYMultiplier, dest);
         }
         global::Battlehub.RTSaveLoad.PersistentObjects.PersistentMinMaxCurve pData3 = obj.remapZ;
-        if ((object)(pData3) != null)
+        if (pData3 != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.String, dest);
             ProtoBuf.BclHelpers.WriteNetObject(pData3, dest, 258, ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
@@ -631,7 +631,7 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteSingle(remapZMultiplier, dest);
         }
         global::Battlehub.RTSaveLoad.PersistentObjects.PersistentMinMaxCurve pData4 = obj.scrollSpeed;
-        if ((object)(pData4) != null)
+        if (pData4 != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(17, ProtoBuf.WireType.String, dest);
             ProtoBuf.BclHelpers.WriteNetObject(pData4, dest, 258, ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
@@ -650,7 +650,7 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteBoolean(separateAxes, dest);
         }
         global::Battlehub.RTSaveLoad.PersistentObjects.PersistentMinMaxCurve pData5 = obj.strength;
-        if ((object)(pData5) != null)
+        if (pData5 != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(20, ProtoBuf.WireType.String, dest);
             ProtoBuf.BclHelpers.WriteNetObject(pData5, dest, 258, ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
@@ -664,7 +664,7 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteSingle(strengthMultiplier, dest);
         }
         global::Battlehub.RTSaveLoad.PersistentObjects.PersistentMinMaxCurve pData6 = obj.strengthX;
-        if ((object)(pData6) != null)
+        if (pData6 != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(22, ProtoBuf.WireType.String, dest);
             ProtoBuf.BclHelpers.WriteNetObject(pData6, dest, 258, ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
@@ -676,7 +676,7 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteSingle(strengthXMultiplier, dest);
         }
         global::Battlehub.RTSaveLoad.PersistentObjects.PersistentMinMaxCurve pData7 = obj.strengthY;
-        if ((object)(pData7) != null)
+        if (pData7 != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(24, ProtoBuf.WireType.String, dest);
             ProtoBuf.BclHelpers.WriteNetObject(pData7, dest, 258, ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
@@ -688,7 +688,7 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteSingle(strengthYMultiplier, dest);
         }
         global::Battlehub.RTSaveLoad.PersistentObjects.PersistentMinMaxCurve pData8 = obj.strengthZ;
-        if ((object)(pData8) != null)
+        if (pData8 != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(26, ProtoBuf.WireType.String, dest);
             ProtoBuf.BclHelpers.WriteNetObject(pData8, dest, 258, ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);

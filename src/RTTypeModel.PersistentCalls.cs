@@ -119,9 +119,9 @@ public sealed partial class RTTypeModel : TypeModel {
     {
         // Only the exact type is accepted. A derived instance throws rather than being written
         // with just these fields.
-        if (((object) obj).GetType() != typeof(Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.PersistentArgumentCache[]>))
+        if (obj.GetType() != typeof(Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.PersistentArgumentCache[]>))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.PersistentArgumentCache[]>), ((object) obj).GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.PersistentArgumentCache[]>), obj.GetType());
         }
         Battlehub.RTSaveLoad.PersistentArgumentCache[] value = obj.Value;
         // A null array writes nothing, so null and an empty array produce identical output.
@@ -224,9 +224,9 @@ public sealed partial class RTTypeModel : TypeModel {
     /// </summary>
     private static void Write(List<Battlehub.RTSaveLoad.PersistentArgumentCache> obj, ProtoWriter dest)
     {
-        if (((object) obj).GetType() != typeof(List<Battlehub.RTSaveLoad.PersistentArgumentCache>))
+        if (obj.GetType() != typeof(List<Battlehub.RTSaveLoad.PersistentArgumentCache>))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(List<Battlehub.RTSaveLoad.PersistentArgumentCache>), ((object) obj).GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(List<Battlehub.RTSaveLoad.PersistentArgumentCache>), obj.GetType());
         }
         foreach (Battlehub.RTSaveLoad.PersistentArgumentCache item in obj)
         {
@@ -288,9 +288,9 @@ public sealed partial class RTTypeModel : TypeModel {
     }
     private static void Write(Battlehub.RTSaveLoad.PersistentPersistentCall obj, ProtoWriter dest)
     {
-        if (((object) obj).GetType() != typeof(Battlehub.RTSaveLoad.PersistentPersistentCall))
+        if (obj.GetType() != typeof(Battlehub.RTSaveLoad.PersistentPersistentCall))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(Battlehub.RTSaveLoad.PersistentPersistentCall), ((object) obj).GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(Battlehub.RTSaveLoad.PersistentPersistentCall), obj.GetType());
         }
         // TypeName is field 1. A null name is omitted, and reading then leaves TypeName unchanged.
         string typeName = obj.TypeName;
@@ -541,9 +541,9 @@ public sealed partial class RTTypeModel : TypeModel {
     }
     private static void Write(Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.PersistentPersistentCall[]> obj, ProtoWriter dest)
     {
-        if (((object) obj).GetType() != typeof(Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.PersistentPersistentCall[]>))
+        if (obj.GetType() != typeof(Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.PersistentPersistentCall[]>))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.PersistentPersistentCall[]>), ((object) obj).GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.PersistentPersistentCall[]>), obj.GetType());
         }
         Battlehub.RTSaveLoad.PersistentPersistentCall[] value = obj.Value;
         if (value == null)
@@ -634,9 +634,9 @@ public sealed partial class RTTypeModel : TypeModel {
     }
     private static void Write(List<Battlehub.RTSaveLoad.PersistentPersistentCall> obj, ProtoWriter dest)
     {
-        if (((object) obj).GetType() != typeof(List<Battlehub.RTSaveLoad.PersistentPersistentCall>))
+        if (obj.GetType() != typeof(List<Battlehub.RTSaveLoad.PersistentPersistentCall>))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(List<Battlehub.RTSaveLoad.PersistentPersistentCall>), ((object) obj).GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(List<Battlehub.RTSaveLoad.PersistentPersistentCall>), obj.GetType());
         }
         foreach (Battlehub.RTSaveLoad.PersistentPersistentCall item in obj)
         {
@@ -701,9 +701,9 @@ public sealed partial class RTTypeModel : TypeModel {
     /// </summary>
     private static void Write(Battlehub.RTSaveLoad.PersistentUnityEventBase obj, ProtoWriter dest)
     {
-        if (((object) obj).GetType() != typeof(Battlehub.RTSaveLoad.PersistentUnityEventBase))
+        if (obj.GetType() != typeof(Battlehub.RTSaveLoad.PersistentUnityEventBase))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(Battlehub.RTSaveLoad.PersistentUnityEventBase), ((object) obj).GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(Battlehub.RTSaveLoad.PersistentUnityEventBase), obj.GetType());
         }
         // A null m_calls writes nothing, so it reads back the same as an empty one.
         Battlehub.RTSaveLoad.PersistentPersistentCall[] m_calls = obj.m_calls;

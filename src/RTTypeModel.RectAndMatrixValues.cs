@@ -8,7 +8,7 @@ public sealed partial class RTTypeModel : global::ProtoBuf.Meta.TypeModel
     {
      // Only the exact type is accepted. A derived instance throws here rather than being written
      // without its extra members.
-     if (object.ReferenceEquals(((object)obj).GetType(), typeof(global::Battlehub.RTSaveLoad.UnityEngineNS.RectSurrogate))) {  } else { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Battlehub.RTSaveLoad.UnityEngineNS.RectSurrogate), ((object)obj).GetType()); }
+     if (object.ReferenceEquals(obj.GetType(), typeof(global::Battlehub.RTSaveLoad.UnityEngineNS.RectSurrogate))) {  } else { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Battlehub.RTSaveLoad.UnityEngineNS.RectSurrogate), obj.GetType()); }
     
 {
         // Field numbers are height=1, width=2, x=3, y=4, not in x, y, width, height order. The
@@ -102,7 +102,7 @@ default:
     /// </summary>
     private static void Write(global::Battlehub.RTSaveLoad.PrimitiveContract<global::Battlehub.RTSaveLoad.UnityEngineNS.RectSurrogate[]> obj, global::ProtoBuf.ProtoWriter dest)
     {
-     if (object.ReferenceEquals(((object)obj).GetType(), typeof(global::Battlehub.RTSaveLoad.PrimitiveContract<global::Battlehub.RTSaveLoad.UnityEngineNS.RectSurrogate[]>))) {  } else { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Battlehub.RTSaveLoad.PrimitiveContract<global::Battlehub.RTSaveLoad.UnityEngineNS.RectSurrogate[]>), ((object)obj).GetType()); }
+     if (object.ReferenceEquals(obj.GetType(), typeof(global::Battlehub.RTSaveLoad.PrimitiveContract<global::Battlehub.RTSaveLoad.UnityEngineNS.RectSurrogate[]>))) {  } else { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Battlehub.RTSaveLoad.PrimitiveContract<global::Battlehub.RTSaveLoad.UnityEngineNS.RectSurrogate[]>), obj.GetType()); }
     
 {
         global::Battlehub.RTSaveLoad.UnityEngineNS.RectSurrogate[] val = obj.Value;
@@ -184,7 +184,7 @@ default:
     /// </summary>
     private static void Write(System.Collections.Generic.List<global::Battlehub.RTSaveLoad.UnityEngineNS.RectSurrogate> obj, global::ProtoBuf.ProtoWriter dest)
     {
-     if (object.ReferenceEquals(((object)obj).GetType(), typeof(System.Collections.Generic.List<global::Battlehub.RTSaveLoad.UnityEngineNS.RectSurrogate>))) {  } else { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(System.Collections.Generic.List<global::Battlehub.RTSaveLoad.UnityEngineNS.RectSurrogate>), ((object)obj).GetType()); }
+     if (object.ReferenceEquals(obj.GetType(), typeof(System.Collections.Generic.List<global::Battlehub.RTSaveLoad.UnityEngineNS.RectSurrogate>))) {  } else { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(System.Collections.Generic.List<global::Battlehub.RTSaveLoad.UnityEngineNS.RectSurrogate>), obj.GetType()); }
     
 {
         {
@@ -239,7 +239,7 @@ default:
     /// </summary>
     private static void Write(global::Battlehub.RTSaveLoad.UnityEngineNS.Matrix4x4Surrogate obj, global::ProtoBuf.ProtoWriter dest)
     {
-     if (object.ReferenceEquals(((object)obj).GetType(), typeof(global::Battlehub.RTSaveLoad.UnityEngineNS.Matrix4x4Surrogate))) {  } else { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Battlehub.RTSaveLoad.UnityEngineNS.Matrix4x4Surrogate), ((object)obj).GetType()); }
+     if (object.ReferenceEquals(obj.GetType(), typeof(global::Battlehub.RTSaveLoad.UnityEngineNS.Matrix4x4Surrogate))) {  } else { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Battlehub.RTSaveLoad.UnityEngineNS.Matrix4x4Surrogate), obj.GetType()); }
     
 {
         // Each matrix element mRC is field R*4 + C + 1, row by row. For example, m00 is 1, m13 is
@@ -477,7 +477,7 @@ default:
     /// </summary>
     private static void Write(global::Battlehub.RTSaveLoad.PrimitiveContract<global::Battlehub.RTSaveLoad.UnityEngineNS.Matrix4x4Surrogate[]> obj, global::ProtoBuf.ProtoWriter dest)
     {
-     if (object.ReferenceEquals(((object)obj).GetType(), typeof(global::Battlehub.RTSaveLoad.PrimitiveContract<global::Battlehub.RTSaveLoad.UnityEngineNS.Matrix4x4Surrogate[]>))) {  } else { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Battlehub.RTSaveLoad.PrimitiveContract<global::Battlehub.RTSaveLoad.UnityEngineNS.Matrix4x4Surrogate[]>), ((object)obj).GetType()); }
+     if (object.ReferenceEquals(obj.GetType(), typeof(global::Battlehub.RTSaveLoad.PrimitiveContract<global::Battlehub.RTSaveLoad.UnityEngineNS.Matrix4x4Surrogate[]>))) {  } else { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Battlehub.RTSaveLoad.PrimitiveContract<global::Battlehub.RTSaveLoad.UnityEngineNS.Matrix4x4Surrogate[]>), obj.GetType()); }
     
 {
         global::Battlehub.RTSaveLoad.UnityEngineNS.Matrix4x4Surrogate[] val = obj.Value;
@@ -545,7 +545,7 @@ default:
     /// </summary>
     private static void Write(System.Collections.Generic.List<global::Battlehub.RTSaveLoad.UnityEngineNS.Matrix4x4Surrogate> obj, global::ProtoBuf.ProtoWriter dest)
     {
-     if (object.ReferenceEquals(((object)obj).GetType(), typeof(System.Collections.Generic.List<global::Battlehub.RTSaveLoad.UnityEngineNS.Matrix4x4Surrogate>))) {  } else { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(System.Collections.Generic.List<global::Battlehub.RTSaveLoad.UnityEngineNS.Matrix4x4Surrogate>), ((object)obj).GetType()); }
+     if (object.ReferenceEquals(obj.GetType(), typeof(System.Collections.Generic.List<global::Battlehub.RTSaveLoad.UnityEngineNS.Matrix4x4Surrogate>))) {  } else { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(System.Collections.Generic.List<global::Battlehub.RTSaveLoad.UnityEngineNS.Matrix4x4Surrogate>), obj.GetType()); }
     
 {
         {

@@ -28,7 +28,7 @@ using Battlehub.RTSaveLoad;
                             if (obj == null)
                             {
                                 PrimitiveContract<Battlehub.RTSaveLoad.PersistentObjects.UI.PersistentSpriteState[]> local = new PrimitiveContract<Battlehub.RTSaveLoad.PersistentObjects.UI.PersistentSpriteState[]>();
-                                ProtoReader.NoteObject((object)local, source);
+                                ProtoReader.NoteObject(local, source);
                                 obj = local;
                             }
                             Battlehub.RTSaveLoad.PersistentObjects.UI.PersistentSpriteState[] Value = obj.Value;
@@ -73,7 +73,7 @@ using Battlehub.RTSaveLoad;
                             if (obj == null)
                             {
                                 PrimitiveContract<Battlehub.RTSaveLoad.PersistentObjects.UI.PersistentSpriteState[]> local3 = new PrimitiveContract<Battlehub.RTSaveLoad.PersistentObjects.UI.PersistentSpriteState[]>();
-                                ProtoReader.NoteObject((object)local3, source);
+                                ProtoReader.NoteObject(local3, source);
                                 obj = local3;
                             }
                             source.SkipField();
@@ -84,7 +84,7 @@ using Battlehub.RTSaveLoad;
             if (obj == null)
             {
                 PrimitiveContract<Battlehub.RTSaveLoad.PersistentObjects.UI.PersistentSpriteState[]> local4 = new PrimitiveContract<Battlehub.RTSaveLoad.PersistentObjects.UI.PersistentSpriteState[]>();
-                ProtoReader.NoteObject((object)local4, source);
+                ProtoReader.NoteObject(local4, source);
                 obj = local4;
             }
             return obj;
@@ -92,15 +92,15 @@ using Battlehub.RTSaveLoad;
 
         private static void Write(List<Battlehub.RTSaveLoad.PersistentObjects.UI.PersistentSpriteState> obj, ProtoWriter dest)
         {
-            if (((object)(obj)).GetType() != typeof(List<Battlehub.RTSaveLoad.PersistentObjects.UI.PersistentSpriteState>))
+            if (obj.GetType() != typeof(List<Battlehub.RTSaveLoad.PersistentObjects.UI.PersistentSpriteState>))
             {
-                TypeModel.ThrowUnexpectedSubtype(typeof(List<Battlehub.RTSaveLoad.PersistentObjects.UI.PersistentSpriteState>), ((object)(obj)).GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(List<Battlehub.RTSaveLoad.PersistentObjects.UI.PersistentSpriteState>), obj.GetType());
             }
             foreach (Battlehub.RTSaveLoad.PersistentObjects.UI.PersistentSpriteState item in obj)
             {
                 if (item == null) continue;
                 ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-                SubItemToken token = ProtoWriter.StartSubItem((object)(item), dest);
+                SubItemToken token = ProtoWriter.StartSubItem(item, dest);
                 Write((PersistentData)item, dest);
                 ProtoWriter.EndSubItem(token, dest);
             }
@@ -118,7 +118,7 @@ using Battlehub.RTSaveLoad;
                             if (obj == null)
                             {
                                 List<Battlehub.RTSaveLoad.PersistentObjects.UI.PersistentSpriteState> local = new List<Battlehub.RTSaveLoad.PersistentObjects.UI.PersistentSpriteState>();
-                                ProtoReader.NoteObject((object)local, source);
+                                ProtoReader.NoteObject(local, source);
                                 obj = local;
                             }
                             if (obj == null)
@@ -141,7 +141,7 @@ using Battlehub.RTSaveLoad;
                             if (obj == null)
                             {
                                 List<Battlehub.RTSaveLoad.PersistentObjects.UI.PersistentSpriteState> local4 = new List<Battlehub.RTSaveLoad.PersistentObjects.UI.PersistentSpriteState>();
-                                ProtoReader.NoteObject((object)local4, source);
+                                ProtoReader.NoteObject(local4, source);
                                 obj = local4;
                             }
                             source.SkipField();
@@ -152,7 +152,7 @@ using Battlehub.RTSaveLoad;
             if (obj == null)
             {
                 List<Battlehub.RTSaveLoad.PersistentObjects.UI.PersistentSpriteState> local5 = new List<Battlehub.RTSaveLoad.PersistentObjects.UI.PersistentSpriteState>();
-                ProtoReader.NoteObject((object)local5, source);
+                ProtoReader.NoteObject(local5, source);
                 obj = local5;
             }
             return obj;
@@ -160,9 +160,9 @@ using Battlehub.RTSaveLoad;
 
         private static void Write(PersistentScene obj, ProtoWriter dest)
         {
-            if (((object)(obj)).GetType() != typeof(PersistentScene))
+            if (obj.GetType() != typeof(PersistentScene))
             {
-                TypeModel.ThrowUnexpectedSubtype(typeof(PersistentScene), ((object)(obj)).GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(PersistentScene), obj.GetType());
             }
             PersistentData[] array = obj.Data;
             if (array != null)
@@ -172,7 +172,7 @@ using Battlehub.RTSaveLoad;
                     if (persistentData != null)
                     {
                         ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-                        SubItemToken token = ProtoWriter.StartSubItem((object)(persistentData), dest);
+                        SubItemToken token = ProtoWriter.StartSubItem(persistentData, dest);
                         Write((PersistentData)persistentData, dest);
                         ProtoWriter.EndSubItem(token, dest);
                     }
@@ -186,7 +186,7 @@ using Battlehub.RTSaveLoad;
                     if (persistentDescriptor != null)
                     {
                         ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-                        SubItemToken token = ProtoWriter.StartSubItem((object)(persistentDescriptor), dest);
+                        SubItemToken token = ProtoWriter.StartSubItem(persistentDescriptor, dest);
                         Write((PersistentDescriptor)persistentDescriptor, dest);
                         ProtoWriter.EndSubItem(token, dest);
                     }
@@ -206,7 +206,7 @@ using Battlehub.RTSaveLoad;
                             if (obj == null)
                             {
                                 PersistentScene local = new PersistentScene();
-                                ProtoReader.NoteObject((object)local, source);
+                                ProtoReader.NoteObject(local, source);
                                 obj = local;
                             }
                             PersistentData[] Data = obj.Data;
@@ -251,7 +251,7 @@ using Battlehub.RTSaveLoad;
                             if (obj == null)
                             {
                                 PersistentScene local3 = new PersistentScene();
-                                ProtoReader.NoteObject((object)local3, source);
+                                ProtoReader.NoteObject(local3, source);
                                 obj = local3;
                             }
                             PersistentDescriptor[] Descriptors = obj.Descriptors;
@@ -296,7 +296,7 @@ using Battlehub.RTSaveLoad;
                             if (obj == null)
                             {
                                 PersistentScene local5 = new PersistentScene();
-                                ProtoReader.NoteObject((object)local5, source);
+                                ProtoReader.NoteObject(local5, source);
                                 obj = local5;
                             }
                             source.SkipField();
@@ -307,7 +307,7 @@ using Battlehub.RTSaveLoad;
             if (obj == null)
             {
                 PersistentScene local7 = new PersistentScene();
-                ProtoReader.NoteObject((object)local7, source);
+                ProtoReader.NoteObject(local7, source);
                 obj = local7;
             }
             return obj;
@@ -315,9 +315,9 @@ using Battlehub.RTSaveLoad;
 
         private static void Write(PrimitiveContract<PersistentScene[]> obj, ProtoWriter dest)
         {
-            if (((object)(obj)).GetType() != typeof(PrimitiveContract<PersistentScene[]>))
+            if (obj.GetType() != typeof(PrimitiveContract<PersistentScene[]>))
             {
-                TypeModel.ThrowUnexpectedSubtype(typeof(PrimitiveContract<PersistentScene[]>), ((object)(obj)).GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(PrimitiveContract<PersistentScene[]>), obj.GetType());
             }
             PersistentScene[] array = obj.Value;
             if (array != null)
@@ -327,7 +327,7 @@ using Battlehub.RTSaveLoad;
                     if (persistentScene != null)
                     {
                         ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-                        SubItemToken token = ProtoWriter.StartSubItem((object)(persistentScene), dest);
+                        SubItemToken token = ProtoWriter.StartSubItem(persistentScene, dest);
                         Write((PersistentScene)persistentScene, dest);
                         ProtoWriter.EndSubItem(token, dest);
                     }
@@ -347,7 +347,7 @@ using Battlehub.RTSaveLoad;
                             if (obj == null)
                             {
                                 PrimitiveContract<PersistentScene[]> local = new PrimitiveContract<PersistentScene[]>();
-                                ProtoReader.NoteObject((object)local, source);
+                                ProtoReader.NoteObject(local, source);
                                 obj = local;
                             }
                             PersistentScene[] Value = obj.Value;
@@ -392,7 +392,7 @@ using Battlehub.RTSaveLoad;
                             if (obj == null)
                             {
                                 PrimitiveContract<PersistentScene[]> local3 = new PrimitiveContract<PersistentScene[]>();
-                                ProtoReader.NoteObject((object)local3, source);
+                                ProtoReader.NoteObject(local3, source);
                                 obj = local3;
                             }
                             source.SkipField();
@@ -403,7 +403,7 @@ using Battlehub.RTSaveLoad;
             if (obj == null)
             {
                 PrimitiveContract<PersistentScene[]> local4 = new PrimitiveContract<PersistentScene[]>();
-                ProtoReader.NoteObject((object)local4, source);
+                ProtoReader.NoteObject(local4, source);
                 obj = local4;
             }
             return obj;
@@ -411,15 +411,15 @@ using Battlehub.RTSaveLoad;
 
         private static void Write(List<PersistentScene> obj, ProtoWriter dest)
         {
-            if (((object)(obj)).GetType() != typeof(List<PersistentScene>))
+            if (obj.GetType() != typeof(List<PersistentScene>))
             {
-                TypeModel.ThrowUnexpectedSubtype(typeof(List<PersistentScene>), ((object)(obj)).GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(List<PersistentScene>), obj.GetType());
             }
             foreach (PersistentScene item in obj)
             {
                 if (item == null) continue;
                 ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-                SubItemToken token = ProtoWriter.StartSubItem((object)(item), dest);
+                SubItemToken token = ProtoWriter.StartSubItem(item, dest);
                 Write((PersistentScene)item, dest);
                 ProtoWriter.EndSubItem(token, dest);
             }
@@ -437,7 +437,7 @@ using Battlehub.RTSaveLoad;
                             if (obj == null)
                             {
                                 List<PersistentScene> local = new List<PersistentScene>();
-                                ProtoReader.NoteObject((object)local, source);
+                                ProtoReader.NoteObject(local, source);
                                 obj = local;
                             }
                             if (obj == null)
@@ -460,7 +460,7 @@ using Battlehub.RTSaveLoad;
                             if (obj == null)
                             {
                                 List<PersistentScene> local4 = new List<PersistentScene>();
-                                ProtoReader.NoteObject((object)local4, source);
+                                ProtoReader.NoteObject(local4, source);
                                 obj = local4;
                             }
                             source.SkipField();
@@ -471,7 +471,7 @@ using Battlehub.RTSaveLoad;
             if (obj == null)
             {
                 List<PersistentScene> local5 = new List<PersistentScene>();
-                ProtoReader.NoteObject((object)local5, source);
+                ProtoReader.NoteObject(local5, source);
                 obj = local5;
             }
             return obj;
@@ -479,9 +479,9 @@ using Battlehub.RTSaveLoad;
 
         private static void Write(NilContainer obj, ProtoWriter dest)
         {
-            if (((object)(obj)).GetType() != typeof(NilContainer))
+            if (obj.GetType() != typeof(NilContainer))
             {
-                TypeModel.ThrowUnexpectedSubtype(typeof(NilContainer), ((object)(obj)).GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(NilContainer), obj.GetType());
             }
         }
 
@@ -493,7 +493,7 @@ using Battlehub.RTSaveLoad;
                 if (obj == null)
                 {
                     NilContainer local = new NilContainer();
-                    ProtoReader.NoteObject((object)local, source);
+                    ProtoReader.NoteObject(local, source);
                     obj = local;
                 }
                 source.SkipField();
@@ -501,7 +501,7 @@ using Battlehub.RTSaveLoad;
             if (obj == null)
             {
                 NilContainer local2 = new NilContainer();
-                ProtoReader.NoteObject((object)local2, source);
+                ProtoReader.NoteObject(local2, source);
                 obj = local2;
             }
             return obj;
@@ -509,9 +509,9 @@ using Battlehub.RTSaveLoad;
 
         private static void Write(PrimitiveContract<NilContainer[]> obj, ProtoWriter dest)
         {
-            if (((object)(obj)).GetType() != typeof(PrimitiveContract<NilContainer[]>))
+            if (obj.GetType() != typeof(PrimitiveContract<NilContainer[]>))
             {
-                TypeModel.ThrowUnexpectedSubtype(typeof(PrimitiveContract<NilContainer[]>), ((object)(obj)).GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(PrimitiveContract<NilContainer[]>), obj.GetType());
             }
             NilContainer[] array = obj.Value;
             if (array != null)
@@ -521,7 +521,7 @@ using Battlehub.RTSaveLoad;
                     if (nilContainer != null)
                     {
                         ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-                        SubItemToken token = ProtoWriter.StartSubItem((object)(nilContainer), dest);
+                        SubItemToken token = ProtoWriter.StartSubItem(nilContainer, dest);
                         Write((NilContainer)nilContainer, dest);
                         ProtoWriter.EndSubItem(token, dest);
                     }
@@ -541,7 +541,7 @@ using Battlehub.RTSaveLoad;
                             if (obj == null)
                             {
                                 PrimitiveContract<NilContainer[]> local = new PrimitiveContract<NilContainer[]>();
-                                ProtoReader.NoteObject((object)local, source);
+                                ProtoReader.NoteObject(local, source);
                                 obj = local;
                             }
                             NilContainer[] Value = obj.Value;
@@ -586,7 +586,7 @@ using Battlehub.RTSaveLoad;
                             if (obj == null)
                             {
                                 PrimitiveContract<NilContainer[]> local3 = new PrimitiveContract<NilContainer[]>();
-                                ProtoReader.NoteObject((object)local3, source);
+                                ProtoReader.NoteObject(local3, source);
                                 obj = local3;
                             }
                             source.SkipField();
@@ -597,7 +597,7 @@ using Battlehub.RTSaveLoad;
             if (obj == null)
             {
                 PrimitiveContract<NilContainer[]> local4 = new PrimitiveContract<NilContainer[]>();
-                ProtoReader.NoteObject((object)local4, source);
+                ProtoReader.NoteObject(local4, source);
                 obj = local4;
             }
             return obj;
@@ -605,15 +605,15 @@ using Battlehub.RTSaveLoad;
 
         private static void Write(List<NilContainer> obj, ProtoWriter dest)
         {
-            if (((object)(obj)).GetType() != typeof(List<NilContainer>))
+            if (obj.GetType() != typeof(List<NilContainer>))
             {
-                TypeModel.ThrowUnexpectedSubtype(typeof(List<NilContainer>), ((object)(obj)).GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(List<NilContainer>), obj.GetType());
             }
             foreach (NilContainer item in obj)
             {
                 if (item == null) continue;
                 ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-                SubItemToken token = ProtoWriter.StartSubItem((object)(item), dest);
+                SubItemToken token = ProtoWriter.StartSubItem(item, dest);
                 Write((NilContainer)item, dest);
                 ProtoWriter.EndSubItem(token, dest);
             }
@@ -631,7 +631,7 @@ using Battlehub.RTSaveLoad;
                             if (obj == null)
                             {
                                 List<NilContainer> local = new List<NilContainer>();
-                                ProtoReader.NoteObject((object)local, source);
+                                ProtoReader.NoteObject(local, source);
                                 obj = local;
                             }
                             if (obj == null)
@@ -654,7 +654,7 @@ using Battlehub.RTSaveLoad;
                             if (obj == null)
                             {
                                 List<NilContainer> local4 = new List<NilContainer>();
-                                ProtoReader.NoteObject((object)local4, source);
+                                ProtoReader.NoteObject(local4, source);
                                 obj = local4;
                             }
                             source.SkipField();
@@ -665,7 +665,7 @@ using Battlehub.RTSaveLoad;
             if (obj == null)
             {
                 List<NilContainer> local5 = new List<NilContainer>();
-                ProtoReader.NoteObject((object)local5, source);
+                ProtoReader.NoteObject(local5, source);
                 obj = local5;
             }
             return obj;
@@ -673,15 +673,15 @@ using Battlehub.RTSaveLoad;
 
         private static void Write(ProjectItemMeta obj, ProtoWriter dest)
         {
-            if (((object)(obj)).GetType() != typeof(ProjectItemMeta))
+            if (obj.GetType() != typeof(ProjectItemMeta))
             {
-                TypeModel.ThrowUnexpectedSubtype(typeof(ProjectItemMeta), ((object)(obj)).GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(ProjectItemMeta), obj.GetType());
             }
             AssetBundleDescriptor bundleDescriptor = obj.BundleDescriptor;
             if (bundleDescriptor != null)
             {
                 ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-                SubItemToken token = ProtoWriter.StartSubItem((object)(bundleDescriptor), dest);
+                SubItemToken token = ProtoWriter.StartSubItem(bundleDescriptor, dest);
                 Write((AssetBundleDescriptor)bundleDescriptor, dest);
                 ProtoWriter.EndSubItem(token, dest);
             }
@@ -689,7 +689,7 @@ using Battlehub.RTSaveLoad;
             if (descriptor != null)
             {
                 ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-                BclHelpers.WriteNetObject((object)(descriptor), dest, 788, BclHelpers.NetObjectOptions.AsReference | BclHelpers.NetObjectOptions.UseConstructor);
+                BclHelpers.WriteNetObject(descriptor, dest, 788, BclHelpers.NetObjectOptions.AsReference | BclHelpers.NetObjectOptions.UseConstructor);
             }
             bool num = obj.IsExposedFromEditor;
             if (num)

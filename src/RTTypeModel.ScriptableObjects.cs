@@ -261,13 +261,13 @@ public sealed partial class RTTypeModel : TypeModel
             // Styles are written as net objects with reference tracking. A style instance shared
             // by several fields is stored once, and later occurrences refer back to it. The key
             // and options are the same for every style field here.
-            ProtoBuf.BclHelpers.WriteNetObject((object)value_box, writer, 258, ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
+            ProtoBuf.BclHelpers.WriteNetObject(value_box, writer, 258, ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
         }
         global::Battlehub.RTSaveLoad.PersistentObjects.PersistentGUIStyle value_button = obj.button;
         if(value_button != null)
         {
             ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-            ProtoBuf.BclHelpers.WriteNetObject((object)value_button, writer, 258, ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
+            ProtoBuf.BclHelpers.WriteNetObject(value_button, writer, 258, ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
         }
         // A null array writes nothing, so it cannot be told apart from an empty array once read
         // back.
@@ -307,109 +307,109 @@ public sealed partial class RTTypeModel : TypeModel
         if(value_horizontalscrollbar != null)
         {
             ProtoWriter.WriteFieldHeader(5, WireType.String, writer);
-            ProtoBuf.BclHelpers.WriteNetObject((object)value_horizontalscrollbar, writer, 258, ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
+            ProtoBuf.BclHelpers.WriteNetObject(value_horizontalscrollbar, writer, 258, ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
         }
         global::Battlehub.RTSaveLoad.PersistentObjects.PersistentGUIStyle value_horizontalscrollbarleftbutton = obj.horizontalScrollbarLeftButton;
         if(value_horizontalscrollbarleftbutton != null)
         {
             ProtoWriter.WriteFieldHeader(6, WireType.String, writer);
-            ProtoBuf.BclHelpers.WriteNetObject((object)value_horizontalscrollbarleftbutton, writer, 258, ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
+            ProtoBuf.BclHelpers.WriteNetObject(value_horizontalscrollbarleftbutton, writer, 258, ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
         }
         global::Battlehub.RTSaveLoad.PersistentObjects.PersistentGUIStyle value_horizontalscrollbarrightbutton = obj.horizontalScrollbarRightButton;
         if(value_horizontalscrollbarrightbutton != null)
         {
             ProtoWriter.WriteFieldHeader(7, WireType.String, writer);
-            ProtoBuf.BclHelpers.WriteNetObject((object)value_horizontalscrollbarrightbutton, writer, 258, ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
+            ProtoBuf.BclHelpers.WriteNetObject(value_horizontalscrollbarrightbutton, writer, 258, ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
         }
         global::Battlehub.RTSaveLoad.PersistentObjects.PersistentGUIStyle value_horizontalscrollbarthumb = obj.horizontalScrollbarThumb;
         if(value_horizontalscrollbarthumb != null)
         {
             ProtoWriter.WriteFieldHeader(8, WireType.String, writer);
-            ProtoBuf.BclHelpers.WriteNetObject((object)value_horizontalscrollbarthumb, writer, 258, ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
+            ProtoBuf.BclHelpers.WriteNetObject(value_horizontalscrollbarthumb, writer, 258, ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
         }
         global::Battlehub.RTSaveLoad.PersistentObjects.PersistentGUIStyle value_horizontalslider = obj.horizontalSlider;
         if(value_horizontalslider != null)
         {
             ProtoWriter.WriteFieldHeader(9, WireType.String, writer);
-            ProtoBuf.BclHelpers.WriteNetObject((object)value_horizontalslider, writer, 258, ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
+            ProtoBuf.BclHelpers.WriteNetObject(value_horizontalslider, writer, 258, ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
         }
         global::Battlehub.RTSaveLoad.PersistentObjects.PersistentGUIStyle value_horizontalsliderthumb = obj.horizontalSliderThumb;
         if(value_horizontalsliderthumb != null)
         {
             ProtoWriter.WriteFieldHeader(10, WireType.String, writer);
-            ProtoBuf.BclHelpers.WriteNetObject((object)value_horizontalsliderthumb, writer, 258, ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
+            ProtoBuf.BclHelpers.WriteNetObject(value_horizontalsliderthumb, writer, 258, ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
         }
         global::Battlehub.RTSaveLoad.PersistentObjects.PersistentGUIStyle value_label = obj.label;
         if(value_label != null)
         {
             ProtoWriter.WriteFieldHeader(11, WireType.String, writer);
-            ProtoBuf.BclHelpers.WriteNetObject((object)value_label, writer, 258, ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
+            ProtoBuf.BclHelpers.WriteNetObject(value_label, writer, 258, ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
         }
         global::Battlehub.RTSaveLoad.PersistentObjects.PersistentGUIStyle value_scrollview = obj.scrollView;
         if(value_scrollview != null)
         {
             ProtoWriter.WriteFieldHeader(12, WireType.String, writer);
-            ProtoBuf.BclHelpers.WriteNetObject((object)value_scrollview, writer, 258, ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
+            ProtoBuf.BclHelpers.WriteNetObject(value_scrollview, writer, 258, ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
         }
         global::Battlehub.RTSaveLoad.PersistentObjects.PersistentGUIStyle value_textarea = obj.textArea;
         if(value_textarea != null)
         {
             ProtoWriter.WriteFieldHeader(13, WireType.String, writer);
-            ProtoBuf.BclHelpers.WriteNetObject((object)value_textarea, writer, 258, ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
+            ProtoBuf.BclHelpers.WriteNetObject(value_textarea, writer, 258, ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
         }
         global::Battlehub.RTSaveLoad.PersistentObjects.PersistentGUIStyle value_textfield = obj.textField;
         if(value_textfield != null)
         {
             ProtoWriter.WriteFieldHeader(14, WireType.String, writer);
-            ProtoBuf.BclHelpers.WriteNetObject((object)value_textfield, writer, 258, ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
+            ProtoBuf.BclHelpers.WriteNetObject(value_textfield, writer, 258, ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
         }
         global::Battlehub.RTSaveLoad.PersistentObjects.PersistentGUIStyle value_toggle = obj.toggle;
         if(value_toggle != null)
         {
             ProtoWriter.WriteFieldHeader(15, WireType.String, writer);
-            ProtoBuf.BclHelpers.WriteNetObject((object)value_toggle, writer, 258, ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
+            ProtoBuf.BclHelpers.WriteNetObject(value_toggle, writer, 258, ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
         }
         global::Battlehub.RTSaveLoad.PersistentObjects.PersistentGUIStyle value_verticalscrollbar = obj.verticalScrollbar;
         if(value_verticalscrollbar != null)
         {
             ProtoWriter.WriteFieldHeader(16, WireType.String, writer);
-            ProtoBuf.BclHelpers.WriteNetObject((object)value_verticalscrollbar, writer, 258, ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
+            ProtoBuf.BclHelpers.WriteNetObject(value_verticalscrollbar, writer, 258, ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
         }
         global::Battlehub.RTSaveLoad.PersistentObjects.PersistentGUIStyle value_verticalscrollbardownbutton = obj.verticalScrollbarDownButton;
         if(value_verticalscrollbardownbutton != null)
         {
             ProtoWriter.WriteFieldHeader(17, WireType.String, writer);
-            ProtoBuf.BclHelpers.WriteNetObject((object)value_verticalscrollbardownbutton, writer, 258, ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
+            ProtoBuf.BclHelpers.WriteNetObject(value_verticalscrollbardownbutton, writer, 258, ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
         }
         global::Battlehub.RTSaveLoad.PersistentObjects.PersistentGUIStyle value_verticalscrollbarthumb = obj.verticalScrollbarThumb;
         if(value_verticalscrollbarthumb != null)
         {
             ProtoWriter.WriteFieldHeader(18, WireType.String, writer);
-            ProtoBuf.BclHelpers.WriteNetObject((object)value_verticalscrollbarthumb, writer, 258, ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
+            ProtoBuf.BclHelpers.WriteNetObject(value_verticalscrollbarthumb, writer, 258, ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
         }
         global::Battlehub.RTSaveLoad.PersistentObjects.PersistentGUIStyle value_verticalscrollbarupbutton = obj.verticalScrollbarUpButton;
         if(value_verticalscrollbarupbutton != null)
         {
             ProtoWriter.WriteFieldHeader(19, WireType.String, writer);
-            ProtoBuf.BclHelpers.WriteNetObject((object)value_verticalscrollbarupbutton, writer, 258, ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
+            ProtoBuf.BclHelpers.WriteNetObject(value_verticalscrollbarupbutton, writer, 258, ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
         }
         global::Battlehub.RTSaveLoad.PersistentObjects.PersistentGUIStyle value_verticalslider = obj.verticalSlider;
         if(value_verticalslider != null)
         {
             ProtoWriter.WriteFieldHeader(20, WireType.String, writer);
-            ProtoBuf.BclHelpers.WriteNetObject((object)value_verticalslider, writer, 258, ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
+            ProtoBuf.BclHelpers.WriteNetObject(value_verticalslider, writer, 258, ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
         }
         global::Battlehub.RTSaveLoad.PersistentObjects.PersistentGUIStyle value_verticalsliderthumb = obj.verticalSliderThumb;
         if(value_verticalsliderthumb != null)
         {
             ProtoWriter.WriteFieldHeader(21, WireType.String, writer);
-            ProtoBuf.BclHelpers.WriteNetObject((object)value_verticalsliderthumb, writer, 258, ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
+            ProtoBuf.BclHelpers.WriteNetObject(value_verticalsliderthumb, writer, 258, ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
         }
         global::Battlehub.RTSaveLoad.PersistentObjects.PersistentGUIStyle value_window = obj.window;
         if(value_window != null)
         {
             ProtoWriter.WriteFieldHeader(22, WireType.String, writer);
-            ProtoBuf.BclHelpers.WriteNetObject((object)value_window, writer, 258, ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
+            ProtoBuf.BclHelpers.WriteNetObject(value_window, writer, 258, ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor);
         }
     }
 }

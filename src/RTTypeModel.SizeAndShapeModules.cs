@@ -20,7 +20,7 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel
 			bool boolValue;
 			if (num == 1)
 			{
-				if ((object)obj == null)
+				if (obj == null)
 				{
 					global::Battlehub.RTSaveLoad.PersistentObjects.PersistentSizeOverLifetimeModule instance = (obj = new global::Battlehub.RTSaveLoad.PersistentObjects.PersistentSizeOverLifetimeModule());
 					// The instance is registered with the reader as soon as it exists and before
@@ -34,7 +34,7 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel
 			}
 			else if (num == 2)
 			{
-				if ((object)obj == null)
+				if (obj == null)
 				{
 					global::Battlehub.RTSaveLoad.PersistentObjects.PersistentSizeOverLifetimeModule instance = (obj = new global::Battlehub.RTSaveLoad.PersistentObjects.PersistentSizeOverLifetimeModule());
 					global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
@@ -47,7 +47,7 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel
 				global::Battlehub.RTSaveLoad.PersistentObjects.PersistentMinMaxCurve curve;
 				if (num == 3)
 				{
-					if ((object)obj == null)
+					if (obj == null)
 					{
 						global::Battlehub.RTSaveLoad.PersistentObjects.PersistentSizeOverLifetimeModule instance = (obj = new global::Battlehub.RTSaveLoad.PersistentObjects.PersistentSizeOverLifetimeModule());
 						global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
@@ -57,7 +57,7 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel
 					// uses, or stored curves will not decode.
 					curve = (global::Battlehub.RTSaveLoad.PersistentObjects.PersistentMinMaxCurve)global::ProtoBuf.BclHelpers.ReadNetObject(obj.size, reader, 258, typeof(global::Battlehub.RTSaveLoad.PersistentObjects.PersistentMinMaxCurve), global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor | global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference);
 					// A null result leaves the existing curve in place rather than clearing it.
-					if ((object)curve != null)
+					if (curve != null)
 					{
 						obj.size = curve;
 					}
@@ -67,7 +67,7 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel
 					float floatValue;
 					if (num == 4)
 					{
-						if ((object)obj == null)
+						if (obj == null)
 						{
 							global::Battlehub.RTSaveLoad.PersistentObjects.PersistentSizeOverLifetimeModule instance = (obj = new global::Battlehub.RTSaveLoad.PersistentObjects.PersistentSizeOverLifetimeModule());
 							global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
@@ -77,20 +77,20 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel
 					}
 					else if (num == 5)
 					{
-						if ((object)obj == null)
+						if (obj == null)
 						{
 							global::Battlehub.RTSaveLoad.PersistentObjects.PersistentSizeOverLifetimeModule instance = (obj = new global::Battlehub.RTSaveLoad.PersistentObjects.PersistentSizeOverLifetimeModule());
 							global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
 						}
 						curve = (global::Battlehub.RTSaveLoad.PersistentObjects.PersistentMinMaxCurve)global::ProtoBuf.BclHelpers.ReadNetObject(obj.x, reader, 258, typeof(global::Battlehub.RTSaveLoad.PersistentObjects.PersistentMinMaxCurve), global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor | global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference);
-						if ((object)curve != null)
+						if (curve != null)
 						{
 							obj.x = curve;
 						}
 					}
 					else if (num == 6)
 					{
-						if ((object)obj == null)
+						if (obj == null)
 						{
 							global::Battlehub.RTSaveLoad.PersistentObjects.PersistentSizeOverLifetimeModule instance = (obj = new global::Battlehub.RTSaveLoad.PersistentObjects.PersistentSizeOverLifetimeModule());
 							global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
@@ -100,20 +100,20 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel
 					}
 					else if (num == 7)
 					{
-						if ((object)obj == null)
+						if (obj == null)
 						{
 							global::Battlehub.RTSaveLoad.PersistentObjects.PersistentSizeOverLifetimeModule instance = (obj = new global::Battlehub.RTSaveLoad.PersistentObjects.PersistentSizeOverLifetimeModule());
 							global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
 						}
 						curve = (global::Battlehub.RTSaveLoad.PersistentObjects.PersistentMinMaxCurve)global::ProtoBuf.BclHelpers.ReadNetObject(obj.y, reader, 258, typeof(global::Battlehub.RTSaveLoad.PersistentObjects.PersistentMinMaxCurve), global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor | global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference);
-						if ((object)curve != null)
+						if (curve != null)
 						{
 							obj.y = curve;
 						}
 					}
 					else if (num == 8)
 					{
-						if ((object)obj == null)
+						if (obj == null)
 						{
 							global::Battlehub.RTSaveLoad.PersistentObjects.PersistentSizeOverLifetimeModule instance = (obj = new global::Battlehub.RTSaveLoad.PersistentObjects.PersistentSizeOverLifetimeModule());
 							global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
@@ -123,20 +123,20 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel
 					}
 					else if (num == 9)
 					{
-						if ((object)obj == null)
+						if (obj == null)
 						{
 							global::Battlehub.RTSaveLoad.PersistentObjects.PersistentSizeOverLifetimeModule instance = (obj = new global::Battlehub.RTSaveLoad.PersistentObjects.PersistentSizeOverLifetimeModule());
 							global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
 						}
 						curve = (global::Battlehub.RTSaveLoad.PersistentObjects.PersistentMinMaxCurve)global::ProtoBuf.BclHelpers.ReadNetObject(obj.z, reader, 258, typeof(global::Battlehub.RTSaveLoad.PersistentObjects.PersistentMinMaxCurve), global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor | global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference);
-						if ((object)curve != null)
+						if (curve != null)
 						{
 							obj.z = curve;
 						}
 					}
 					else if (num == 10)
 					{
-						if ((object)obj == null)
+						if (obj == null)
 						{
 							global::Battlehub.RTSaveLoad.PersistentObjects.PersistentSizeOverLifetimeModule instance = (obj = new global::Battlehub.RTSaveLoad.PersistentObjects.PersistentSizeOverLifetimeModule());
 							global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
@@ -146,7 +146,7 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel
 					}
 					else
 					{
-						if ((object)obj == null)
+						if (obj == null)
 						{
 							global::Battlehub.RTSaveLoad.PersistentObjects.PersistentSizeOverLifetimeModule instance = (obj = new global::Battlehub.RTSaveLoad.PersistentObjects.PersistentSizeOverLifetimeModule());
 							global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
@@ -161,7 +161,7 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel
 		}
 		// An empty message still yields a new, registered instance, so a caller that passes null
 		// never gets null back, even when the stream held no fields for this object.
-		if ((object)obj == null)
+		if (obj == null)
 		{
 			global::Battlehub.RTSaveLoad.PersistentObjects.PersistentSizeOverLifetimeModule instance = (obj = new global::Battlehub.RTSaveLoad.PersistentObjects.PersistentSizeOverLifetimeModule());
 			global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
@@ -204,7 +204,7 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel
 			global::ProtoBuf.ProtoWriter.WriteBoolean(separateAxes, writer);
 		}
 		global::Battlehub.RTSaveLoad.PersistentObjects.PersistentMinMaxCurve size = obj.size;
-		if ((object)size != null)
+		if (size != null)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer);
 			// This uses the same key 258 and options as the reader. With AsReference, a curve
@@ -221,7 +221,7 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel
 			global::ProtoBuf.ProtoWriter.WriteSingle(sizeMultiplier, writer);
 		}
 		global::Battlehub.RTSaveLoad.PersistentObjects.PersistentMinMaxCurve x = obj.x;
-		if ((object)x != null)
+		if (x != null)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, writer);
 			global::ProtoBuf.BclHelpers.WriteNetObject(x, writer, 258, global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor | global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference);
@@ -233,7 +233,7 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel
 			global::ProtoBuf.ProtoWriter.WriteSingle(xMultiplier, writer);
 		}
 		global::Battlehub.RTSaveLoad.PersistentObjects.PersistentMinMaxCurve y = obj.y;
-		if ((object)y != null)
+		if (y != null)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.String, writer);
 			global::ProtoBuf.BclHelpers.WriteNetObject(y, writer, 258, global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor | global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference);
@@ -245,7 +245,7 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel
 			global::ProtoBuf.ProtoWriter.WriteSingle(yMultiplier, writer);
 		}
 		global::Battlehub.RTSaveLoad.PersistentObjects.PersistentMinMaxCurve z = obj.z;
-		if ((object)z != null)
+		if (z != null)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.String, writer);
 			global::ProtoBuf.BclHelpers.WriteNetObject(z, writer, 258, global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor | global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference);
@@ -271,7 +271,7 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel
 			bool boolValue;
 			if (num == 1)
 			{
-				if ((object)obj == null)
+				if (obj == null)
 				{
 					global::Battlehub.RTSaveLoad.PersistentObjects.PersistentSizeBySpeedModule instance = (obj = new global::Battlehub.RTSaveLoad.PersistentObjects.PersistentSizeBySpeedModule());
 					global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
@@ -285,7 +285,7 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel
 				global::UnityEngine.Vector2 value;
 				if (num == 2)
 				{
-					if ((object)obj == null)
+					if (obj == null)
 					{
 						global::Battlehub.RTSaveLoad.PersistentObjects.PersistentSizeBySpeedModule instance = (obj = new global::Battlehub.RTSaveLoad.PersistentObjects.PersistentSizeBySpeedModule());
 						global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
@@ -305,7 +305,7 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel
 				{
 					if (num == 3)
 					{
-						if ((object)obj == null)
+						if (obj == null)
 						{
 							global::Battlehub.RTSaveLoad.PersistentObjects.PersistentSizeBySpeedModule instance = (obj = new global::Battlehub.RTSaveLoad.PersistentObjects.PersistentSizeBySpeedModule());
 							global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
@@ -320,13 +320,13 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel
 					// not the other module's.
 					if (num == 4)
 					{
-						if ((object)obj == null)
+						if (obj == null)
 						{
 							global::Battlehub.RTSaveLoad.PersistentObjects.PersistentSizeBySpeedModule instance = (obj = new global::Battlehub.RTSaveLoad.PersistentObjects.PersistentSizeBySpeedModule());
 							global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
 						}
 						curve = (global::Battlehub.RTSaveLoad.PersistentObjects.PersistentMinMaxCurve)global::ProtoBuf.BclHelpers.ReadNetObject(obj.size, reader, 258, typeof(global::Battlehub.RTSaveLoad.PersistentObjects.PersistentMinMaxCurve), global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor | global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference);
-						if ((object)curve != null)
+						if (curve != null)
 						{
 							obj.size = curve;
 						}
@@ -336,7 +336,7 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel
 						float floatValue;
 						if (num == 5)
 						{
-							if ((object)obj == null)
+							if (obj == null)
 							{
 								global::Battlehub.RTSaveLoad.PersistentObjects.PersistentSizeBySpeedModule instance = (obj = new global::Battlehub.RTSaveLoad.PersistentObjects.PersistentSizeBySpeedModule());
 								global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
@@ -346,20 +346,20 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel
 						}
 						else if (num == 6)
 						{
-							if ((object)obj == null)
+							if (obj == null)
 							{
 								global::Battlehub.RTSaveLoad.PersistentObjects.PersistentSizeBySpeedModule instance = (obj = new global::Battlehub.RTSaveLoad.PersistentObjects.PersistentSizeBySpeedModule());
 								global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
 							}
 							curve = (global::Battlehub.RTSaveLoad.PersistentObjects.PersistentMinMaxCurve)global::ProtoBuf.BclHelpers.ReadNetObject(obj.x, reader, 258, typeof(global::Battlehub.RTSaveLoad.PersistentObjects.PersistentMinMaxCurve), global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor | global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference);
-							if ((object)curve != null)
+							if (curve != null)
 							{
 								obj.x = curve;
 							}
 						}
 						else if (num == 7)
 						{
-							if ((object)obj == null)
+							if (obj == null)
 							{
 								global::Battlehub.RTSaveLoad.PersistentObjects.PersistentSizeBySpeedModule instance = (obj = new global::Battlehub.RTSaveLoad.PersistentObjects.PersistentSizeBySpeedModule());
 								global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
@@ -369,20 +369,20 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel
 						}
 						else if (num == 8)
 						{
-							if ((object)obj == null)
+							if (obj == null)
 							{
 								global::Battlehub.RTSaveLoad.PersistentObjects.PersistentSizeBySpeedModule instance = (obj = new global::Battlehub.RTSaveLoad.PersistentObjects.PersistentSizeBySpeedModule());
 								global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
 							}
 							curve = (global::Battlehub.RTSaveLoad.PersistentObjects.PersistentMinMaxCurve)global::ProtoBuf.BclHelpers.ReadNetObject(obj.y, reader, 258, typeof(global::Battlehub.RTSaveLoad.PersistentObjects.PersistentMinMaxCurve), global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor | global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference);
-							if ((object)curve != null)
+							if (curve != null)
 							{
 								obj.y = curve;
 							}
 						}
 						else if (num == 9)
 						{
-							if ((object)obj == null)
+							if (obj == null)
 							{
 								global::Battlehub.RTSaveLoad.PersistentObjects.PersistentSizeBySpeedModule instance = (obj = new global::Battlehub.RTSaveLoad.PersistentObjects.PersistentSizeBySpeedModule());
 								global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
@@ -392,20 +392,20 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel
 						}
 						else if (num == 10)
 						{
-							if ((object)obj == null)
+							if (obj == null)
 							{
 								global::Battlehub.RTSaveLoad.PersistentObjects.PersistentSizeBySpeedModule instance = (obj = new global::Battlehub.RTSaveLoad.PersistentObjects.PersistentSizeBySpeedModule());
 								global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
 							}
 							curve = (global::Battlehub.RTSaveLoad.PersistentObjects.PersistentMinMaxCurve)global::ProtoBuf.BclHelpers.ReadNetObject(obj.z, reader, 258, typeof(global::Battlehub.RTSaveLoad.PersistentObjects.PersistentMinMaxCurve), global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor | global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference);
-							if ((object)curve != null)
+							if (curve != null)
 							{
 								obj.z = curve;
 							}
 						}
 						else if (num == 11)
 						{
-							if ((object)obj == null)
+							if (obj == null)
 							{
 								global::Battlehub.RTSaveLoad.PersistentObjects.PersistentSizeBySpeedModule instance = (obj = new global::Battlehub.RTSaveLoad.PersistentObjects.PersistentSizeBySpeedModule());
 								global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
@@ -415,7 +415,7 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel
 						}
 						else
 						{
-							if ((object)obj == null)
+							if (obj == null)
 							{
 								global::Battlehub.RTSaveLoad.PersistentObjects.PersistentSizeBySpeedModule instance = (obj = new global::Battlehub.RTSaveLoad.PersistentObjects.PersistentSizeBySpeedModule());
 								global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
@@ -429,7 +429,7 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel
 			}
 		}
 		// No fields at all still produces a registered, non-null instance.
-		if ((object)obj == null)
+		if (obj == null)
 		{
 			global::Battlehub.RTSaveLoad.PersistentObjects.PersistentSizeBySpeedModule instance = (obj = new global::Battlehub.RTSaveLoad.PersistentObjects.PersistentSizeBySpeedModule());
 			global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
@@ -476,7 +476,7 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel
 			global::ProtoBuf.ProtoWriter.WriteUInt32(arcMode, writer);
 		}
 		global::Battlehub.RTSaveLoad.PersistentObjects.PersistentMinMaxCurve arcSpeed = obj.arcSpeed;
-		if ((object)arcSpeed != null)
+		if (arcSpeed != null)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, writer);
 			global::ProtoBuf.BclHelpers.WriteNetObject(arcSpeed, writer, 258, global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor | global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference);
@@ -564,7 +564,7 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel
 			global::ProtoBuf.ProtoWriter.WriteUInt32(radiusMode, writer);
 		}
 		global::Battlehub.RTSaveLoad.PersistentObjects.PersistentMinMaxCurve radiusSpeed = obj.radiusSpeed;
-		if ((object)radiusSpeed != null)
+		if (radiusSpeed != null)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(19, global::ProtoBuf.WireType.String, writer);
 			global::ProtoBuf.BclHelpers.WriteNetObject(radiusSpeed, writer, 258, global::ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor | global::ProtoBuf.BclHelpers.NetObjectOptions.AsReference);

@@ -178,7 +178,7 @@ public sealed partial class RTTypeModel : TypeModel
     {
         // Only the exact type is accepted. A subclass would lose its extra members without
         // warning, so it throws instead.
-        if ((object) x.GetType() != (object) typeof(PersistentScrollbar))
+        if (x.GetType() != typeof(PersistentScrollbar))
             ThrowUnexpectedSubtype(typeof(PersistentScrollbar), x.GetType());
         var direction = x.direction;
         // The enum's zero value is not written. For example, BottomToTop goes out as tag byte 8
@@ -368,7 +368,7 @@ public sealed partial class RTTypeModel : TypeModel
     /// </summary>
     private static void Write(PersistentInputField x, ProtoWriter dest)
     {
-        if ((object) x.GetType() != (object) typeof(PersistentInputField))
+        if (x.GetType() != typeof(PersistentInputField))
             ThrowUnexpectedSubtype(typeof(PersistentInputField), x.GetType());
         var asteriskChar = x.asteriskChar;
         if (asteriskChar != 0)

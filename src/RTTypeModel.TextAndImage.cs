@@ -8,7 +8,7 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel {
         // The three subtypes are tested in a fixed order. A class deriving from more than one of
         // these checks would be written under the first match, and its exact-type check would then
         // throw.
-        if((object)(graphic as Battlehub.RTSaveLoad.PersistentObjects.UI.PersistentImage)!=null) {
+        if((graphic as Battlehub.RTSaveLoad.PersistentObjects.UI.PersistentImage)!=null) {
             // Field numbers 1131, 1132 and 1133 mark which subtype follows. Changing one breaks
             // reading of data already saved, because Read picks the instance type from this
             // number.
@@ -19,18 +19,18 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel {
             Write((Battlehub.RTSaveLoad.PersistentObjects.UI.PersistentImage) graphic, writer);
             ProtoBuf.ProtoWriter.EndSubItem(imageToken, writer);
         } else {
-            if((object)(graphic as Battlehub.RTSaveLoad.PersistentObjects.UI.PersistentRawImage)!=null) {
+            if((graphic as Battlehub.RTSaveLoad.PersistentObjects.UI.PersistentRawImage)!=null) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1132, ProtoBuf.WireType.String, writer);
                 ProtoBuf.SubItemToken rawImageToken = ProtoBuf.ProtoWriter.StartSubItem(null, writer);
                 Write((Battlehub.RTSaveLoad.PersistentObjects.UI.PersistentRawImage) graphic, writer);
                 ProtoBuf.ProtoWriter.EndSubItem(rawImageToken, writer);
             } else {
-                if((object)(graphic as Battlehub.RTSaveLoad.PersistentObjects.UI.PersistentText)!=null) {
+                if((graphic as Battlehub.RTSaveLoad.PersistentObjects.UI.PersistentText)!=null) {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(1133, ProtoBuf.WireType.String, writer);
                     ProtoBuf.SubItemToken textToken = ProtoBuf.ProtoWriter.StartSubItem(null, writer);
                     Write((Battlehub.RTSaveLoad.PersistentObjects.UI.PersistentText) graphic, writer);
                     ProtoBuf.ProtoWriter.EndSubItem(textToken, writer);
-                } else if(((object)(graphic.GetType())!=(object)(typeof (Battlehub.RTSaveLoad.PersistentObjects.UI.PersistentMaskableGraphic))))
+                } else if((graphic.GetType() != typeof (Battlehub.RTSaveLoad.PersistentObjects.UI.PersistentMaskableGraphic)))
                     ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (Battlehub.RTSaveLoad.PersistentObjects.UI.PersistentMaskableGraphic), graphic.GetType());
             }
         }
@@ -44,7 +44,7 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel {
         }
         // A null event is not written, so on reading the property keeps its constructor value.
         Battlehub.RTSaveLoad.PersistentUnityEventBase onCullStateChanged = graphic.onCullStateChanged;
-        if((object) onCullStateChanged != null) {
+        if(onCullStateChanged != null) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
             // AsReference makes an event object shared by several graphics go out once, with later
             // uses written as references. Read must use the same 813 key and the same options, or
@@ -82,7 +82,7 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel {
                                 // so far onto it, and it replaces the old instance. When graphic
                                 // is null, the cast below passes null and the subtype Read creates
                                 // the instance itself.
-                                if((((object) graphic)!=null) && !(graphic is Battlehub.RTSaveLoad.PersistentObjects.UI.PersistentText)) {
+                                if((graphic != null) && !(graphic is Battlehub.RTSaveLoad.PersistentObjects.UI.PersistentText)) {
                                     Battlehub.RTSaveLoad.PersistentObjects.UI.PersistentMaskableGraphic oldGraphic = graphic;
                                     Battlehub.RTSaveLoad.PersistentObjects.UI.PersistentText newText;
                                     ProtoBuf.ProtoReader.NoteObject(newText = new Battlehub.RTSaveLoad.PersistentObjects.UI.PersistentText(), reader);
@@ -97,7 +97,7 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel {
                         } else {
                             // Same replacement rule as for text. An instance of another type is
                             // merged into a new PersistentRawImage before its fields are read.
-                            if((((object) graphic)!=null) && !(graphic is Battlehub.RTSaveLoad.PersistentObjects.UI.PersistentRawImage)) {
+                            if((graphic != null) && !(graphic is Battlehub.RTSaveLoad.PersistentObjects.UI.PersistentRawImage)) {
                                 Battlehub.RTSaveLoad.PersistentObjects.UI.PersistentMaskableGraphic oldGraphic = graphic;
                                 Battlehub.RTSaveLoad.PersistentObjects.UI.PersistentRawImage newRawImage;
                                 ProtoBuf.ProtoReader.NoteObject(newRawImage = new Battlehub.RTSaveLoad.PersistentObjects.UI.PersistentRawImage(), reader);
@@ -110,7 +110,7 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel {
                     } else {
                         // Same replacement rule. An instance that is not a PersistentImage is
                         // merged into a new one before the image fields are read.
-                        if((((object) graphic)!=null) && !(graphic is Battlehub.RTSaveLoad.PersistentObjects.UI.PersistentImage)) {
+                        if((graphic != null) && !(graphic is Battlehub.RTSaveLoad.PersistentObjects.UI.PersistentImage)) {
                             Battlehub.RTSaveLoad.PersistentObjects.UI.PersistentMaskableGraphic oldGraphic = graphic;
                             Battlehub.RTSaveLoad.PersistentObjects.UI.PersistentImage newImage;
                             ProtoBuf.ProtoReader.NoteObject(newImage = new Battlehub.RTSaveLoad.PersistentObjects.UI.PersistentImage(), reader);
@@ -127,7 +127,7 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel {
                     // object can be reused. A null result leaves the property untouched instead of
                     // clearing it.
                     Battlehub.RTSaveLoad.PersistentUnityEventBase onCullStateChanged = ((Battlehub.RTSaveLoad.PersistentUnityEventBase) ProtoBuf.BclHelpers.ReadNetObject(graphic.onCullStateChanged, reader, 813, typeof (Battlehub.RTSaveLoad.PersistentUnityEventBase), ProtoBuf.BclHelpers.NetObjectOptions.AsReference | ProtoBuf.BclHelpers.NetObjectOptions.UseConstructor));
-                    if((object) onCullStateChanged != null)
+                    if(onCullStateChanged != null)
                         graphic.onCullStateChanged = onCullStateChanged;
                 }
             } else {
@@ -146,7 +146,7 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel {
     /// refused by the exact-type check.
     /// </summary>
     private static void Write(Battlehub.RTSaveLoad.PersistentObjects.UI.PersistentText persistentText, ProtoBuf.ProtoWriter writer) {
-        if(((object)(persistentText.GetType())!=(object)(typeof (Battlehub.RTSaveLoad.PersistentObjects.UI.PersistentText))))
+        if((persistentText.GetType() != typeof (Battlehub.RTSaveLoad.PersistentObjects.UI.PersistentText)))
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (Battlehub.RTSaveLoad.PersistentObjects.UI.PersistentText), persistentText.GetType());
         // Every field below is written only when it differs from its zero value (false, 0 or
         // null). Reading depends on a fresh instance starting at the same zero values. A nonzero
@@ -326,7 +326,7 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel {
     /// Writes raw image settings. Only an exact PersistentRawImage is accepted.
     /// </summary>
     private static void Write(Battlehub.RTSaveLoad.PersistentObjects.UI.PersistentRawImage rawImage, ProtoBuf.ProtoWriter writer) {
-        if(((object)(rawImage.GetType())!=(object)(typeof (Battlehub.RTSaveLoad.PersistentObjects.UI.PersistentRawImage))))
+        if((rawImage.GetType() != typeof (Battlehub.RTSaveLoad.PersistentObjects.UI.PersistentRawImage)))
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (Battlehub.RTSaveLoad.PersistentObjects.UI.PersistentRawImage), rawImage.GetType());
         // A zero value is not written and reads back as the instance's default.
         long texture = rawImage.texture;
@@ -382,7 +382,7 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel {
     /// only when it differs from zero or false.
     /// </summary>
     private static void Write(Battlehub.RTSaveLoad.PersistentObjects.UI.PersistentImage image, ProtoBuf.ProtoWriter writer) {
-        if(((object)(image.GetType())!=(object)(typeof (Battlehub.RTSaveLoad.PersistentObjects.UI.PersistentImage))))
+        if((image.GetType() != typeof (Battlehub.RTSaveLoad.PersistentObjects.UI.PersistentImage)))
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (Battlehub.RTSaveLoad.PersistentObjects.UI.PersistentImage), image.GetType());
         float alphaHitTestMinimumThreshold = image.alphaHitTestMinimumThreshold;
         // A threshold or fill amount of exactly 0 is not written. A fresh instance must also start

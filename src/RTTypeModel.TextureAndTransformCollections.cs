@@ -69,8 +69,8 @@ public sealed partial class RTTypeModel : TypeModel {
     private static void Write(Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.PersistentScript[]> obj, ProtoWriter dest) {
         // Only the exact closed generic type is accepted. A subclass throws rather than being
         // written without its own fields.
-        if(((object)obj).GetType() != typeof(Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.PersistentScript[]>)) {
-            TypeModel.ThrowUnexpectedSubtype(typeof(Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.PersistentScript[]>), ((object)obj).GetType());
+        if(obj.GetType() != typeof(Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.PersistentScript[]>)) {
+            TypeModel.ThrowUnexpectedSubtype(typeof(Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.PersistentScript[]>), obj.GetType());
         }
         Battlehub.RTSaveLoad.PersistentScript[] value = obj.Value;
         // A null array writes no field at all. On read, the contract's Value is then never
@@ -107,7 +107,7 @@ public sealed partial class RTTypeModel : TypeModel {
             if(num == 1) {
                 if(obj == null) {
                     Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.PersistentScript[]> newContract = new Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.PersistentScript[]>();
-                    ProtoReader.NoteObject((object)newContract, source);
+                    ProtoReader.NoteObject(newContract, source);
                     obj = newContract;
                 }
                 // Taken before the items are read, so the merge below uses the array as it stood
@@ -143,7 +143,7 @@ public sealed partial class RTTypeModel : TypeModel {
             } else {
                 if(obj == null) {
                     Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.PersistentScript[]> newContract = new Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.PersistentScript[]>();
-                    ProtoReader.NoteObject((object)newContract, source);
+                    ProtoReader.NoteObject(newContract, source);
                     obj = newContract;
                 }
                 source.SkipField();
@@ -152,7 +152,7 @@ public sealed partial class RTTypeModel : TypeModel {
         }
         if(obj == null) {
             Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.PersistentScript[]> newContract = new Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.PersistentScript[]>();
-            ProtoReader.NoteObject((object)newContract, source);
+            ProtoReader.NoteObject(newContract, source);
             obj = newContract;
         }
         return obj;
@@ -163,8 +163,8 @@ public sealed partial class RTTypeModel : TypeModel {
     /// </summary>
     private static void Write(System.Collections.Generic.List<Battlehub.RTSaveLoad.PersistentScript> obj, ProtoWriter dest) {
         // Only an exact List of PersistentScript is accepted; a derived list type throws.
-        if(((object)obj).GetType() != typeof(System.Collections.Generic.List<Battlehub.RTSaveLoad.PersistentScript>)) {
-            TypeModel.ThrowUnexpectedSubtype(typeof(System.Collections.Generic.List<Battlehub.RTSaveLoad.PersistentScript>), ((object)obj).GetType());
+        if(obj.GetType() != typeof(System.Collections.Generic.List<Battlehub.RTSaveLoad.PersistentScript>)) {
+            TypeModel.ThrowUnexpectedSubtype(typeof(System.Collections.Generic.List<Battlehub.RTSaveLoad.PersistentScript>), obj.GetType());
         }
         {
             System.Collections.Generic.List<Battlehub.RTSaveLoad.PersistentScript>.Enumerator enumerator = obj.GetEnumerator();
@@ -229,8 +229,8 @@ public sealed partial class RTTypeModel : TypeModel {
     /// array, and null entries are dropped.
     /// </summary>
     private static void Write(Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.PersistentObjects.PersistentTexture[]> obj, ProtoWriter dest) {
-        if(((object)obj).GetType() != typeof(Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.PersistentObjects.PersistentTexture[]>)) {
-            TypeModel.ThrowUnexpectedSubtype(typeof(Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.PersistentObjects.PersistentTexture[]>), ((object)obj).GetType());
+        if(obj.GetType() != typeof(Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.PersistentObjects.PersistentTexture[]>)) {
+            TypeModel.ThrowUnexpectedSubtype(typeof(Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.PersistentObjects.PersistentTexture[]>), obj.GetType());
         }
         Battlehub.RTSaveLoad.PersistentObjects.PersistentTexture[] value = obj.Value;
         if(value == null) {
@@ -257,7 +257,7 @@ public sealed partial class RTTypeModel : TypeModel {
             if(num == 1) {
                 if(obj == null) {
                     Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.PersistentObjects.PersistentTexture[]> newContract = new Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.PersistentObjects.PersistentTexture[]>();
-                    ProtoReader.NoteObject((object)newContract, source);
+                    ProtoReader.NoteObject(newContract, source);
                     obj = newContract;
                 }
                 Battlehub.RTSaveLoad.PersistentObjects.PersistentTexture[] old = obj.Value;
@@ -287,7 +287,7 @@ public sealed partial class RTTypeModel : TypeModel {
             } else {
                 if(obj == null) {
                     Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.PersistentObjects.PersistentTexture[]> newContract = new Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.PersistentObjects.PersistentTexture[]>();
-                    ProtoReader.NoteObject((object)newContract, source);
+                    ProtoReader.NoteObject(newContract, source);
                     obj = newContract;
                 }
                 source.SkipField();
@@ -296,7 +296,7 @@ public sealed partial class RTTypeModel : TypeModel {
         }
         if(obj == null) {
             Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.PersistentObjects.PersistentTexture[]> newContract = new Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.PersistentObjects.PersistentTexture[]>();
-            ProtoReader.NoteObject((object)newContract, source);
+            ProtoReader.NoteObject(newContract, source);
             obj = newContract;
         }
         return obj;
@@ -306,8 +306,8 @@ public sealed partial class RTTypeModel : TypeModel {
     /// uses.
     /// </summary>
     private static void Write(System.Collections.Generic.List<Battlehub.RTSaveLoad.PersistentObjects.PersistentTexture> obj, ProtoWriter dest) {
-        if(((object)obj).GetType() != typeof(System.Collections.Generic.List<Battlehub.RTSaveLoad.PersistentObjects.PersistentTexture>)) {
-            TypeModel.ThrowUnexpectedSubtype(typeof(System.Collections.Generic.List<Battlehub.RTSaveLoad.PersistentObjects.PersistentTexture>), ((object)obj).GetType());
+        if(obj.GetType() != typeof(System.Collections.Generic.List<Battlehub.RTSaveLoad.PersistentObjects.PersistentTexture>)) {
+            TypeModel.ThrowUnexpectedSubtype(typeof(System.Collections.Generic.List<Battlehub.RTSaveLoad.PersistentObjects.PersistentTexture>), obj.GetType());
         }
         {
             System.Collections.Generic.List<Battlehub.RTSaveLoad.PersistentObjects.PersistentTexture>.Enumerator enumerator = obj.GetEnumerator();
@@ -369,8 +369,8 @@ public sealed partial class RTTypeModel : TypeModel {
     /// shift on reload.
     /// </summary>
     private static void Write(Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.PersistentObjects.PersistentTexture2D[]> obj, ProtoWriter dest) {
-        if(((object)obj).GetType() != typeof(Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.PersistentObjects.PersistentTexture2D[]>)) {
-            TypeModel.ThrowUnexpectedSubtype(typeof(Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.PersistentObjects.PersistentTexture2D[]>), ((object)obj).GetType());
+        if(obj.GetType() != typeof(Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.PersistentObjects.PersistentTexture2D[]>)) {
+            TypeModel.ThrowUnexpectedSubtype(typeof(Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.PersistentObjects.PersistentTexture2D[]>), obj.GetType());
         }
         Battlehub.RTSaveLoad.PersistentObjects.PersistentTexture2D[] value = obj.Value;
         if(value == null) {
@@ -397,7 +397,7 @@ public sealed partial class RTTypeModel : TypeModel {
             if(num == 1) {
                 if(obj == null) {
                     Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.PersistentObjects.PersistentTexture2D[]> newContract = new Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.PersistentObjects.PersistentTexture2D[]>();
-                    ProtoReader.NoteObject((object)newContract, source);
+                    ProtoReader.NoteObject(newContract, source);
                     obj = newContract;
                 }
                 Battlehub.RTSaveLoad.PersistentObjects.PersistentTexture2D[] old = obj.Value;
@@ -427,7 +427,7 @@ public sealed partial class RTTypeModel : TypeModel {
             } else {
                 if(obj == null) {
                     Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.PersistentObjects.PersistentTexture2D[]> newContract = new Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.PersistentObjects.PersistentTexture2D[]>();
-                    ProtoReader.NoteObject((object)newContract, source);
+                    ProtoReader.NoteObject(newContract, source);
                     obj = newContract;
                 }
                 source.SkipField();
@@ -436,7 +436,7 @@ public sealed partial class RTTypeModel : TypeModel {
         }
         if(obj == null) {
             Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.PersistentObjects.PersistentTexture2D[]> newContract = new Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.PersistentObjects.PersistentTexture2D[]>();
-            ProtoReader.NoteObject((object)newContract, source);
+            ProtoReader.NoteObject(newContract, source);
             obj = newContract;
         }
         return obj;
@@ -445,8 +445,8 @@ public sealed partial class RTTypeModel : TypeModel {
     /// One field 1 record per element, in list order.
     /// </summary>
     private static void Write(System.Collections.Generic.List<Battlehub.RTSaveLoad.PersistentObjects.PersistentTexture2D> obj, ProtoWriter dest) {
-        if(((object)obj).GetType() != typeof(System.Collections.Generic.List<Battlehub.RTSaveLoad.PersistentObjects.PersistentTexture2D>)) {
-            TypeModel.ThrowUnexpectedSubtype(typeof(System.Collections.Generic.List<Battlehub.RTSaveLoad.PersistentObjects.PersistentTexture2D>), ((object)obj).GetType());
+        if(obj.GetType() != typeof(System.Collections.Generic.List<Battlehub.RTSaveLoad.PersistentObjects.PersistentTexture2D>)) {
+            TypeModel.ThrowUnexpectedSubtype(typeof(System.Collections.Generic.List<Battlehub.RTSaveLoad.PersistentObjects.PersistentTexture2D>), obj.GetType());
         }
         {
             System.Collections.Generic.List<Battlehub.RTSaveLoad.PersistentObjects.PersistentTexture2D>.Enumerator enumerator = obj.GetEnumerator();
@@ -507,8 +507,8 @@ public sealed partial class RTTypeModel : TypeModel {
     /// nothing, so both read back without Value being assigned.
     /// </summary>
     private static void Write(Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.PersistentObjects.PersistentTransform[]> obj, ProtoWriter dest) {
-        if(((object)obj).GetType() != typeof(Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.PersistentObjects.PersistentTransform[]>)) {
-            TypeModel.ThrowUnexpectedSubtype(typeof(Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.PersistentObjects.PersistentTransform[]>), ((object)obj).GetType());
+        if(obj.GetType() != typeof(Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.PersistentObjects.PersistentTransform[]>)) {
+            TypeModel.ThrowUnexpectedSubtype(typeof(Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.PersistentObjects.PersistentTransform[]>), obj.GetType());
         }
         Battlehub.RTSaveLoad.PersistentObjects.PersistentTransform[] value = obj.Value;
         if(value == null) {
@@ -535,7 +535,7 @@ public sealed partial class RTTypeModel : TypeModel {
             if(num == 1) {
                 if(obj == null) {
                     Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.PersistentObjects.PersistentTransform[]> newContract = new Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.PersistentObjects.PersistentTransform[]>();
-                    ProtoReader.NoteObject((object)newContract, source);
+                    ProtoReader.NoteObject(newContract, source);
                     obj = newContract;
                 }
                 Battlehub.RTSaveLoad.PersistentObjects.PersistentTransform[] old = obj.Value;
@@ -565,7 +565,7 @@ public sealed partial class RTTypeModel : TypeModel {
             } else {
                 if(obj == null) {
                     Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.PersistentObjects.PersistentTransform[]> newContract = new Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.PersistentObjects.PersistentTransform[]>();
-                    ProtoReader.NoteObject((object)newContract, source);
+                    ProtoReader.NoteObject(newContract, source);
                     obj = newContract;
                 }
                 source.SkipField();
@@ -574,7 +574,7 @@ public sealed partial class RTTypeModel : TypeModel {
         }
         if(obj == null) {
             Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.PersistentObjects.PersistentTransform[]> newContract = new Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.PersistentObjects.PersistentTransform[]>();
-            ProtoReader.NoteObject((object)newContract, source);
+            ProtoReader.NoteObject(newContract, source);
             obj = newContract;
         }
         return obj;
@@ -584,8 +584,8 @@ public sealed partial class RTTypeModel : TypeModel {
     /// array read decodes.
     /// </summary>
     private static void Write(System.Collections.Generic.List<Battlehub.RTSaveLoad.PersistentObjects.PersistentTransform> obj, ProtoWriter dest) {
-        if(((object)obj).GetType() != typeof(System.Collections.Generic.List<Battlehub.RTSaveLoad.PersistentObjects.PersistentTransform>)) {
-            TypeModel.ThrowUnexpectedSubtype(typeof(System.Collections.Generic.List<Battlehub.RTSaveLoad.PersistentObjects.PersistentTransform>), ((object)obj).GetType());
+        if(obj.GetType() != typeof(System.Collections.Generic.List<Battlehub.RTSaveLoad.PersistentObjects.PersistentTransform>)) {
+            TypeModel.ThrowUnexpectedSubtype(typeof(System.Collections.Generic.List<Battlehub.RTSaveLoad.PersistentObjects.PersistentTransform>), obj.GetType());
         }
         {
             System.Collections.Generic.List<Battlehub.RTSaveLoad.PersistentObjects.PersistentTransform>.Enumerator enumerator = obj.GetEnumerator();

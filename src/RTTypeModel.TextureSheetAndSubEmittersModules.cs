@@ -13,7 +13,7 @@ public sealed partial class RTTypeModel : TypeModel
     {
         // Only the exact type is accepted. A derived instance throws here, because its extra
         // members would be lost and it would read back as the base type.
-        var objType = ((object)obj).GetType();
+        var objType = obj.GetType();
         if (objType != typeof(Battlehub.RTSaveLoad.PersistentObjects.PersistentTextureSheetAnimationModule)) TypeModel.ThrowUnexpectedSubtype(typeof(Battlehub.RTSaveLoad.PersistentObjects.PersistentTextureSheetAnimationModule), objType);
 
         // The field number and wire type on each header must match the branch with the same number
@@ -110,7 +110,7 @@ public sealed partial class RTTypeModel : TypeModel
     /// </summary>
     private static void Write(Battlehub.RTSaveLoad.PersistentObjects.PersistentSubEmittersModule obj, ProtoWriter dest)
     {
-        var objType = ((object)obj).GetType();
+        var objType = obj.GetType();
         if (objType != typeof(Battlehub.RTSaveLoad.PersistentObjects.PersistentSubEmittersModule)) TypeModel.ThrowUnexpectedSubtype(typeof(Battlehub.RTSaveLoad.PersistentObjects.PersistentSubEmittersModule), objType);
 
         bool dataFieldBoolean = obj.enabled;
@@ -125,7 +125,7 @@ public sealed partial class RTTypeModel : TypeModel
     /// </summary>
     private static void Write(Battlehub.RTSaveLoad.PersistentObjects.PersistentSizeOverLifetimeModule obj, ProtoWriter dest)
     {
-        var objType = ((object)obj).GetType();
+        var objType = obj.GetType();
         if (objType != typeof(Battlehub.RTSaveLoad.PersistentObjects.PersistentSizeOverLifetimeModule)) TypeModel.ThrowUnexpectedSubtype(typeof(Battlehub.RTSaveLoad.PersistentObjects.PersistentSizeOverLifetimeModule), objType);
 
         bool dataFieldBoolean = obj.enabled;

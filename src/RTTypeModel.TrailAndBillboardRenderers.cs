@@ -194,8 +194,8 @@ public sealed partial class RTTypeModel : global::ProtoBuf.Meta.TypeModel {
     private static void Write(global::Battlehub.RTSaveLoad.PersistentObjects.PersistentTrailRenderer obj, global::ProtoBuf.ProtoWriter writer) {
         // Only the exact type is accepted. A subclass would lose any members this writer does not
         // know, so it throws instead.
-        if(((object)obj).GetType() != typeof(global::Battlehub.RTSaveLoad.PersistentObjects.PersistentTrailRenderer)) {
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Battlehub.RTSaveLoad.PersistentObjects.PersistentTrailRenderer), ((object)obj).GetType());
+        if(obj.GetType() != typeof(global::Battlehub.RTSaveLoad.PersistentObjects.PersistentTrailRenderer)) {
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Battlehub.RTSaveLoad.PersistentObjects.PersistentTrailRenderer), obj.GetType());
         }
         // Zero, false and null values are left out of the data. On reading they keep whatever the
         // object already holds. A constructor that sets a non-zero default therefore cannot be
@@ -455,8 +455,8 @@ public sealed partial class RTTypeModel : global::ProtoBuf.Meta.TypeModel {
     /// Writes a PersistentSkinnedMeshRenderer; only the exact type is accepted.
     /// </summary>
     private static void Write(global::Battlehub.RTSaveLoad.PersistentObjects.PersistentSkinnedMeshRenderer obj, global::ProtoBuf.ProtoWriter writer) {
-        if(((object)obj).GetType() != typeof(global::Battlehub.RTSaveLoad.PersistentObjects.PersistentSkinnedMeshRenderer)) {
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Battlehub.RTSaveLoad.PersistentObjects.PersistentSkinnedMeshRenderer), ((object)obj).GetType());
+        if(obj.GetType() != typeof(global::Battlehub.RTSaveLoad.PersistentObjects.PersistentSkinnedMeshRenderer)) {
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Battlehub.RTSaveLoad.PersistentObjects.PersistentSkinnedMeshRenderer), obj.GetType());
         }
         // Bones are written unpacked, with one field-1 header per element, so 3 bones give three
         // field-1 entries. A null or empty array writes nothing, and the two cannot be told apart
@@ -648,8 +648,8 @@ public sealed partial class RTTypeModel : global::ProtoBuf.Meta.TypeModel {
     /// Writes a PersistentBillboardRenderer, with a single field that is left out when zero.
     /// </summary>
     private static void Write(global::Battlehub.RTSaveLoad.PersistentObjects.PersistentBillboardRenderer obj, global::ProtoBuf.ProtoWriter writer) {
-        if(((object)obj).GetType() != typeof(global::Battlehub.RTSaveLoad.PersistentObjects.PersistentBillboardRenderer)) {
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Battlehub.RTSaveLoad.PersistentObjects.PersistentBillboardRenderer), ((object)obj).GetType());
+        if(obj.GetType() != typeof(global::Battlehub.RTSaveLoad.PersistentObjects.PersistentBillboardRenderer)) {
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Battlehub.RTSaveLoad.PersistentObjects.PersistentBillboardRenderer), obj.GetType());
         }
         long tmp = obj.@billboard;
         if(tmp != 0) {

@@ -248,7 +248,7 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel {
             // Curves are written as references under key 258, the same key the reader uses. A
             // curve shared by several fields or modules is stored once, and later uses point back
             // to it.
-            BclHelpers.WriteNetObject((object)tmp3, dest, 258, BclHelpers.NetObjectOptions.AsReference | BclHelpers.NetObjectOptions.UseConstructor);
+            BclHelpers.WriteNetObject(tmp3, dest, 258, BclHelpers.NetObjectOptions.AsReference | BclHelpers.NetObjectOptions.UseConstructor);
         }
         float tmp4 = model.rateOverDistanceMultiplier;
         // Zero is skipped. -0f compares equal to 0 and is skipped too, while NaN is not equal to 0
@@ -262,7 +262,7 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel {
         if (tmp5 != null)
         {
             ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, dest);
-            BclHelpers.WriteNetObject((object)tmp5, dest, 258, BclHelpers.NetObjectOptions.AsReference | BclHelpers.NetObjectOptions.UseConstructor);
+            BclHelpers.WriteNetObject(tmp5, dest, 258, BclHelpers.NetObjectOptions.AsReference | BclHelpers.NetObjectOptions.UseConstructor);
         }
         float tmp6 = model.rateOverTimeMultiplier;
         if (tmp6 != (float)0)
@@ -333,7 +333,7 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel {
                    PersistentMinMaxCurve tmp = model.rateOverDistance;
                    // The current curve goes in as the existing value, and the result may be an
                    // instance already seen earlier in the stream.
-                   object tmp2 = BclHelpers.ReadNetObject((object)tmp, source, 258, typeof(PersistentMinMaxCurve), BclHelpers.NetObjectOptions.AsReference | BclHelpers.NetObjectOptions.UseConstructor);
+                   object tmp2 = BclHelpers.ReadNetObject(tmp, source, 258, typeof(PersistentMinMaxCurve), BclHelpers.NetObjectOptions.AsReference | BclHelpers.NetObjectOptions.UseConstructor);
                    // A null result leaves the model's current curve as it is.
                    if(tmp2 != null)
                    {
@@ -360,7 +360,7 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel {
                       ProtoReader.NoteObject(model, source);
                    }
                    PersistentMinMaxCurve tmp = model.rateOverTime;
-                   object tmp2 = BclHelpers.ReadNetObject((object)tmp, source, 258, typeof(PersistentMinMaxCurve), BclHelpers.NetObjectOptions.AsReference | BclHelpers.NetObjectOptions.UseConstructor);
+                   object tmp2 = BclHelpers.ReadNetObject(tmp, source, 258, typeof(PersistentMinMaxCurve), BclHelpers.NetObjectOptions.AsReference | BclHelpers.NetObjectOptions.UseConstructor);
                    if(tmp2 != null)
                    {
                       model.rateOverTime = (PersistentMinMaxCurve)tmp2;
@@ -408,7 +408,7 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel {
         if (tmp1 != null)
         {
             ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
-            BclHelpers.WriteNetObject((object)tmp1, dest, 258, BclHelpers.NetObjectOptions.AsReference | BclHelpers.NetObjectOptions.UseConstructor);
+            BclHelpers.WriteNetObject(tmp1, dest, 258, BclHelpers.NetObjectOptions.AsReference | BclHelpers.NetObjectOptions.UseConstructor);
         }
         float tmp2 = model.bounceMultiplier;
         if (tmp2 != (float)0)
@@ -428,7 +428,7 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel {
         if (tmp4 != null)
         {
             ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest);
-            BclHelpers.WriteNetObject((object)tmp4, dest, 258, BclHelpers.NetObjectOptions.AsReference | BclHelpers.NetObjectOptions.UseConstructor);
+            BclHelpers.WriteNetObject(tmp4, dest, 258, BclHelpers.NetObjectOptions.AsReference | BclHelpers.NetObjectOptions.UseConstructor);
         }
         float tmp5 = model.dampenMultiplier;
         if (tmp5 != (float)0)
@@ -458,7 +458,7 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel {
         if (tmp9 != null)
         {
             ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.String, dest);
-            BclHelpers.WriteNetObject((object)tmp9, dest, 258, BclHelpers.NetObjectOptions.AsReference | BclHelpers.NetObjectOptions.UseConstructor);
+            BclHelpers.WriteNetObject(tmp9, dest, 258, BclHelpers.NetObjectOptions.AsReference | BclHelpers.NetObjectOptions.UseConstructor);
         }
         float tmp10 = model.lifetimeLossMultiplier;
         if (tmp10 != (float)0)
@@ -500,7 +500,7 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel {
                default:
                   // Enum values outside the mapped members throw rather than writing an unknown
                   // number.
-                  ProtoWriter.ThrowEnumException(dest, (object)tmp14);
+                  ProtoWriter.ThrowEnumException(dest, tmp14);
                   break;
             }
         }
@@ -531,7 +531,7 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel {
                   ProtoWriter.WriteInt32(2, dest);
                   break;
                default:
-                  ProtoWriter.ThrowEnumException(dest, (object)tmp15);
+                  ProtoWriter.ThrowEnumException(dest, tmp15);
                   break;
             }
         }
@@ -561,7 +561,7 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel {
                   ProtoWriter.WriteInt32(1, dest);
                   break;
                default:
-                  ProtoWriter.ThrowEnumException(dest, (object)tmp18);
+                  ProtoWriter.ThrowEnumException(dest, tmp18);
                   break;
             }
         }

@@ -93,7 +93,7 @@ using Battlehub.RTSaveLoad;
         {
             // Only the exact List type passes. A derived list type is rejected through
             // ThrowUnexpectedSubtype.
-            if((object)value.GetType() != typeof(global::System.Collections.Generic.List<Battlehub.RTSaveLoad.PersistentObjects.UI.PersistentMaskableGraphic>)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::System.Collections.Generic.List<Battlehub.RTSaveLoad.PersistentObjects.UI.PersistentMaskableGraphic>), value.GetType());
+            if(value.GetType() != typeof(global::System.Collections.Generic.List<Battlehub.RTSaveLoad.PersistentObjects.UI.PersistentMaskableGraphic>)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::System.Collections.Generic.List<Battlehub.RTSaveLoad.PersistentObjects.UI.PersistentMaskableGraphic>), value.GetType());
             foreach (var item in value)
             {
                 if (item == null) continue;
@@ -167,7 +167,7 @@ using Battlehub.RTSaveLoad;
         /// </summary>
         static void Write(Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.PersistentObjects.UI.PersistentNavigation[]> value, global::ProtoBuf.ProtoWriter dest)
         {
-            if((object)value.GetType() != typeof(Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.PersistentObjects.UI.PersistentNavigation[]>)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.PersistentObjects.UI.PersistentNavigation[]>), value.GetType());
+            if(value.GetType() != typeof(Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.PersistentObjects.UI.PersistentNavigation[]>)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.PersistentObjects.UI.PersistentNavigation[]>), value.GetType());
             var list = value.Value;
             if (list != null)
             {
@@ -249,7 +249,7 @@ using Battlehub.RTSaveLoad;
         /// </summary>
         static void Write(global::System.Collections.Generic.List<Battlehub.RTSaveLoad.PersistentObjects.UI.PersistentNavigation> value, global::ProtoBuf.ProtoWriter dest)
         {
-            if((object)value.GetType() != typeof(global::System.Collections.Generic.List<Battlehub.RTSaveLoad.PersistentObjects.UI.PersistentNavigation>)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::System.Collections.Generic.List<Battlehub.RTSaveLoad.PersistentObjects.UI.PersistentNavigation>), value.GetType());
+            if(value.GetType() != typeof(global::System.Collections.Generic.List<Battlehub.RTSaveLoad.PersistentObjects.UI.PersistentNavigation>)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::System.Collections.Generic.List<Battlehub.RTSaveLoad.PersistentObjects.UI.PersistentNavigation>), value.GetType());
             foreach (var item in value)
             {
                 if (item == null) continue;
@@ -313,7 +313,7 @@ using Battlehub.RTSaveLoad;
         /// </summary>
         static void Write(Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.PersistentObjects.UI.PersistentOptionData[]> value, global::ProtoBuf.ProtoWriter dest)
         {
-            if((object)value.GetType() != typeof(Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.PersistentObjects.UI.PersistentOptionData[]>)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.PersistentObjects.UI.PersistentOptionData[]>), value.GetType());
+            if(value.GetType() != typeof(Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.PersistentObjects.UI.PersistentOptionData[]>)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.PersistentObjects.UI.PersistentOptionData[]>), value.GetType());
             var list = value.Value;
             if (list != null)
             {
@@ -392,7 +392,7 @@ using Battlehub.RTSaveLoad;
         /// </summary>
         static void Write(global::System.Collections.Generic.List<Battlehub.RTSaveLoad.PersistentObjects.UI.PersistentOptionData> value, global::ProtoBuf.ProtoWriter dest)
         {
-            if((object)value.GetType() != typeof(global::System.Collections.Generic.List<Battlehub.RTSaveLoad.PersistentObjects.UI.PersistentOptionData>)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::System.Collections.Generic.List<Battlehub.RTSaveLoad.PersistentObjects.UI.PersistentOptionData>), value.GetType());
+            if(value.GetType() != typeof(global::System.Collections.Generic.List<Battlehub.RTSaveLoad.PersistentObjects.UI.PersistentOptionData>)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::System.Collections.Generic.List<Battlehub.RTSaveLoad.PersistentObjects.UI.PersistentOptionData>), value.GetType());
             foreach (var item in value)
             {
                 if (item == null) continue;
@@ -456,7 +456,7 @@ using Battlehub.RTSaveLoad;
         /// </summary>
         static void Write(Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.PersistentObjects.UI.PersistentScrollbar[]> value, global::ProtoBuf.ProtoWriter dest)
         {
-            if((object)value.GetType() != typeof(Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.PersistentObjects.UI.PersistentScrollbar[]>)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.PersistentObjects.UI.PersistentScrollbar[]>), value.GetType());
+            if(value.GetType() != typeof(Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.PersistentObjects.UI.PersistentScrollbar[]>)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.PersistentObjects.UI.PersistentScrollbar[]>), value.GetType());
             var list = value.Value;
             if (list != null)
             {
@@ -536,7 +536,7 @@ using Battlehub.RTSaveLoad;
         /// </summary>
         static void Write(global::System.Collections.Generic.List<Battlehub.RTSaveLoad.PersistentObjects.UI.PersistentScrollbar> value, global::ProtoBuf.ProtoWriter dest)
         {
-            if((object)value.GetType() != typeof(global::System.Collections.Generic.List<Battlehub.RTSaveLoad.PersistentObjects.UI.PersistentScrollbar>)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::System.Collections.Generic.List<Battlehub.RTSaveLoad.PersistentObjects.UI.PersistentScrollbar>), value.GetType());
+            if(value.GetType() != typeof(global::System.Collections.Generic.List<Battlehub.RTSaveLoad.PersistentObjects.UI.PersistentScrollbar>)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::System.Collections.Generic.List<Battlehub.RTSaveLoad.PersistentObjects.UI.PersistentScrollbar>), value.GetType());
             foreach (var item in value)
             {
                 if (item == null) continue;

@@ -407,7 +407,7 @@ public sealed partial class RTTypeModel : global::ProtoBuf.Meta.TypeModel
         // The type must match exactly, so a subclass is rejected with an exception. This writer
         // only knows the fields declared on this type, and a subclass would lose its own fields
         // without notice.
-        if((object)value.GetType() != (object)typeof(global::Battlehub.RTSaveLoad.PersistentObjects.PersistentVelocityOverLifetimeModule))
+        if(value.GetType() != typeof(global::Battlehub.RTSaveLoad.PersistentObjects.PersistentVelocityOverLifetimeModule))
         {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Battlehub.RTSaveLoad.PersistentObjects.PersistentVelocityOverLifetimeModule), value.GetType());
         }
@@ -617,7 +617,7 @@ public sealed partial class RTTypeModel : global::ProtoBuf.Meta.TypeModel
     {
         // This is the same exact-type guard as the velocity writer: subclasses are rejected so
         // that none of their fields are dropped without notice.
-        if((object)value.GetType() != (object)typeof(global::Battlehub.RTSaveLoad.PersistentObjects.PersistentTrailModule))
+        if(value.GetType() != typeof(global::Battlehub.RTSaveLoad.PersistentObjects.PersistentTrailModule))
         {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Battlehub.RTSaveLoad.PersistentObjects.PersistentTrailModule), value.GetType());
         }

@@ -106,14 +106,14 @@ public sealed partial class RTTypeModel : TypeModel
     {
         // Only the exact List type is accepted. A derived list type is rejected before anything is
         // written.
-        if(((object)obj).GetType() != typeof(System.Collections.Generic.List<Battlehub.RTSaveLoad.PersistentObjects.PersistentWindZone>))
-            ThrowUnexpectedSubtype(typeof(System.Collections.Generic.List<Battlehub.RTSaveLoad.PersistentObjects.PersistentWindZone>), ((object)obj).GetType());
+        if(obj.GetType() != typeof(System.Collections.Generic.List<Battlehub.RTSaveLoad.PersistentObjects.PersistentWindZone>))
+            ThrowUnexpectedSubtype(typeof(System.Collections.Generic.List<Battlehub.RTSaveLoad.PersistentObjects.PersistentWindZone>), obj.GetType());
         foreach(global::Battlehub.RTSaveLoad.PersistentObjects.PersistentWindZone item in obj)
         {
             if (item == null) continue;
             // The String wire type marks the element as length-delimited, which is the form the
             // matching Read expects for field 1.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(fieldNumber: (int)1, wireType: global::ProtoBuf.WireType.String, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(fieldNumber: 1, wireType: global::ProtoBuf.WireType.String, writer);
             ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
             // Elements are written through the PersistentData overload, which matches the way Read
             // decodes them.
@@ -184,8 +184,8 @@ public sealed partial class RTTypeModel : TypeModel
     static void Write(Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.PersistentObjects.VR.WSA.PersistentWorldAnchor[]> obj, ProtoBuf.ProtoWriter writer)
     {
         // An exact type match is required. A subclass of the contract is rejected.
-        if(((object)obj).GetType() != typeof(Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.PersistentObjects.VR.WSA.PersistentWorldAnchor[]>))
-            ThrowUnexpectedSubtype(typeof(Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.PersistentObjects.VR.WSA.PersistentWorldAnchor[]>), ((object)obj).GetType());
+        if(obj.GetType() != typeof(Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.PersistentObjects.VR.WSA.PersistentWorldAnchor[]>))
+            ThrowUnexpectedSubtype(typeof(Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.PersistentObjects.VR.WSA.PersistentWorldAnchor[]>), obj.GetType());
         Battlehub.RTSaveLoad.PersistentObjects.VR.WSA.PersistentWorldAnchor[] oldArr = obj.Value;
         // A null array writes no field at all. Reading back then leaves Value as the target
         // already holds it, so null and empty are not told apart on the wire.
@@ -204,7 +204,7 @@ public sealed partial class RTTypeModel : TypeModel
                 continue;
             }
 
-            ProtoBuf.ProtoWriter.WriteFieldHeader(fieldNumber: (int)1, wireType: global::ProtoBuf.WireType.String, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(fieldNumber: 1, wireType: global::ProtoBuf.WireType.String, writer);
             ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
             Write((global::Battlehub.RTSaveLoad.PersistentData)item, writer);
             ProtoBuf.ProtoWriter.EndSubItem(token, writer);
@@ -296,12 +296,12 @@ public sealed partial class RTTypeModel : TypeModel
     /// </summary>
     static void Write(System.Collections.Generic.List<Battlehub.RTSaveLoad.PersistentObjects.VR.WSA.PersistentWorldAnchor> obj, ProtoBuf.ProtoWriter writer)
     {
-        if(((object)obj).GetType() != typeof(System.Collections.Generic.List<Battlehub.RTSaveLoad.PersistentObjects.VR.WSA.PersistentWorldAnchor>))
-            ThrowUnexpectedSubtype(typeof(System.Collections.Generic.List<Battlehub.RTSaveLoad.PersistentObjects.VR.WSA.PersistentWorldAnchor>), ((object)obj).GetType());
+        if(obj.GetType() != typeof(System.Collections.Generic.List<Battlehub.RTSaveLoad.PersistentObjects.VR.WSA.PersistentWorldAnchor>))
+            ThrowUnexpectedSubtype(typeof(System.Collections.Generic.List<Battlehub.RTSaveLoad.PersistentObjects.VR.WSA.PersistentWorldAnchor>), obj.GetType());
         foreach(global::Battlehub.RTSaveLoad.PersistentObjects.VR.WSA.PersistentWorldAnchor item in obj)
         {
             if (item == null) continue;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(fieldNumber: (int)1, wireType: global::ProtoBuf.WireType.String, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(fieldNumber: 1, wireType: global::ProtoBuf.WireType.String, writer);
             ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
             Write((global::Battlehub.RTSaveLoad.PersistentData)item, writer);
             ProtoBuf.ProtoWriter.EndSubItem(token, writer);
@@ -363,8 +363,8 @@ public sealed partial class RTTypeModel : TypeModel
     /// </summary>
     static void Write(Battlehub.RTSaveLoad.UnityEngineNS.GradientAlphaKeySurrogate obj, ProtoBuf.ProtoWriter writer)
     {
-        if(((object)obj).GetType() != typeof(Battlehub.RTSaveLoad.UnityEngineNS.GradientAlphaKeySurrogate))
-            ThrowUnexpectedSubtype(typeof(Battlehub.RTSaveLoad.UnityEngineNS.GradientAlphaKeySurrogate), ((object)obj).GetType());
+        if(obj.GetType() != typeof(Battlehub.RTSaveLoad.UnityEngineNS.GradientAlphaKeySurrogate))
+            ThrowUnexpectedSubtype(typeof(Battlehub.RTSaveLoad.UnityEngineNS.GradientAlphaKeySurrogate), obj.GetType());
         {
             float value = obj.alpha;
             // A zero alpha is not written. On read, the field is then left as the target already
@@ -373,7 +373,7 @@ public sealed partial class RTTypeModel : TypeModel
             {
                 // Fixed32 is the wire type that WriteSingle and ReadSingle use, so the header and
                 // the value must agree.
-                ProtoBuf.ProtoWriter.WriteFieldHeader(fieldNumber: (int)1, wireType: global::ProtoBuf.WireType.Fixed32, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(fieldNumber: 1, wireType: global::ProtoBuf.WireType.Fixed32, writer);
                 ProtoBuf.ProtoWriter.WriteSingle(value, writer);
             }
         }
@@ -448,8 +448,8 @@ public sealed partial class RTTypeModel : TypeModel
     /// </summary>
     static void Write(Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.UnityEngineNS.GradientAlphaKeySurrogate[]> obj, ProtoBuf.ProtoWriter writer)
     {
-        if(((object)obj).GetType() != typeof(Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.UnityEngineNS.GradientAlphaKeySurrogate[]>))
-            ThrowUnexpectedSubtype(typeof(Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.UnityEngineNS.GradientAlphaKeySurrogate[]>), ((object)obj).GetType());
+        if(obj.GetType() != typeof(Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.UnityEngineNS.GradientAlphaKeySurrogate[]>))
+            ThrowUnexpectedSubtype(typeof(Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.UnityEngineNS.GradientAlphaKeySurrogate[]>), obj.GetType());
         Battlehub.RTSaveLoad.UnityEngineNS.GradientAlphaKeySurrogate[] oldArr = obj.Value;
         if (oldArr == null)
         {
@@ -465,7 +465,7 @@ public sealed partial class RTTypeModel : TypeModel
                 continue;
             }
 
-            ProtoBuf.ProtoWriter.WriteFieldHeader(fieldNumber: (int)1, wireType: global::ProtoBuf.WireType.String, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(fieldNumber: 1, wireType: global::ProtoBuf.WireType.String, writer);
             ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
             // The surrogate type is written directly, with no PersistentData dispatch. Only the
             // exact type passes the check in that overload.
@@ -556,12 +556,12 @@ public sealed partial class RTTypeModel : TypeModel
     /// </summary>
     static void Write(System.Collections.Generic.List<Battlehub.RTSaveLoad.UnityEngineNS.GradientAlphaKeySurrogate> obj, ProtoBuf.ProtoWriter writer)
     {
-        if(((object)obj).GetType() != typeof(System.Collections.Generic.List<Battlehub.RTSaveLoad.UnityEngineNS.GradientAlphaKeySurrogate>))
-            ThrowUnexpectedSubtype(typeof(System.Collections.Generic.List<Battlehub.RTSaveLoad.UnityEngineNS.GradientAlphaKeySurrogate>), ((object)obj).GetType());
+        if(obj.GetType() != typeof(System.Collections.Generic.List<Battlehub.RTSaveLoad.UnityEngineNS.GradientAlphaKeySurrogate>))
+            ThrowUnexpectedSubtype(typeof(System.Collections.Generic.List<Battlehub.RTSaveLoad.UnityEngineNS.GradientAlphaKeySurrogate>), obj.GetType());
         foreach(global::Battlehub.RTSaveLoad.UnityEngineNS.GradientAlphaKeySurrogate item in obj)
         {
             if (item == null) continue;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(fieldNumber: (int)1, wireType: global::ProtoBuf.WireType.String, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(fieldNumber: 1, wireType: global::ProtoBuf.WireType.String, writer);
             ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
             Write(item, writer);
             ProtoBuf.ProtoWriter.EndSubItem(token, writer);
@@ -625,13 +625,13 @@ public sealed partial class RTTypeModel : TypeModel
     /// </summary>
     static void Write(Battlehub.RTSaveLoad.UnityEngineNS.GradientColorKeySurrogate obj, ProtoBuf.ProtoWriter writer)
     {
-        if(((object)obj).GetType() != typeof(Battlehub.RTSaveLoad.UnityEngineNS.GradientColorKeySurrogate))
-            ThrowUnexpectedSubtype(typeof(Battlehub.RTSaveLoad.UnityEngineNS.GradientColorKeySurrogate), ((object)obj).GetType());
+        if(obj.GetType() != typeof(Battlehub.RTSaveLoad.UnityEngineNS.GradientColorKeySurrogate))
+            ThrowUnexpectedSubtype(typeof(Battlehub.RTSaveLoad.UnityEngineNS.GradientColorKeySurrogate), obj.GetType());
         {
             UnityEngine.Color value = obj.color;
             // The colour is always written, even when it is the default. On read, it is merged
             // into the existing colour rather than left out.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(fieldNumber: (int)1, wireType: global::ProtoBuf.WireType.String, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(fieldNumber: 1, wireType: global::ProtoBuf.WireType.String, writer);
             // Color is a value type, so no instance is passed for reference tracking of the
             // sub-item.
             ProtoBuf.SubItemToken _token_value = ProtoBuf.ProtoWriter.StartSubItem(null, writer);
@@ -720,8 +720,8 @@ public sealed partial class RTTypeModel : TypeModel
     /// </summary>
     static void Write(Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.UnityEngineNS.GradientColorKeySurrogate[]> obj, ProtoBuf.ProtoWriter writer)
     {
-        if(((object)obj).GetType() != typeof(Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.UnityEngineNS.GradientColorKeySurrogate[]>))
-            ThrowUnexpectedSubtype(typeof(Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.UnityEngineNS.GradientColorKeySurrogate[]>), ((object)obj).GetType());
+        if(obj.GetType() != typeof(Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.UnityEngineNS.GradientColorKeySurrogate[]>))
+            ThrowUnexpectedSubtype(typeof(Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.UnityEngineNS.GradientColorKeySurrogate[]>), obj.GetType());
         Battlehub.RTSaveLoad.UnityEngineNS.GradientColorKeySurrogate[] oldArr = obj.Value;
         if (oldArr == null)
         {
@@ -736,7 +736,7 @@ public sealed partial class RTTypeModel : TypeModel
                 continue;
             }
 
-            ProtoBuf.ProtoWriter.WriteFieldHeader(fieldNumber: (int)1, wireType: global::ProtoBuf.WireType.String, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(fieldNumber: 1, wireType: global::ProtoBuf.WireType.String, writer);
             ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
             // The key goes through the exact-type surrogate overload, which writes colour and
             // time.
