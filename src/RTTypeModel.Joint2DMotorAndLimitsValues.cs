@@ -20,8 +20,8 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel {
                     // The instance is created only when the first field arrives, and it is
                     // registered with NoteObject at once. This lets the reader track it for
                     // references while its fields are still being filled.
-                    Battlehub.RTSaveLoad.UnityEngineNS.SoftJointLimitSurrogate si = value = new Battlehub.RTSaveLoad.UnityEngineNS.SoftJointLimitSurrogate();
-                    ProtoBuf.ProtoReader.NoteObject(si, reader);
+                    value = new Battlehub.RTSaveLoad.UnityEngineNS.SoftJointLimitSurrogate();
+                    ProtoBuf.ProtoReader.NoteObject(value, reader);
                 }
                 float num2 = reader.ReadSingle();
                 value.bounciness = num2;
@@ -33,8 +33,8 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel {
             }
             else {
                 if (object.ReferenceEquals(value, null)) {
-                    Battlehub.RTSaveLoad.UnityEngineNS.SoftJointLimitSurrogate si = value = new Battlehub.RTSaveLoad.UnityEngineNS.SoftJointLimitSurrogate();
-                    ProtoBuf.ProtoReader.NoteObject(si, reader);
+                    value = new Battlehub.RTSaveLoad.UnityEngineNS.SoftJointLimitSurrogate();
+                    ProtoBuf.ProtoReader.NoteObject(value, reader);
                 }
                 float num2 = reader.ReadSingle();
                 value.contactDistance = num2;
@@ -44,8 +44,8 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel {
             }
             else {
                 if (object.ReferenceEquals(value, null)) {
-                    Battlehub.RTSaveLoad.UnityEngineNS.SoftJointLimitSurrogate si = value = new Battlehub.RTSaveLoad.UnityEngineNS.SoftJointLimitSurrogate();
-                    ProtoBuf.ProtoReader.NoteObject(si, reader);
+                    value = new Battlehub.RTSaveLoad.UnityEngineNS.SoftJointLimitSurrogate();
+                    ProtoBuf.ProtoReader.NoteObject(value, reader);
                 }
                 float num2 = reader.ReadSingle();
                 value.limit = num2;
@@ -54,16 +54,16 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel {
             // Unknown field numbers are skipped, so data carrying extra fields still loads. The
             // instance is created first so the result is not null.
             if (object.ReferenceEquals(value, null)) {
-                Battlehub.RTSaveLoad.UnityEngineNS.SoftJointLimitSurrogate si = value = new Battlehub.RTSaveLoad.UnityEngineNS.SoftJointLimitSurrogate();
-                ProtoBuf.ProtoReader.NoteObject(si, reader);
+                value = new Battlehub.RTSaveLoad.UnityEngineNS.SoftJointLimitSurrogate();
+                ProtoBuf.ProtoReader.NoteObject(value, reader);
             }
             reader.SkipField();
         }
         // When no fields are present, as happens when every value was zero on write, a new
         // instance is still returned, never null.
         if (object.ReferenceEquals(value, null)) {
-            Battlehub.RTSaveLoad.UnityEngineNS.SoftJointLimitSurrogate si = value = new Battlehub.RTSaveLoad.UnityEngineNS.SoftJointLimitSurrogate();
-            ProtoBuf.ProtoReader.NoteObject(si, reader);
+            value = new Battlehub.RTSaveLoad.UnityEngineNS.SoftJointLimitSurrogate();
+            ProtoBuf.ProtoReader.NoteObject(value, reader);
         }
         return value;
     }
@@ -78,22 +78,21 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel {
         if (value.GetType() != typeof(Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.UnityEngineNS.SoftJointLimitSurrogate[]>)) {
             TypeModel.ThrowUnexpectedSubtype(typeof(Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.UnityEngineNS.SoftJointLimitSurrogate[]>), value.GetType());
         }
-        Battlehub.RTSaveLoad.UnityEngineNS.SoftJointLimitSurrogate[] fi = value.Value;
+        Battlehub.RTSaveLoad.UnityEngineNS.SoftJointLimitSurrogate[] elements = value.Value;
         // A null array and an empty one both write no bytes. Reading either back leaves Value as
         // the receiving contract already holds it.
-        if (fi != null) {
-            Battlehub.RTSaveLoad.UnityEngineNS.SoftJointLimitSurrogate[] fi1 = value.Value;
-            for (int i = 0; i < fi1.Length; i += 1) {
-                Battlehub.RTSaveLoad.UnityEngineNS.SoftJointLimitSurrogate fi2 = fi1[i];
+        if (elements != null) {
+            for (int i = 0; i < elements.Length; i += 1) {
+                Battlehub.RTSaveLoad.UnityEngineNS.SoftJointLimitSurrogate element = elements[i];
                 // Null elements are dropped rather than written as placeholders. An array [x,
                 // null, y] reads back as two elements, and every later index shifts down by one.
-                if (fi2 != null) {
+                if (element != null) {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
                     // StartSubItem and EndSubItem must be paired with the same token around
                     // exactly one item's fields. A missing or reordered EndSubItem leaves the
                     // length prefix wrong and throws every later field out of step.
-                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(fi2, writer);
-                    Write(fi2, writer);
+                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(element, writer);
+                    Write(element, writer);
                     ProtoBuf.ProtoWriter.EndSubItem(token, writer);
                 }
             }
@@ -111,14 +110,14 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel {
             }
             else {
                 if (object.ReferenceEquals(value, null)) {
-                    Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.UnityEngineNS.SoftJointLimitSurrogate[]> si = value = new Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.UnityEngineNS.SoftJointLimitSurrogate[]>();
-                    ProtoBuf.ProtoReader.NoteObject(si, reader);
+                    value = new Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.UnityEngineNS.SoftJointLimitSurrogate[]>();
+                    ProtoBuf.ProtoReader.NoteObject(value, reader);
                 }
                 // Items are appended to whatever array Value already holds, not swapped in for it.
                 // Reading into a contract that already has a filled array therefore grows that
                 // array.
                 Battlehub.RTSaveLoad.UnityEngineNS.SoftJointLimitSurrogate[] arraySoFar = value.Value;
-                Battlehub.RTSaveLoad.UnityEngineNS.SoftJointLimitSurrogate[] fi;
+                Battlehub.RTSaveLoad.UnityEngineNS.SoftJointLimitSurrogate[] elements;
                 int oldSize;
                 
                 List<Battlehub.RTSaveLoad.UnityEngineNS.SoftJointLimitSurrogate> list = new List<Battlehub.RTSaveLoad.UnityEngineNS.SoftJointLimitSurrogate>();
@@ -143,28 +142,27 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel {
                 // items at indexes 2 to 4.
                 oldSize = arraySoFar == null ? 0 : arraySoFar.Length;
                 arrayField = oldSize;
-                fi = new Battlehub.RTSaveLoad.UnityEngineNS.SoftJointLimitSurrogate[oldSize + list.Count];
+                elements = new Battlehub.RTSaveLoad.UnityEngineNS.SoftJointLimitSurrogate[oldSize + list.Count];
                 if (arrayField != 0) {
-                    System.Array.Copy(arraySoFar, 0, fi, 0, arrayField);
+                    System.Array.Copy(arraySoFar, 0, elements, 0, arrayField);
                 }
-                list.CopyTo(fi, arrayField);
-                fi = fi;
-                if (fi != null) {
-                    value.Value = fi;
+                list.CopyTo(elements, arrayField);
+                if (elements != null) {
+                    value.Value = elements;
                 }
                 continue;
             }
             if (object.ReferenceEquals(value, null)) {
-                Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.UnityEngineNS.SoftJointLimitSurrogate[]> si = value = new Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.UnityEngineNS.SoftJointLimitSurrogate[]>();
-                ProtoBuf.ProtoReader.NoteObject(si, reader);
+                value = new Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.UnityEngineNS.SoftJointLimitSurrogate[]>();
+                ProtoBuf.ProtoReader.NoteObject(value, reader);
             }
             reader.SkipField();
         }
         if (object.ReferenceEquals(value, null)) {
             // With no field-1 entries, a new contract is returned and its Value is left as the
             // contract's constructor sets it.
-            Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.UnityEngineNS.SoftJointLimitSurrogate[]> si = value = new Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.UnityEngineNS.SoftJointLimitSurrogate[]>();
-            ProtoBuf.ProtoReader.NoteObject(si, reader);
+            value = new Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.UnityEngineNS.SoftJointLimitSurrogate[]>();
+            ProtoBuf.ProtoReader.NoteObject(value, reader);
         }
         return value;
     }
@@ -204,34 +202,34 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel {
                 // Items are appended to the list passed in, not put in place of its contents.
                 // Reading into a non-empty list keeps the old items in front.
                 if (object.ReferenceEquals(value, null)) {
-                    List<Battlehub.RTSaveLoad.UnityEngineNS.SoftJointLimitSurrogate> si = value = new List<Battlehub.RTSaveLoad.UnityEngineNS.SoftJointLimitSurrogate>();
-                    ProtoBuf.ProtoReader.NoteObject(si, reader);
+                    value = new List<Battlehub.RTSaveLoad.UnityEngineNS.SoftJointLimitSurrogate>();
+                    ProtoBuf.ProtoReader.NoteObject(value, reader);
                 }
                 if (object.ReferenceEquals(value, null)) {
                     value = new List<Battlehub.RTSaveLoad.UnityEngineNS.SoftJointLimitSurrogate>();
                 }
                 int arrayField = reader.FieldNumber;
                 do {
-                    Battlehub.RTSaveLoad.UnityEngineNS.SoftJointLimitSurrogate ei;
+                    Battlehub.RTSaveLoad.UnityEngineNS.SoftJointLimitSurrogate element;
                     ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                     // Each element is read into a fresh instance and added in stream order.
-                    ei = Read((Battlehub.RTSaveLoad.UnityEngineNS.SoftJointLimitSurrogate)null, reader);
+                    element = Read((Battlehub.RTSaveLoad.UnityEngineNS.SoftJointLimitSurrogate)null, reader);
                     ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                    value.Add(ei);
+                    value.Add(element);
                 } while (reader.TryReadFieldHeader(arrayField));
                 continue;
             }
             if (object.ReferenceEquals(value, null)) {
-                List<Battlehub.RTSaveLoad.UnityEngineNS.SoftJointLimitSurrogate> si = value = new List<Battlehub.RTSaveLoad.UnityEngineNS.SoftJointLimitSurrogate>();
-                ProtoBuf.ProtoReader.NoteObject(si, reader);
+                value = new List<Battlehub.RTSaveLoad.UnityEngineNS.SoftJointLimitSurrogate>();
+                ProtoBuf.ProtoReader.NoteObject(value, reader);
             }
             reader.SkipField();
         }
         // With no field-1 entries, a new empty list is returned rather than null. An empty list
         // written out produces no bytes and reads back as empty.
         if (object.ReferenceEquals(value, null)) {
-            List<Battlehub.RTSaveLoad.UnityEngineNS.SoftJointLimitSurrogate> si = value = new List<Battlehub.RTSaveLoad.UnityEngineNS.SoftJointLimitSurrogate>();
-            ProtoBuf.ProtoReader.NoteObject(si, reader);
+            value = new List<Battlehub.RTSaveLoad.UnityEngineNS.SoftJointLimitSurrogate>();
+            ProtoBuf.ProtoReader.NoteObject(value, reader);
         }
         return value;
     }
@@ -271,8 +269,8 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel {
             }
             else {
                 if (object.ReferenceEquals(value, null)) {
-                    Battlehub.RTSaveLoad.UnityEngineNS.JointMotor2DSurrogate si = value = new Battlehub.RTSaveLoad.UnityEngineNS.JointMotor2DSurrogate();
-                    ProtoBuf.ProtoReader.NoteObject(si, reader);
+                    value = new Battlehub.RTSaveLoad.UnityEngineNS.JointMotor2DSurrogate();
+                    ProtoBuf.ProtoReader.NoteObject(value, reader);
                 }
                 float num2 = reader.ReadSingle();
                 value.maxMotorTorque = num2;
@@ -282,22 +280,22 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel {
             }
             else {
                 if (object.ReferenceEquals(value, null)) {
-                    Battlehub.RTSaveLoad.UnityEngineNS.JointMotor2DSurrogate si = value = new Battlehub.RTSaveLoad.UnityEngineNS.JointMotor2DSurrogate();
-                    ProtoBuf.ProtoReader.NoteObject(si, reader);
+                    value = new Battlehub.RTSaveLoad.UnityEngineNS.JointMotor2DSurrogate();
+                    ProtoBuf.ProtoReader.NoteObject(value, reader);
                 }
                 float num2 = reader.ReadSingle();
                 value.motorSpeed = num2;
                 continue;
             }
             if (object.ReferenceEquals(value, null)) {
-                Battlehub.RTSaveLoad.UnityEngineNS.JointMotor2DSurrogate si = value = new Battlehub.RTSaveLoad.UnityEngineNS.JointMotor2DSurrogate();
-                ProtoBuf.ProtoReader.NoteObject(si, reader);
+                value = new Battlehub.RTSaveLoad.UnityEngineNS.JointMotor2DSurrogate();
+                ProtoBuf.ProtoReader.NoteObject(value, reader);
             }
             reader.SkipField();
         }
         if (object.ReferenceEquals(value, null)) {
-            Battlehub.RTSaveLoad.UnityEngineNS.JointMotor2DSurrogate si = value = new Battlehub.RTSaveLoad.UnityEngineNS.JointMotor2DSurrogate();
-            ProtoBuf.ProtoReader.NoteObject(si, reader);
+            value = new Battlehub.RTSaveLoad.UnityEngineNS.JointMotor2DSurrogate();
+            ProtoBuf.ProtoReader.NoteObject(value, reader);
         }
         return value;
     }
@@ -306,20 +304,19 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel {
         if (value.GetType() != typeof(Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.UnityEngineNS.JointMotor2DSurrogate[]>)) {
             TypeModel.ThrowUnexpectedSubtype(typeof(Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.UnityEngineNS.JointMotor2DSurrogate[]>), value.GetType());
         }
-        Battlehub.RTSaveLoad.UnityEngineNS.JointMotor2DSurrogate[] fi = value.Value;
-        if (fi != null) {
-            Battlehub.RTSaveLoad.UnityEngineNS.JointMotor2DSurrogate[] fi1 = value.Value;
-            for (int i = 0; i < fi1.Length; i += 1) {
-                Battlehub.RTSaveLoad.UnityEngineNS.JointMotor2DSurrogate fi2 = fi1[i];
+        Battlehub.RTSaveLoad.UnityEngineNS.JointMotor2DSurrogate[] elements = value.Value;
+        if (elements != null) {
+            for (int i = 0; i < elements.Length; i += 1) {
+                Battlehub.RTSaveLoad.UnityEngineNS.JointMotor2DSurrogate element = elements[i];
                 // Null elements are dropped, so indexes after a null shift down by one when the
                 // array is read back.
-                if (fi2 != null) {
+                if (element != null) {
                     // Each element costs a one-byte header (field 1, length-delimited), a length
                     // prefix and its body. A motor with torque 10 and speed 0 has a 5-byte body,
                     // so the element takes 7 bytes.
                     ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
-                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(fi2, writer);
-                    Write(fi2, writer);
+                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(element, writer);
+                    Write(element, writer);
                     ProtoBuf.ProtoWriter.EndSubItem(token, writer);
                 }
             }
@@ -333,11 +330,11 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel {
             }
             else {
                 if (object.ReferenceEquals(value, null)) {
-                    Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.UnityEngineNS.JointMotor2DSurrogate[]> si = value = new Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.UnityEngineNS.JointMotor2DSurrogate[]>();
-                    ProtoBuf.ProtoReader.NoteObject(si, reader);
+                    value = new Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.UnityEngineNS.JointMotor2DSurrogate[]>();
+                    ProtoBuf.ProtoReader.NoteObject(value, reader);
                 }
                 Battlehub.RTSaveLoad.UnityEngineNS.JointMotor2DSurrogate[] arraySoFar = value.Value;
-                Battlehub.RTSaveLoad.UnityEngineNS.JointMotor2DSurrogate[] fi;
+                Battlehub.RTSaveLoad.UnityEngineNS.JointMotor2DSurrogate[] elements;
                 int oldSize;
                 
                 List<Battlehub.RTSaveLoad.UnityEngineNS.JointMotor2DSurrogate> list = new List<Battlehub.RTSaveLoad.UnityEngineNS.JointMotor2DSurrogate>();
@@ -355,26 +352,25 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel {
                 // are placed after the existing ones.
                 oldSize = arraySoFar == null ? 0 : arraySoFar.Length;
                 arrayField = oldSize;
-                fi = new Battlehub.RTSaveLoad.UnityEngineNS.JointMotor2DSurrogate[oldSize + list.Count];
+                elements = new Battlehub.RTSaveLoad.UnityEngineNS.JointMotor2DSurrogate[oldSize + list.Count];
                 if (arrayField != 0) {
-                    System.Array.Copy(arraySoFar, 0, fi, 0, arrayField);
+                    System.Array.Copy(arraySoFar, 0, elements, 0, arrayField);
                 }
-                list.CopyTo(fi, arrayField);
-                fi = fi;
-                if (fi != null) {
-                    value.Value = fi;
+                list.CopyTo(elements, arrayField);
+                if (elements != null) {
+                    value.Value = elements;
                 }
                 continue;
             }
             if (object.ReferenceEquals(value, null)) {
-                Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.UnityEngineNS.JointMotor2DSurrogate[]> si = value = new Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.UnityEngineNS.JointMotor2DSurrogate[]>();
-                ProtoBuf.ProtoReader.NoteObject(si, reader);
+                value = new Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.UnityEngineNS.JointMotor2DSurrogate[]>();
+                ProtoBuf.ProtoReader.NoteObject(value, reader);
             }
             reader.SkipField();
         }
         if (object.ReferenceEquals(value, null)) {
-            Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.UnityEngineNS.JointMotor2DSurrogate[]> si = value = new Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.UnityEngineNS.JointMotor2DSurrogate[]>();
-            ProtoBuf.ProtoReader.NoteObject(si, reader);
+            value = new Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.UnityEngineNS.JointMotor2DSurrogate[]>();
+            ProtoBuf.ProtoReader.NoteObject(value, reader);
         }
         return value;
     }
@@ -408,32 +404,32 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel {
                 // Items are appended to the list passed in, so old items stay in front of the read
                 // ones.
                 if (object.ReferenceEquals(value, null)) {
-                    List<Battlehub.RTSaveLoad.UnityEngineNS.JointMotor2DSurrogate> si = value = new List<Battlehub.RTSaveLoad.UnityEngineNS.JointMotor2DSurrogate>();
-                    ProtoBuf.ProtoReader.NoteObject(si, reader);
+                    value = new List<Battlehub.RTSaveLoad.UnityEngineNS.JointMotor2DSurrogate>();
+                    ProtoBuf.ProtoReader.NoteObject(value, reader);
                 }
                 if (object.ReferenceEquals(value, null)) {
                     value = new List<Battlehub.RTSaveLoad.UnityEngineNS.JointMotor2DSurrogate>();
                 }
                 int arrayField = reader.FieldNumber;
                 do {
-                    Battlehub.RTSaveLoad.UnityEngineNS.JointMotor2DSurrogate ei;
+                    Battlehub.RTSaveLoad.UnityEngineNS.JointMotor2DSurrogate element;
                     ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                    ei = Read((Battlehub.RTSaveLoad.UnityEngineNS.JointMotor2DSurrogate)null, reader);
+                    element = Read((Battlehub.RTSaveLoad.UnityEngineNS.JointMotor2DSurrogate)null, reader);
                     ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                    value.Add(ei);
+                    value.Add(element);
                 } while (reader.TryReadFieldHeader(arrayField));
                 continue;
             }
             if (object.ReferenceEquals(value, null)) {
-                List<Battlehub.RTSaveLoad.UnityEngineNS.JointMotor2DSurrogate> si = value = new List<Battlehub.RTSaveLoad.UnityEngineNS.JointMotor2DSurrogate>();
-                ProtoBuf.ProtoReader.NoteObject(si, reader);
+                value = new List<Battlehub.RTSaveLoad.UnityEngineNS.JointMotor2DSurrogate>();
+                ProtoBuf.ProtoReader.NoteObject(value, reader);
             }
             reader.SkipField();
         }
         // With no entries an empty list is returned, never null.
         if (object.ReferenceEquals(value, null)) {
-            List<Battlehub.RTSaveLoad.UnityEngineNS.JointMotor2DSurrogate> si = value = new List<Battlehub.RTSaveLoad.UnityEngineNS.JointMotor2DSurrogate>();
-            ProtoBuf.ProtoReader.NoteObject(si, reader);
+            value = new List<Battlehub.RTSaveLoad.UnityEngineNS.JointMotor2DSurrogate>();
+            ProtoBuf.ProtoReader.NoteObject(value, reader);
         }
         return value;
     }
@@ -468,8 +464,8 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel {
             }
             else {
                 if (object.ReferenceEquals(value, null)) {
-                    Battlehub.RTSaveLoad.UnityEngineNS.JointAngleLimits2DSurrogate si = value = new Battlehub.RTSaveLoad.UnityEngineNS.JointAngleLimits2DSurrogate();
-                    ProtoBuf.ProtoReader.NoteObject(si, reader);
+                    value = new Battlehub.RTSaveLoad.UnityEngineNS.JointAngleLimits2DSurrogate();
+                    ProtoBuf.ProtoReader.NoteObject(value, reader);
                 }
                 float num2 = reader.ReadSingle();
                 value.max = num2;
@@ -479,22 +475,22 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel {
             }
             else {
                 if (object.ReferenceEquals(value, null)) {
-                    Battlehub.RTSaveLoad.UnityEngineNS.JointAngleLimits2DSurrogate si = value = new Battlehub.RTSaveLoad.UnityEngineNS.JointAngleLimits2DSurrogate();
-                    ProtoBuf.ProtoReader.NoteObject(si, reader);
+                    value = new Battlehub.RTSaveLoad.UnityEngineNS.JointAngleLimits2DSurrogate();
+                    ProtoBuf.ProtoReader.NoteObject(value, reader);
                 }
                 float num2 = reader.ReadSingle();
                 value.min = num2;
                 continue;
             }
             if (object.ReferenceEquals(value, null)) {
-                Battlehub.RTSaveLoad.UnityEngineNS.JointAngleLimits2DSurrogate si = value = new Battlehub.RTSaveLoad.UnityEngineNS.JointAngleLimits2DSurrogate();
-                ProtoBuf.ProtoReader.NoteObject(si, reader);
+                value = new Battlehub.RTSaveLoad.UnityEngineNS.JointAngleLimits2DSurrogate();
+                ProtoBuf.ProtoReader.NoteObject(value, reader);
             }
             reader.SkipField();
         }
         if (object.ReferenceEquals(value, null)) {
-            Battlehub.RTSaveLoad.UnityEngineNS.JointAngleLimits2DSurrogate si = value = new Battlehub.RTSaveLoad.UnityEngineNS.JointAngleLimits2DSurrogate();
-            ProtoBuf.ProtoReader.NoteObject(si, reader);
+            value = new Battlehub.RTSaveLoad.UnityEngineNS.JointAngleLimits2DSurrogate();
+            ProtoBuf.ProtoReader.NoteObject(value, reader);
         }
         return value;
     }
@@ -503,17 +499,16 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel {
         if (value.GetType() != typeof(Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.UnityEngineNS.JointAngleLimits2DSurrogate[]>)) {
             TypeModel.ThrowUnexpectedSubtype(typeof(Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.UnityEngineNS.JointAngleLimits2DSurrogate[]>), value.GetType());
         }
-        Battlehub.RTSaveLoad.UnityEngineNS.JointAngleLimits2DSurrogate[] fi = value.Value;
-        if (fi != null) {
-            Battlehub.RTSaveLoad.UnityEngineNS.JointAngleLimits2DSurrogate[] fi1 = value.Value;
-            for (int i = 0; i < fi1.Length; i += 1) {
-                Battlehub.RTSaveLoad.UnityEngineNS.JointAngleLimits2DSurrogate fi2 = fi1[i];
+        Battlehub.RTSaveLoad.UnityEngineNS.JointAngleLimits2DSurrogate[] elements = value.Value;
+        if (elements != null) {
+            for (int i = 0; i < elements.Length; i += 1) {
+                Battlehub.RTSaveLoad.UnityEngineNS.JointAngleLimits2DSurrogate element = elements[i];
                 // Null elements are dropped, so indexes after a null shift down by one when the
                 // array is read back.
-                if (fi2 != null) {
+                if (element != null) {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
-                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(fi2, writer);
-                    Write(fi2, writer);
+                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(element, writer);
+                    Write(element, writer);
                     ProtoBuf.ProtoWriter.EndSubItem(token, writer);
                 }
             }
@@ -527,11 +522,11 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel {
             }
             else {
                 if (object.ReferenceEquals(value, null)) {
-                    Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.UnityEngineNS.JointAngleLimits2DSurrogate[]> si = value = new Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.UnityEngineNS.JointAngleLimits2DSurrogate[]>();
-                    ProtoBuf.ProtoReader.NoteObject(si, reader);
+                    value = new Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.UnityEngineNS.JointAngleLimits2DSurrogate[]>();
+                    ProtoBuf.ProtoReader.NoteObject(value, reader);
                 }
                 Battlehub.RTSaveLoad.UnityEngineNS.JointAngleLimits2DSurrogate[] arraySoFar = value.Value;
-                Battlehub.RTSaveLoad.UnityEngineNS.JointAngleLimits2DSurrogate[] fi;
+                Battlehub.RTSaveLoad.UnityEngineNS.JointAngleLimits2DSurrogate[] elements;
                 int oldSize;
                 
                 List<Battlehub.RTSaveLoad.UnityEngineNS.JointAngleLimits2DSurrogate> list = new List<Battlehub.RTSaveLoad.UnityEngineNS.JointAngleLimits2DSurrogate>();
@@ -547,26 +542,25 @@ public sealed partial class RTTypeModel : ProtoBuf.Meta.TypeModel {
                 // are placed after the existing ones.
                 oldSize = arraySoFar == null ? 0 : arraySoFar.Length;
                 arrayField = oldSize;
-                fi = new Battlehub.RTSaveLoad.UnityEngineNS.JointAngleLimits2DSurrogate[oldSize + list.Count];
+                elements = new Battlehub.RTSaveLoad.UnityEngineNS.JointAngleLimits2DSurrogate[oldSize + list.Count];
                 if (arrayField != 0) {
-                    System.Array.Copy(arraySoFar, 0, fi, 0, arrayField);
+                    System.Array.Copy(arraySoFar, 0, elements, 0, arrayField);
                 }
-                list.CopyTo(fi, arrayField);
-                fi = fi;
-                if (fi != null) {
-                    value.Value = fi;
+                list.CopyTo(elements, arrayField);
+                if (elements != null) {
+                    value.Value = elements;
                 }
                 continue;
             }
             if (object.ReferenceEquals(value, null)) {
-                Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.UnityEngineNS.JointAngleLimits2DSurrogate[]> si = value = new Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.UnityEngineNS.JointAngleLimits2DSurrogate[]>();
-                ProtoBuf.ProtoReader.NoteObject(si, reader);
+                value = new Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.UnityEngineNS.JointAngleLimits2DSurrogate[]>();
+                ProtoBuf.ProtoReader.NoteObject(value, reader);
             }
             reader.SkipField();
         }
         if (object.ReferenceEquals(value, null)) {
-            Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.UnityEngineNS.JointAngleLimits2DSurrogate[]> si = value = new Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.UnityEngineNS.JointAngleLimits2DSurrogate[]>();
-            ProtoBuf.ProtoReader.NoteObject(si, reader);
+            value = new Battlehub.RTSaveLoad.PrimitiveContract<Battlehub.RTSaveLoad.UnityEngineNS.JointAngleLimits2DSurrogate[]>();
+            ProtoBuf.ProtoReader.NoteObject(value, reader);
         }
         return value;
     }

@@ -105,8 +105,6 @@ using Battlehub.RTSaveLoad;
                             }
                             tmp3.CopyTo(tmp2, tmp4);
 
-                            tmp2 = tmp2;
-
                             if (tmp2 != null)
                             {
                                 obj.Value = tmp2;
@@ -466,8 +464,6 @@ using Battlehub.RTSaveLoad;
                             }
                             tmp3.CopyTo(tmp2, tmp4);
 
-                            tmp2 = tmp2;
-
                             if (tmp2 != null)
                             {
                                 obj.Value = tmp2;
@@ -787,8 +783,6 @@ using Battlehub.RTSaveLoad;
                                 tmp1.CopyTo(tmp2, 0);
                             }
                             tmp3.CopyTo(tmp2, tmp4);
-
-                            tmp2 = tmp2;
 
                             if (tmp2 != null)
                             {

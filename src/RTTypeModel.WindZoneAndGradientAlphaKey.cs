@@ -68,7 +68,6 @@ public sealed partial class RTTypeModel : TypeModel
                     if(fieldNumber != 0)
                         oldArr.CopyTo(newArr, 0);
                     lst.CopyTo(newArr, fieldNumber);
-                    newArr = newArr;
                     if (newArr != null)
                     {
                         obj.Value = newArr;
@@ -265,7 +264,6 @@ public sealed partial class RTTypeModel : TypeModel
                     // fieldNumber now holds the old length, so this is the offset for the new
                     // items.
                     lst.CopyTo(newArr, fieldNumber);
-                    newArr = newArr;
                     if (newArr != null)
                     {
                         obj.Value = newArr;
@@ -525,7 +523,6 @@ public sealed partial class RTTypeModel : TypeModel
                     if(fieldNumber != 0)
                         oldArr.CopyTo(newArr, 0);
                     lst.CopyTo(newArr, fieldNumber);
-                    newArr = newArr;
                     if (newArr != null)
                     {
                         obj.Value = newArr;
